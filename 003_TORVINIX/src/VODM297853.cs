@@ -1,0 +1,118 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.XtraRichEdit;
+
+namespace TORVINIX
+{
+    /// <summary>
+    /// Window that hosts the editor panel and forwards its requests through its own event.
+    /// </summary>
+    public class VODM297853 : Form
+    {
+        VODM841384.VODM721560 currentContext;
+        public VODM105412 VODM504293;
+        IContainer components;
+
+        public event VODM383616 VODM066236;
+        public delegate void VODM383616( object sender, ref MISANO.VODM010534 e );
+
+        public VODM841384.VODM721560 VODM844921
+        {
+            [MethodImpl( MethodImplOptions.NoInlining )]
+            get
+            {
+                if ( currentContext != null )
+                    return currentContext;
+
+                return VODM841384.VODM448087.VODM979217.VODM844921;
+            }
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public void VODM546360( VODM841384.VODM721560 VODM844921 )
+        {
+            currentContext = VODM844921;
+            VODM504293.VODM546360( VODM844921 );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public VODM297853()
+        {
+            InitializeComponent();
+            // The path argument is not used by LayoutEditorHost, so the editor panel is created
+            // without a start-up document.
+            LayoutEditorHost( "" );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public static void VODM248485()
+        {
+            // Turns off theme fonts for every rich edit control, since it sets a static option.
+            RichEditControlCompatibility.UseThemeFonts = false;
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public VODM297853( string VODM117371 )
+        {
+            InitializeComponent();
+            // The path is passed on here but not used, so no start-up document is opened.
+            LayoutEditorHost( VODM117371 );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        void LayoutEditorHost( string documentPath )
+        {
+            // The panel is created in InitializeComponent, so InitializeComponent must run before
+            // this layout step.
+            VODM504293.BackColor = Color.Transparent;
+            VODM504293.Dock = DockStyle.Fill;
+            VODM504293.Location = new Point( 0, 0 );
+            VODM504293.Name = "editorHost";
+            VODM504293.Size = new Size( 800, 450 );
+            VODM504293.TabIndex = 0;
+            this.Controls.Add( VODM504293 );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        void OnEditorRequest( object sender, ref MISANO.VODM010534 e )
+        {
+            VODM445061( ref e );
+        }
+
+        /// <summary>
+        /// Raises VODM066236 with the same argument by reference, so changes made by handlers reach
+        /// the original caller.
+        /// </summary>
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public virtual void VODM445061( ref MISANO.VODM010534 e )
+        {
+            if ( VODM066236 != null )
+                VODM066236( this, ref e );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected override void Dispose( bool disposing )
+        {
+            if ( disposing && components != null )
+                components.Dispose();
+
+            base.Dispose( disposing );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        void InitializeComponent()
+        {
+            VODM504293 = new VODM105412();
+            VODM504293.VODM066236 += new VODM105412.VODM383616( OnEditorRequest );
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new SizeF( 6F, 13F );
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new Size( 800, 450 );
+            this.Name = "EditorForm";
+            this.Text = "Editor";
+            this.ResumeLayout( false );
+        }
+    }
+}

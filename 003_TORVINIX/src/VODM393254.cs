@@ -1,0 +1,75 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TORVINIX
+{
+    public class VODM393254:Form
+    {
+		VODM841384.VODM721560 m_APP;
+        System.ComponentModel.IContainer components;
+
+		public VODM841384.VODM721560 VODM844921 { get { if (m_APP!=null) return m_APP; return VODM841384.VODM448087.VODM979217.VODM844921; } }
+
+        public void VODM546360(VODM841384.VODM721560 VODM844921)
+        {
+            m_APP=VODM844921;
+            VODM110473.VODM546360(VODM844921);
+        }
+
+        public VODM393254()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Runs the parameterless constructor first, so the root control already exists when it is
+        /// laid out here.
+        /// </summary>
+        public VODM393254(string VODM117371):this()
+        {
+            // The launch file is not forwarded; the root control is built without one and opens
+            // nothing at start-up.
+            AddRootControl(VODM117371);
+        }
+		
+        public VODM539605 VODM110473;
+
+        /// <summary>
+        /// Docks the root control to fill the form; it must already exist from InitializeComponent.
+        /// </summary>
+        void AddRootControl(string launchFile)
+        {
+            VODM110473.BackColor=Color.Transparent;
+            VODM110473.Dock=DockStyle.Fill;
+            VODM110473.Location=new Point(0,0);
+            VODM110473.Name="ctlMain";
+            VODM110473.Size=new Size(800,450);
+            VODM110473.TabIndex=0;
+            this.Controls.Add(VODM110473);
+        }
+        
+        protected override void Dispose(bool disposing)
+        {
+            if(disposing&&(components!=null))  
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        void InitializeComponent()
+        {
+            VODM110473 = new VODM539605();  
+            this.SuspendLayout();  
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);  
+            this.AutoScaleMode=System.Windows.Forms.AutoScaleMode.Font;  
+            this.ClientSize = new System.Drawing.Size(800, 450);  
+            this.Name = "frmLocalUserOffice";  
+            this.Text = "Office";
+            this.ResumeLayout(false);  
+        } 
+
+    
+    }
+}

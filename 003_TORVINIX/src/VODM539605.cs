@@ -1,0 +1,219 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using VODM841384;
+using MISANO;
+using MELLEVO;
+
+namespace TORVINIX
+{
+    public class VODM539605:UserControl
+    {
+        VODM841384.VODM721560 m_APP;
+        string m_launchfile=string.Empty;
+        public VODM729268 VODM266926;
+        System.ComponentModel.IContainer components;
+        Timer m_Timer; 
+        DateTime dtOpenTime=DateTime.MinValue;
+        DateTime dtOkTime=DateTime.MinValue;
+        bool m_TimeComfirm=false;
+        int gVisible=0;
+
+		/// <summary>
+		/// Falls back to the shared instance when no explicit one was assigned.
+		/// </summary>
+		public VODM841384.VODM721560 VODM844921 { get { if (m_APP!=null) return m_APP; return VODM841384.VODM448087.VODM979217.VODM844921; } }
+
+        /// <summary>
+        /// Passes the same instance on to the hosted control so both use it.
+        /// </summary>
+        public void VODM546360(VODM841384.VODM721560 VODM844921)
+        {
+            m_APP=VODM844921;
+            VODM266926.VODM546360(VODM844921);
+        }
+
+        void InitializeHostControl()
+        {
+            VODM266926=new VODM729268();
+            VODM266926.BackColor=Color.Transparent;
+            VODM266926.Dock=DockStyle.Fill;
+            VODM266926.Location=new Point(0,0);
+            VODM266926.Name="control";
+            VODM266926.Size=new Size(900,476);
+            VODM266926.TabIndex=0;
+            this.Controls.Add(VODM266926);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM539605()
+        {
+            // Sets the process-wide default skin before any child control is built, so they start
+            // in this skin.
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.Style=DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
+            InitializeComponent();
+            InitializeHostControl();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM539605(string VODM117371)
+        {
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.Style=DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
+            // Stored here and opened only on the first timer tick, after the control has loaded.
+            m_launchfile=VODM117371;
+            InitializeComponent();
+            InitializeHostControl();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void ApplySkin()
+        {
+            // Skin is reapplied only when the theme timestamp is newer than the last apply, so
+            // unchanged themes cost one comparison per tick.
+            if(dtOkTime>VODM133380.VODM128108)
+                return;
+            dtOkTime=DateTime.Now;
+            // Theme values without a case leave the current skin in place.
+            switch((VODM003037)VODM133380.VODM604484)
+            {
+                case VODM003037.Blue:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
+                    break;
+                case VODM003037.Brown:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
+                    break;
+                case VODM003037.Green:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
+                    break;
+                case VODM003037.Orange:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 High Contrast";
+                    break;
+                case VODM003037.Purple:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
+                    break;
+                case VODM003037.Red:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Dark Gray";
+                    break;
+                case VODM003037.DeepBlue:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
+                    break;
+                case VODM003037.Warmth:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2016 Colorful";
+                    break;
+                case VODM003037.Mist:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Colorful";
+                    break;
+                case VODM003037.Black:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Black";
+                    break;
+                case VODM003037.Forest:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Colorful";
+                    break;
+                case VODM003037.Gloss:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Visual Studio 2013 Dark";
+                    break;
+                case VODM003037.Sundance:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Black";
+                    break;
+                case VODM003037.CtBlack:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
+                    break;
+                case VODM003037.CtBlue:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="High Contrast";
+                    break;
+                case VODM003037.CtWhite:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Visual Studio 2013 Dark";
+                    break;
+                case VODM003037.CtOrgn:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Cyan Light";
+                    break;
+                case VODM003037.CtPurl:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Oceans";
+                    break;
+                case VODM003037.CtGreen:
+                    DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Metropolis Dark";
+                    break;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void OnControlLoad(object sender,EventArgs e)
+        {
+            // Timer starts only once the control is loaded, so tick work never runs before the
+            // handle exists.
+            m_Timer.Enabled=true;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void VODM284410()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void VODM626865()
+        {
+            if(VODM266926!=null)	
+                VODM266926.VODM389513();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void OnTimerTick(object sender,EventArgs e)
+        {
+            // Counts ticks; only the "greater than zero" test below uses it.
+            gVisible++;
+            ApplySkin();
+            // Compared against the last refresh time so the hosted control refreshes once per
+            // newer timestamp, not every 250 ms.
+            if(dtOpenTime<((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
+            {
+                dtOpenTime=DateTime.Now;
+                VODM266926.VODM720274();	
+            }
+
+            // The flag makes the launch file open exactly once, on the first tick.
+            if(!m_TimeComfirm&&gVisible>0)
+            {
+                m_TimeComfirm=true;
+                // Empty launch file means the workspace starts without opening anything.
+                if(m_launchfile.Length>0&&VODM266926!=null)
+                {
+                    VODM266926.VODM543430(m_launchfile);
+                }
+            }
+        }
+
+        /// <summary>
+        /// The timer belongs to components, so disposing them stops ticks after the control goes
+        /// away.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if(disposing&&(components!=null))  
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void InitializeComponent()
+        {
+            this.components=new System.ComponentModel.Container();  
+            m_Timer=new System.Windows.Forms.Timer(this.components);  
+            this.SuspendLayout();  
+            this.m_Timer.Interval=250;  
+            this.m_Timer.Tick+=new System.EventHandler(OnTimerTick);  
+            this.AutoScaleMode=System.Windows.Forms.AutoScaleMode.Font;  
+            this.BackColor=System.Drawing.Color.Transparent;  
+            this.Name="ctlBigDesk";  
+            this.Size=new System.Drawing.Size(688,416);  
+            this.Load+=new System.EventHandler(OnControlLoad);  
+            this.ResumeLayout(false);  
+        } 
+    }
+}

@@ -1,0 +1,454 @@
+#pragma warning disable 1591
+
+namespace TORVINIX
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Drawing;
+	using System.Linq;
+	using System.Windows.Forms;
+	using System.IO;
+
+	using DevExpress.Spreadsheet;
+	using DevExpress.XtraBars;
+	using DevExpress.XtraBars.Ribbon;
+	using DevExpress.XtraSpreadsheet.Commands;
+	using DevExpress.XtraEditors;
+	using DevExpress.XtraTab;
+	using DevExpress.Utils.Menu;
+	using DevExpress.XtraPrinting;
+	using DevExpress.XtraSpreadsheet; 
+
+	public partial class VODM729268 : UserControl
+	{
+		public VODM841384.VODM721560 VODM844921
+		{
+			get
+			{
+				// When no shared value exists, a local default is built and kept, and it takes
+				// precedence from then on; a value passed to VODM546360 also wins over the shared
+				// one.
+				if (wpteYBLVxm == null)
+				{
+					if ((VODM841384.VODM448087.VODM979217 == null) || (VODM841384.VODM448087.VODM979217.VODM844921 == null))
+					{
+						wpteYBLVxm = new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, "");
+					}
+				}
+
+				if (wpteYBLVxm != null)
+				{
+					return wpteYBLVxm;
+				}
+
+				return VODM841384.VODM448087.VODM979217.VODM844921;
+			}
+		}
+
+		public void VODM546360(VODM841384.VODM721560 VODM844921)
+		{
+			wpteYBLVxm = VODM844921;
+		}
+
+		public int VODM939771 { get => toKeiM74GR; }
+
+		public VODM729268()
+		{
+			InitializeComponent();
+			AboWBJOpMA.Glyph = TORVINIX.Properties.Resources.Close;
+			VODM552526.VODM961823(IQWe5qIntE);
+		
+		}
+		private void SpreadsheetHost_Load(object sender, EventArgs e)
+		{
+			f1GefRPQl2 = IQWe5qIntE;
+			VTbWVRgqhI.SpreadsheetControl = IQWe5qIntE;
+			qT2Wj6o1f3.SpreadsheetControl = IQWe5qIntE;
+			// Row and column indexes start at zero, so this selects the second row of the second
+			// column.
+			IQWe5qIntE.ActiveWorksheet.SelectedCell = IQWe5qIntE.ActiveWorksheet.Cells[1, 1];
+			lmneD5jQBn.Enabled = true;
+		}
+		private XtraTabPage GetTabPage(SpreadsheetControl spreadsheet)
+		{
+			if (spreadsheet != null) 
+			{ 
+				return (XtraTabPage)spreadsheet.Parent; 
+			} 
+
+			return null; 
+		}
+		private int CountModifiedDocuments()
+		{
+			int count = 0;
+			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages)
+			{
+				SpreadsheetControl spreadsheet = page.Controls[0] as SpreadsheetControl;
+				if ((spreadsheet != null) && spreadsheet.Modified)
+				{
+					count++;
+				}
+			}
+			return count;
+		}
+		private DialogResult AskToSaveDocument(SpreadsheetControl spreadsheet, bool allowCancel)
+		{
+			DialogResult result = DialogResult.Cancel;
+			// An unmodified workbook returns Cancel without asking, which callers must not read as
+			// the user cancelling.
+			if (spreadsheet.Modified)
+			{
+				XtraTabPage page = GetTabPage(spreadsheet);
+				string message = string.Format(VODM445799.VODM543940.VODM781241(831), page.Text);
+				if (allowCancel)
+				{
+					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNoCancel);
+				} else {
+					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNo);
+				}
+				if (result == DialogResult.Yes)
+				{
+					try
+					{
+						spreadsheet.SaveDocument();
+					}
+					catch (Exception ex)
+					{
+						MISANO.VODM049981.VODM075914(string.Format(VODM861989.VODM011402.VODM374765, ex.Message));
+					}
+				}
+			}
+			return result;
+		}
+		private void CloseCurrentDocument()
+		{
+			if (f1GefRPQl2 == null) { return; }
+			if (f1GefRPQl2.Modified) 
+			{
+				DialogResult answer = AskToSaveDocument(f1GefRPQl2, true);
+				if (answer == DialogResult.Cancel) { return; }
+			}
+			// The workbook is replaced before the tab is dealt with, so the last tab is reused as
+			// an empty one under a fresh name rather than removed.
+			f1GefRPQl2.CreateNewDocument();
+			XtraTabPage page = GetTabPage(f1GefRPQl2);
+			if (page != null) 
+			{
+				// At least one tab always stays open.
+				if (Y5gWcVMbAn.TabPages.Count > 1) 
+				{
+					Y5gWcVMbAn.TabPages.Remove(page);
+				} 
+				else 
+				{
+					page.Text = NextDocumentName();
+				}
+			}
+		}
+
+		public void VODM543430(string VODM117371)
+		{
+			Yshehe2pPm = VODM117371;
+		}
+
+		public void VODM720274()
+		{
+			// The level is saved before the folders are made and capabilities applied, so the log
+			// line below reports the same level.
+			VODM844921.VODM008911 = VODM965596.VODM090447(VODM844921);
+
+		
+			if (!Directory.Exists(VODM844921.VODM822003.VODM792722))
+			{
+				MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM792722, false);
+			}
+			if (!Directory.Exists(VODM844921.VODM822003.VODM302008))
+			{
+				MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM302008, false);
+			}
+			if (!Directory.Exists(VODM844921.VODM822003.VODM804537))
+			{
+				MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM804537, false);
+			}
+
+
+			VODM651798();
+
+			MISANO.VODM049981.VODM075914(string.Format(VODM861989.VODM011402.VODM325735, (int)MISANO.VODM325013.VODM466905, VODM844921.VODM008911, ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM364562, MISANO.VODM049981.VODM687912));
+		
+		}
+
+		public void VODM389513()
+		{
+			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages)
+			{
+				SpreadsheetControl spreadsheet = page.Controls[0] as SpreadsheetControl;
+				if (spreadsheet != null)
+				{
+					AskToSaveDocument(spreadsheet, false);
+					// Modified is cleared whatever the answer or a failed save, so no later check
+					// asks about the same workbook again.
+					spreadsheet.Modified = false;
+				}
+			}
+		}
+		private string NextDocumentName()
+		{
+			// The counter rises on every call and never goes back, so names are not reused after a
+			// tab closes: after two new workbooks the next is numbered 3.
+			X46evVuPCF++;
+			return string.Format(VODM861989.VODM011402.VODM313284, X46evVuPCF);
+		}
+
+		public SpreadsheetControl VODM951429(string VODM486005)
+		{
+			// The limit prompt is skipped when VODM008911 equals 5; otherwise anything other than
+			// OK stops before a tab is added.
+			if ((VODM844921.VODM008911 != 5) && (new MISANO.VODM374453(VODM861989.VODM011402.VODM247693, Y5gWcVMbAn.TabPages.Count, 
+			                                         VODM844921.VODM769748.VODM923003(MELLEVO.VODM619245.VODM531971.VODM073770)).VODM446447() != DialogResult.OK))
+			{
+				return null;
+			}
+
+			SpreadsheetControl spreadsheet = new SpreadsheetControl();
+			try 
+			{
+				string pageName = Path.GetFileName(VODM486005);
+				// An empty path means a new workbook, which gets a generated name instead of a
+				// file name.
+				if (VODM486005.Length == 0)
+				{
+					pageName = NextDocumentName();
+				}
+				XtraTabPage page = Y5gWcVMbAn.TabPages.Add(pageName);
+				spreadsheet.Dock = DockStyle.Fill; 
+				spreadsheet.Dock = DockStyle.Fill; 
+				spreadsheet.Location = new Point(0, 0); 
+				spreadsheet.MenuManager = ru0eTvFsQE; 
+				spreadsheet.Name = string.Format(VODM861989.VODM011402.VODM071041, X46evVuPCF); 
+				spreadsheet.Size = new Size(1011, 379); 
+	
+				spreadsheet.Enter += new EventHandler(Spreadsheet_Enter);
+				// The workbook is loaded before the control joins the page, so a failed load
+				// leaves the tab empty while the control is still returned.
+				if (VODM486005.Length > 0) 
+				{
+					spreadsheet.LoadDocument(VODM486005);
+				}
+				page.Controls.Add(spreadsheet); 
+				Y5gWcVMbAn.SelectedTabPage = page;
+				VODM552526.VODM961823(spreadsheet); 
+				// Capabilities are set for every tab, so the new control gets the current licence
+				// level straight away.
+				VODM651798(); 
+			} 
+			catch (Exception) 
+			{ 
+			} 
+
+			return spreadsheet;
+		}
+
+
+		public void VODM651798()
+		{
+			int level = VODM965596.VODM090447(VODM844921);
+			MISANO.VODM049981.VODM075914(string.Format(VODM861989.VODM011402.VODM560483, level));
+
+			// Every capability is switched off before the switch, so a level that dropped since
+			// the last call loses features it had; cases that only break leave all four off.
+			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages) 
+			{ 
+				SpreadsheetControl s = page.Controls[0] as SpreadsheetControl; 
+				if (s != null) 
+				{ 
+					s.Options.DocumentCapabilities.Charts = DocumentCapability.Disabled; 
+					s.Options.DocumentCapabilities.Shapes = DocumentCapability.Disabled; 
+					s.Options.DocumentCapabilities.Pictures = DocumentCapability.Disabled; 
+					s.Options.DocumentCapabilities.Sparklines = DocumentCapability.Disabled;
+
+				
+					switch ((MELLEVO.VODM619245.VODM176742)level)
+					{
+						case MELLEVO.VODM619245.VODM176742.VODM546355:
+							s.Options.DocumentCapabilities.Charts = DocumentCapability.Enabled;
+							s.Options.DocumentCapabilities.Shapes = DocumentCapability.Enabled;
+							s.Options.DocumentCapabilities.Pictures = DocumentCapability.Enabled; 
+							s.Options.DocumentCapabilities.Sparklines = DocumentCapability.Enabled; 
+							break;
+						case MELLEVO.VODM619245.VODM176742.VODM658139:
+						case MELLEVO.VODM619245.VODM176742.VODM055146:
+							s.Options.DocumentCapabilities.Charts = DocumentCapability.Enabled;
+							s.Options.DocumentCapabilities.Shapes = DocumentCapability.Enabled;
+							s.Options.DocumentCapabilities.Pictures = DocumentCapability.Enabled; 
+							s.Options.DocumentCapabilities.Sparklines = DocumentCapability.Enabled;
+							break; 
+						case MELLEVO.VODM619245.VODM176742.VODM448109:
+							s.Options.DocumentCapabilities.Pictures = DocumentCapability.Enabled; 
+							s.Options.DocumentCapabilities.Sparklines = DocumentCapability.Enabled;
+							break; 
+						case MELLEVO.VODM619245.VODM176742.VODM177312:
+							break; 
+						case MELLEVO.VODM619245.VODM176742.VODM823254:
+							break; 
+					}
+
+					s.Options.Behavior.Save = DocumentCapability.Enabled; 
+					s.Options.Behavior.SaveAs = DocumentCapability.Enabled; 
+					s.Options.Behavior.Print = DocumentCapability.Enabled;
+
+					// These flags are applied after the level switch and can only add
+					// capabilities, never remove ones the level granted.
+					if (Y3ZelWpvy6)
+					{ 
+						s.Options.DocumentCapabilities.Pictures = DocumentCapability.Enabled;
+						s.Options.DocumentCapabilities.Sparklines = DocumentCapability.Enabled;
+					}
+
+					if (UMeeSOI2RG)
+					{	
+						s.Options.DocumentCapabilities.Charts = DocumentCapability.Enabled;
+						s.Options.DocumentCapabilities.Shapes = DocumentCapability.Enabled;
+					}
+				} 
+			} 
+		}
+		private void RefreshTimer_Tick(object sender, EventArgs e)
+		{
+			kMpeJWOAmy++;
+			bool refresh = false;
+			// Besides a licence change, capabilities are re-applied once on their own after the
+			// eleventh tick, because gFoeKbBZe3 only stays zero until the first re-apply.
+			if ((kMpeJWOAmy > 10) && (gFoeKbBZe3 == 0)) 
+			{ 
+				refresh = true;
+			}
+
+			// Each timestamp is moved to now when it triggers, so one change causes a single
+			// re-apply rather than one per tick.
+			if (VODM841384.VODM448087.VODM579145 > WRme88e5cF)
+			{
+				WRme88e5cF = DateTime.Now;
+				refresh = true;
+			}
+
+			if (NpheeheFYg < ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
+			{
+				NpheeheFYg = DateTime.Now;
+				refresh = true;
+			}
+
+			if (refresh)
+			{
+				gFoeKbBZe3++;
+				VODM651798();
+			}
+
+			// Counting modified documents walks every tab, so it runs on even ticks only;
+			// VODM939771 can therefore be one tick stale.
+			if (kMpeJWOAmy % 2 == 0)
+			{
+				toKeiM74GR = CountModifiedDocuments();
+			}
+
+			// The workbook set through VODM543430 is loaded once, on the first tick after it is
+			// set, and WAWeWxKuwb keeps later ticks from reloading it over the user's edits.
+			if ((WAWeWxKuwb == false) && (Yshehe2pPm.Length > 0))
+			{
+				WAWeWxKuwb = true;
+				IQWe5qIntE.LoadDocument(Yshehe2pPm);
+				CDbWRG2awj.Text = Path.GetFileName(Yshehe2pPm);
+			}
+		}
+		private void Spreadsheet_Enter(object sender, EventArgs e)
+		{
+			SpreadsheetControl spreadsheet = sender as SpreadsheetControl;
+			if (spreadsheet != null)
+			{
+				VTbWVRgqhI.SpreadsheetControl = spreadsheet;
+				qT2Wj6o1f3.SpreadsheetControl = spreadsheet;
+			}
+		}
+		private void DocumentTabs_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
+		{
+			// A page whose first control is not a spreadsheet leaves no current document and
+			// disables closing.
+			f1GefRPQl2 = e.Page.Controls[0] as SpreadsheetControl;
+			AboWBJOpMA.Enabled = f1GefRPQl2 != null;
+			// The ribbon is pointed at the selected workbook at once, without waiting for it to
+			// get focus.
+			Spreadsheet_Enter(f1GefRPQl2, null);
+		}
+		private void NewButton_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			VODM951429("");	
+		}
+
+		private void OpenDocuments(string fileName)
+		{
+			OpenFileDialog dialog = new OpenFileDialog(); 
+			dialog.Multiselect = true; 
+
+			string filter = string.Empty; 
+				filter += VODM445799.VODM543940.VODM781241(942);
+				filter += VODM445799.VODM543940.VODM781241(1010); 
+				filter += VODM445799.VODM543940.VODM781241(1270); 
+				filter += VODM445799.VODM543940.VODM781241(1368); 
+				filter += VODM445799.VODM543940.VODM781241(1448); 
+				filter += VODM445799.VODM543940.VODM781241(1516); 
+				filter += VODM445799.VODM543940.VODM781241(1612); 
+				filter += VODM445799.VODM543940.VODM781241(1692); 
+				filter += VODM445799.VODM543940.VODM781241(1768); 
+				filter += VODM445799.VODM543940.VODM781241(1846); 
+				dialog.Filter = filter; 
+				dialog.DefaultExt = VODM445799.VODM543940.VODM781241(1890); 
+				if (fileName.Length > 0) 
+				{
+					// A bare file name gives an empty directory, in which case the dialog's
+					// default folder is kept.
+					string directory = Path.GetDirectoryName(fileName);
+					if (directory.Length > 0)
+					{
+						dialog.InitialDirectory = directory;
+					}
+					dialog.FileName = fileName; 
+				} 
+
+				if (dialog.ShowDialog() == DialogResult.OK) 
+				{ 
+					// Each selected file opens in its own tab and may hit the limit prompt on its
+					// own.
+					foreach (string selectedFile in dialog.FileNames) 
+					{
+						VODM951429(selectedFile);  
+					} 
+				} 
+		}
+		private void CloseButton_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			CloseCurrentDocument();
+		}
+		private void OpenButton_ItemClick(object sender, ItemClickEventArgs e)
+		{
+			OpenDocuments("");
+		}
+
+		
+
+		private void Ribbon_ShowCustomizationMenu(object sender, RibbonCustomizationMenuEventArgs e)
+		{
+			e.ShowCustomizationMenu = false;
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (DZqemnWWS1 != null))
+			{
+				DZqemnWWS1.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,43 @@
+using System.Runtime.CompilerServices;
+using System.IO;
+using DevExpress.Utils.Commands;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.Commands;
+
+namespace TORVINIX
+{
+    /// <summary>
+    /// Save-as command that reloads the document from the file just written.
+    /// </summary>
+    public class VODM879388 : SaveDocumentAsCommand
+    {
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        public VODM879388( RichEditControl control ) : base( control )
+        {
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected override void UpdateUIStateCore( ICommandUIState state )
+        {
+            base.UpdateUIStateCore( state );
+        }
+
+        [MethodImpl( MethodImplOptions.NoInlining )]
+        protected override void ExecuteCore()
+        {
+            // The base save-as shows the dialog and writes the file; CurrentFileName is empty when
+            // nothing was saved.
+            base.ExecuteCore();
+            RichEditControl editor = this.Control as RichEditControl;
+            string currentFileName = editor.Options.DocumentSaveOptions.CurrentFileName;
+
+            if ( currentFileName.Length > 0 )
+            {
+                // Reloading from disk makes the editor show exactly what was written under the new
+                // name.
+                editor.LoadDocument( currentFileName );
+                VODM965596.VODM129456( editor, Path.GetFileName( currentFileName ));
+            }
+        }
+    }
+}

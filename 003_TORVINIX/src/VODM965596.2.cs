@@ -1,0 +1,687 @@
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraRichEdit.Commands;
+using DevExpress.XtraRichEdit.Model;
+using DevExpress.XtraSpellChecker;
+using DevExpress.XtraSpreadsheet.Commands;
+using DevExpress.XtraTab;
+using DevExpress.XtraTab.ViewInfo;
+using mvjmfBXYLqxKFVwWD4;
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using MELLEVO;
+using VODM123983;
+
+namespace TORVINIX
+{
+    public partial class VODM965596 : UserControl
+    {
+        /// <summary>
+        /// Loads a document from the first path and saves it as HTML at the second path, then
+        /// post-processes the HTML text in place. Errors are logged and not rethrown.
+        /// </summary>
+        public void VODM685729(string VODM117371, string VODM717077)
+        {
+            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, VODM717077));
+
+            try
+            {
+                using (RichEditControl rec = new RichEditControl())
+                {
+                    rec.BeforeExport += Rec_BeforeExport;
+                    rec.LoadDocument(VODM117371);
+                    rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
+
+                    // The target folder is created if needed, because SaveDocument does not create
+                    // missing directories.
+                    string VODM960172 = Path.GetDirectoryName(VODM717077);
+                    if (!Directory.Exists(VODM960172))
+                        Directory.CreateDirectory(VODM960172);
+
+                    rec.SaveDocument(VODM717077, DevExpress.XtraRichEdit.DocumentFormat.Html);
+                    // The document is cleared before the control is disposed at the end of the
+                    // using block.
+                    rec.CreateNewDocument(false);
+                }
+            }
+            catch (Exception VODM557590)
+            {
+                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, VODM717077), VODM557590, 0);
+            }
+
+            // This step runs whenever the output file exists, even if the conversion above failed,
+            // so an older file at that path can also be post-processed.
+            if (File.Exists(VODM717077))
+            {
+                int VODM669508 = 0;
+
+                try
+                {
+                    // The file is read and written back as UTF-8, so the HTML keeps the same
+                    // encoding after VODM063360 rewrites it.
+                    string VODM435095 = File.ReadAllText(VODM717077, Encoding.UTF8);
+                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(VODM717077), VODM435095.Length));
+                    VODM435095 = MELLEVO.VODM048826.VODM315243.VODM063360(VODM435095);
+                    File.WriteAllText(VODM717077, VODM435095, Encoding.UTF8);
+                }
+                catch (Exception VODM318957)
+                {
+                    MISANO.VODM049981.VODM075914(string.Format("ERROR processing output file contents : {0} -> {1}", VODM318957.Message, VODM669508));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Only records the document to show and the options. The opening itself happens later, on
+        /// the timer tick.
+        /// </summary>
+        public void VODM543430(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
+        {
+            pUym0a1qyf = VODM018849;
+            VGGmzJtafa = false;
+            xyZDeyEsWG = VODM117371;
+            Ri0DYErVVs = VODM120038;
+            MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", xyZDeyEsWG));
+        }
+
+        /// <summary>
+        /// Opens the given path in a new tab. An empty path opens a blank tab with a generated
+        /// name. Returns null if the confirmation, which is required unless VODM008911 is 5, is not
+        /// accepted.
+        /// </summary>
+        public RichEditControl VODM951429(string VODM486005, bool VODM018849 = false)
+        {
+            if (VODM844921.VODM008911 != 5)
+            {
+                MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("Open tabbed document", FG9Db6pGSX.TabPages.Count, VODM844921.VODM769748.VODM923003((MELLEVO.VODM619245.VODM531971)22));
+                if (VODM687867.VODM446447() != DialogResult.OK)
+                    return null;
+            }
+
+            string VODM745222 = Path.GetFileName(VODM486005);
+
+            if (VODM486005.Length == 0)
+                VODM745222 = VODM039451();
+
+            XtraTabPage VODM324930 = FG9Db6pGSX.TabPages.Add(VODM745222);
+
+            VODM787920 VODM468979 = VODM148635(VODM486005, VODM018849);
+            VODM324930.Controls.Add(VODM468979);
+
+            FG9Db6pGSX.SelectedTabPage = VODM324930;
+            VODM421500.VODM961823(VODM468979.VODM893819);
+            // Security is reapplied after the tab is added, so the new editor gets the
+            // capabilities of the current role.
+            VODM651798();
+            return VODM468979.VODM893819;
+        }
+
+        /// <summary>
+        /// Saves every open tab and marks each one unmodified. Tabs whose first control is not a
+        /// VODM787920 are skipped.
+        /// </summary>
+        public void VODM389513()
+        {
+            foreach (XtraTabPage VODM443971 in FG9Db6pGSX.TabPages)
+            {
+                VODM787920 VODM935950 = VODM443971.Controls[0] as VODM787920;
+                if (VODM935950 != null)
+                {
+                    VODM201534(VODM935950.VODM893819, false);
+                    VODM935950.VODM893819.Modified = false;
+                }
+            }
+        }
+
+        public void VODM651798()
+        {
+            // While xFNmIsRblB is set, capabilities and ribbon states are left exactly as they
+            // are.
+            if (xFNmIsRblB)
+                return;
+
+            int VODM818144 = VODM090447(VODM844921);
+            MISANO.VODM049981.VODM075914(string.Format("ApplySecurity: user is in role {0}", VODM818144));
+
+            foreach (XtraTabPage VODM261037 in FG9Db6pGSX.TabPages)
+            {
+                VODM787920 VODM612374 = VODM261037.Controls[0] as VODM787920;
+                if (VODM612374 != null)
+                {
+                    VODM612374.VODM893819.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    // When VODM607314 is set, open, new, save-as and printing are disabled for
+                    // every role, and save stays enabled.
+                    VODM612374.VODM893819.Options.Behavior.Open = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.VODM893819.Options.Behavior.CreateNew = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.VODM893819.Options.Behavior.SaveAs = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.VODM893819.Options.Behavior.Printing = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+
+                    // All role-driven flags and buttons are reset before the switch, so a lower
+                    // role never keeps rights granted earlier. A role value outside 0–5 matches no
+                    // case and leaves everything off.
+                    EiWmswyAkd = false;
+                    Iqmmtf0cRp = false;
+                    TTRmUIt7Bj = false;
+                    jfDXXs4alB.Enabled = false;
+                    duiXVsf5bV.Enabled = false;
+
+                    VODM612374.VODM893819.Options.DocumentCapabilities.Hyperlinks = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+
+                    // The roles are cumulative: 5 adds EiWmswyAkd to what 3 and 4 get, 3 and 4 add
+                    // TTRmUIt7Bj and jfDXXs4alB to what 2 gets, and 2 adds Iqmmtf0cRp to what 1
+                    // gets.
+                    switch (VODM818144)
+                    {
+                        case 5:
+                            EiWmswyAkd = true;
+                            Iqmmtf0cRp = true;
+                            TTRmUIt7Bj = true;
+                            jfDXXs4alB.Enabled = !VODM607314;
+                            duiXVsf5bV.Enabled = !VODM607314;
+                            break;
+
+                        case 3:
+                        case 4:
+                            Iqmmtf0cRp = true;
+                            TTRmUIt7Bj = true;
+                            jfDXXs4alB.Enabled = !VODM607314;
+                            duiXVsf5bV.Enabled = !VODM607314;
+                            break;
+
+                        case 2:
+                            Iqmmtf0cRp = true;
+                            duiXVsf5bV.Enabled = !VODM607314;
+                            break;
+
+                        case 1:
+                            duiXVsf5bV.Enabled = !VODM607314;
+                            break;
+
+                        case 0:
+                            break;
+                    }
+
+                    // These overrides come after the switch so they can grant the flag whatever
+                    // the role is. They only ever set flags to true.
+                    if (Lk1m6geTZ4)
+                        TTRmUIt7Bj = true;
+
+                    if (cFxmrXmV9Z)
+                        Iqmmtf0cRp = true;
+                }
+            }
+        }
+
+        public void VODM142329()
+        {
+            // Does nothing when no document is active.
+            if (cwADhxkEDZ != null)
+            {
+                cwADhxkEDZ.SaveDocument();
+                cwADhxkEDZ.Modified = false;
+            }
+        }
+
+        /// <summary>
+        /// Walks up the parent chain from the editor. Returns null if the editor is not hosted
+        /// inside an XtraTabPage.
+        /// </summary>
+        public static XtraTabPage VODM840008(RichEditControl rec)
+        {
+            Control VODM641359 = rec as Control;
+
+            while (VODM641359 != null)
+            {
+                if (VODM641359 is XtraTabPage)
+                    return VODM641359 as XtraTabPage;
+
+                VODM641359 = VODM641359.Parent;
+            }
+
+            return null;
+        }
+
+        public static string VODM917102(RichEditControl rec)
+        {
+            XtraTabPage VODM568536 = VODM840008(rec);
+            if (VODM568536 != null)
+                return VODM568536.Text;
+            // An editor without a tab gets an empty title instead of null.
+            return "";
+        }
+
+        public static void VODM129456(RichEditControl rec, string VODM745222)
+        {
+            XtraTabPage VODM568536 = VODM840008(rec);
+            if (VODM568536 != null)
+                VODM568536.Text = VODM745222;
+        }
+
+        private void VODM828299_Tick(object sender, EventArgs e)
+        {
+            n2GDad65lT++;
+
+            bool VODM180273 = false;
+            // Security is reapplied once, when the tick counter first passes 10 and no reapply has
+            // happened yet. After that it is reapplied only when one of the two timestamps below
+            // moves past the stored one.
+            if (n2GDad65lT > 10 && adKDlBuon4 == 0)
+                VODM180273 = true;
+
+            if (VODM841384.VODM448087.VODM579145 > xBADJCv3Jt)
+            {
+                // The stored time is moved to now, so the same change triggers only one reapply.
+                xBADJCv3Jt = DateTime.Now;
+                VODM180273 = true;
+            }
+            if (sHkDSc0oId < ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
+            {
+                sHkDSc0oId = DateTime.Now;
+                VODM180273 = true;
+            }
+
+            if (VODM180273)
+            {
+                adKDlBuon4++;
+                VODM651798();
+            }
+
+            // Both flags are copied and cleared before the call, so any flag raised while
+            // VODM837466 runs is picked up on the next tick rather than lost.
+            if (Iqmmtf0cRp || TTRmUIt7Bj)
+            {
+                bool VODM707264 = Iqmmtf0cRp;
+                bool VODM060105 = TTRmUIt7Bj;
+                Iqmmtf0cRp = false;
+                TTRmUIt7Bj = false;
+                VODM837466(VODM707264, VODM060105, EiWmswyAkd);
+            }
+
+            // The pending document is opened only once, because the flag is set before the open
+            // call. The new tab is appended at the end, so removing index 0 drops the tab that was
+            // first before the switch.
+            if (!VGGmzJtafa && xyZDeyEsWG.Length > 0)
+            {
+                MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", xyZDeyEsWG));
+                VGGmzJtafa = true;
+                VODM951429(xyZDeyEsWG, pUym0a1qyf);
+                FG9Db6pGSX.TabPages.RemoveAt(0);
+            }
+
+            if (k1yDDupLdh < MISANO.VODM133380.VODM467262.VODM732585)
+            {
+                k1yDDupLdh = DateTime.Now;
+                VODM488254((int)MISANO.VODM133380.VODM467262.VODM870977);
+            }
+
+            // Ri0DYErVVs is a one-shot request. It is read and set back to null before VODM416260
+            // runs, so each request is handled on exactly one tick.
+            if (Ri0DYErVVs.HasValue)
+            {
+                bool VODM363536 = Ri0DYErVVs.Value == true;
+                Ri0DYErVVs = null;
+                VODM416260(VODM363536);
+            }
+
+            // This runs on every second tick, so at half the timer rate.
+            if (n2GDad65lT % 2 == 0)
+                iRrDmJuaBc = VODM500140();
+        }
+
+        private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (cwADhxkEDZ != null)
+            {
+                int VODM818144 = VODM844921.VODM088885.VODM687061();
+                // Unless VODM008911 is 5, the user must pass the confirmation before exporting.
+                if (VODM844921.VODM008911 != 5)
+                {
+                    MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("Export current document to PDF format", false, false, VODM818144, 3, 10, "");
+                    if (VODM687867.VODM446447() != DialogResult.OK)
+                        return;
+                }
+
+                SaveFileDialog VODM905226 = new SaveFileDialog();
+                VODM905226.DefaultExt = "pdf";
+                // The default name is "document-" followed by a yyyyMMdd-HHmmss timestamp, so each
+                // export suggests a different file name.
+                VODM905226.FileName = string.Format("{0}-{1}", "document", DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+                VODM905226.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                if (VODM905226.ShowDialog() == DialogResult.OK)
+                {
+                    cwADhxkEDZ.ExportToPdf(VODM905226.FileName);
+                }
+            }
+        }
+
+        private void VODM294476_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            int VODM818144 = VODM844921.VODM088885.VODM687061();
+            if (VODM844921.VODM008911 != 5)
+            {
+                MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("Print current document", false, false, VODM818144, 3, 10, "");
+                if (VODM687867.VODM446447() != DialogResult.OK)
+                    return;
+            }
+
+            if (cwADhxkEDZ == null)
+            {
+                System.Windows.Forms.MessageBox.Show("There's no document opened!", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            // The export reloads the document from its file path, so unsaved edits would not
+            // appear in the output. That is why the document must be saved first.
+            if (cwADhxkEDZ.Modified)
+            {
+                System.Windows.Forms.MessageBox.Show("Please SAVE the document first.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
+            bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+
+            RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
+            if (cwADhxkEDZ.VODM023900.Length > 0)
+            {
+                VODM943543.LoadDocument(cwADhxkEDZ.VODM023900);
+                PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
+                VODM475921.Component = VODM943543;
+
+                VODM475921.CreateDocument(true);
+                ImageExportOptions VODM241755 = new ImageExportOptions();
+                VODM241755.Format = ImageFormat.Jpeg;
+                // The pages are rendered at 200 dpi.
+                VODM241755.Resolution = 200;
+                // Yes writes all pages into one file, page by page. No writes each page to its own
+                // file.
+                VODM241755.ExportMode = (VODM595991 ? ImageExportMode.SingleFilePageByPage : ImageExportMode.DifferentFiles);
+
+                FolderBrowserDialog VODM322668 = new FolderBrowserDialog();
+                VODM322668.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+
+                if (VODM322668.ShowDialog() == DialogResult.OK)
+                {
+                    // The output takes the document's file name with a .jpg extension, so
+                    // report.docx becomes report.jpg in the chosen folder.
+                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.VODM023900), "jpg"));
+                    VODM475921.ExportToImage(VODM533062, VODM241755);
+                }
+
+                System.Windows.Forms.MessageBox.Show("Document passed to printer. Thank you.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                System.Windows.Forms.MessageBox.Show("Can't access current document.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void VODM808093_Tick(object sender, EventArgs e)
+        {
+            // The sender must be a VODM787920. The spell checker is rebound to its editor before
+            // its state is read.
+            VODM787920 VODM024775 = (VODM787920)sender;
+            SZ7DXvtxC6.RichEditControl = VODM024775.VODM893819;
+            bool VODM658603 = VODM024775.VODM851838();
+            VODM416260(VODM658603);
+        }
+
+        private void VODM276558_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM951429("");
+        }
+
+        private void VODM015813_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (VODM538494 != null)
+            {
+                OpenFileDialog VODM396582 = new OpenFileDialog();
+                VODM396582.Multiselect = true;
+
+                string VODM573427 = string.Empty;
+                VODM573427 += "All recognized files|*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.txt;*.epub;*.chm;*.pdb;*.vsdx;*.vdx;*.vssx;*.vssm;*.vstx;*.vstm;*.one;*.htm;*.html;*.mht;*.mhtml;*.rtfd|";
+                VODM573427 += "DOCX Files (Microsoft Office Open XML)|*.docx;*.docm;*.rtf|";
+                VODM573427 += "DOC Files (Microsoft Office)|*.doc;*.dot;*.rtf|";
+                VODM573427 += "PDF Files|*.pdf|";
+                VODM573427 += "Text Files|*.txt|";
+                VODM573427 += "HTML Files (Hypertext Markup Language)|*.html;*.htm|";
+                VODM573427 += "ODT Files (Open Document Text)|*.odt|";
+                VODM573427 += "Microsoft Visio Files (Vector Graphics)|*.vdx;*.vsx;*.vtx;*.vsdx;*.vsdm|";
+                VODM573427 += "Web Archive Files|*.mht;*.mhtml|";
+                VODM573427 += "Epub Document Files|*.epub|";
+                VODM573427 += "All Files|*.*";
+
+                VODM396582.Filter = VODM573427;
+                VODM396582.DefaultExt = "docx";
+
+                if (VODM396582.ShowDialog() == DialogResult.OK)
+                {
+                    // Every selected file opens in its own tab, and each one goes through the
+                    // confirmation in VODM951429.
+                    foreach (string VODM672632 in VODM396582.FileNames)
+                    {
+                        VODM951429(VODM672632);
+                    }
+                }
+            }
+        }
+
+        private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM666334();
+        }
+
+        private void xtraTabControl_PageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+        {
+            // An empty or missing page is ignored, because there is no editor on it to bind the
+            // spell checker to.
+            if (e.Page == null || e.Page.Controls.Count == 0)
+                return;
+
+            VODM808093_Tick(VODM538494, null);
+        }
+
+        private void VODM181141_Click(object sender, EventArgs e)
+        {
+            // The list is cleared first, so clicking again does not add the same two dictionaries
+            // twice.
+            MveD15c2Xf.Dictionaries.Clear();
+
+            SpellCheckerOpenOfficeDictionary VODM000821 = VODM539966(1);
+            MveD15c2Xf.Dictionaries.Add(VODM000821);
+
+            VODM000821 = VODM539966(7);
+            MveD15c2Xf.Dictionaries.Add(VODM000821);
+
+            VODM352851();
+        }
+
+        private VODM880404 VODM471018()
+        {
+            // Returns null when no tab is selected or the tab holds no VODM787920.
+            if (FG9Db6pGSX.SelectedTabPage == null || FG9Db6pGSX.SelectedTabPage.Controls.Count == 0)
+                return null;
+
+            VODM787920 VODM935950 = FG9Db6pGSX.SelectedTabPage.Controls[0] as VODM787920;
+            if (VODM935950 != null)
+            {
+                return VODM935950.VODM893819;
+            }
+
+            return null;
+        }
+
+        private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM880404 doc = VODM471018();
+            if (doc == null)
+                return;
+
+            // The checked state decides which way this goes: checked prepares the document and
+            // turns the calculator on, unchecked only turns it off.
+            if (S8mXkQjKaI.Checked)
+            {
+                VODM167727(doc);
+                doc.FormatCalculatorEnabled = true;
+            }
+            else
+            {
+                doc.FormatCalculatorEnabled = false;
+            }
+        }
+
+        private void VODM143217_Click(object sender, MouseEventArgs e)
+        {
+            VODM880404 doc = VODM471018();
+            if (doc == null)
+                return;
+
+            if (S8mXkQjKaI.Checked)
+            {
+                VODM557644(doc);
+                // The check is cleared after use, so a click applies VODM557644 only once.
+                S8mXkQjKaI.Checked = false;
+            }
+        }
+
+        private void VODM316490_PopupMenuShowing(object sender, DevExpress.XtraRichEdit.PopupMenuShowingEventArgs e)
+        {
+        }
+
+        private void VODM682657_Click(object sender, EventArgs e)
+        {
+            System.Windows.Forms.MessageBox.Show("You clicked at link!");
+        }
+
+        private void VODM091312_HyperlinkFormShowing(object sender, HyperlinkFormShowingEventArgs e)
+        {
+            MISANO.VODM049981.VODM075914(string.Format("[{0}]->VODM091312_HyperlinkFormShowing()", "VODM965596"));
+
+            // show validation
+            if (VODM844921.VODM008911 != 5)
+            {
+                MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("You're not allowed to edit hyperlinks in the document.", false, false, VODM844921.VODM088885.VODM687061(), 1, 5, "");
+                if (VODM687867.VODM446447() != DialogResult.OK)
+                {
+                    // Setting Handled stops the built-in hyperlink form from showing when the
+                    // confirmation is refused.
+                    e.Handled = true;
+                    return;
+                }
+            }
+
+            HyperlinkForm form = new HyperlinkForm(e.ControllerParameters);
+
+            e.DialogResult = form.ShowDialog();
+
+            form.Dispose();
+
+            // Handled is set here too, so the built-in form does not open a second time after this
+            // one closes.
+            e.Handled = true;
+        }
+
+        private void VODM891713_CustomizationMenuShowing(object sender, RibbonCustomizationMenuEventArgs e)
+        {
+            // The ribbon's customization menu is never shown.
+            e.ShowCustomizationMenu = false;
+        }
+
+        private void VODM126243_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (VODM538494 != null)
+            {
+                VODM538494.VODM477118(f7CXbQHP4V.Checked);
+            }
+        }
+
+        private void VODM312867_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM142329();
+        }
+
+        private void VODM804034(byte[] VODM435095)
+        {
+            if (VODM538494 == null || VODM538494.VODM893819 == null)
+                return;
+
+            // Null or empty content is ignored. Otherwise the bytes are read as OpenXml and
+            // inserted at the caret with their own formatting.
+            if (VODM435095 == null || VODM435095.Length == 0)
+                return;
+
+            Stream VODM310276 = new MemoryStream(VODM435095);
+
+            DocumentPosition VODM251664 = VODM538494.VODM893819.Document.CaretPosition;
+            VODM538494.VODM893819.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+        }
+
+        private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Each of these handlers passes one fixed module value to VODM734293.
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Home);
+        }
+
+        private void VODM198856_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Orders);
+        }
+
+        private void VODM268792_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Workflow);
+        }
+
+        private void VODM356286_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Finance);
+        }
+
+        private void VODM372089_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Inventory);
+        }
+
+        private void VODM826366_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Personnel);
+        }
+
+        private void VODM553083_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Accounting);
+        }
+
+        private void VODM408024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Utilities);
+        }
+
+        private void VODM595936_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Window);
+        }
+
+        private void VODM857455_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Globals);
+        }
+
+        private void VODM105024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.HotKeys);
+        }
+
+        private void VODM487646_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Tools);
+        }
+    }
+}

@@ -1,0 +1,729 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using VODM241957;
+using VODM338117;
+using VODM956881;
+using VODM622649;
+
+namespace TORVINIX
+{
+  public partial class VODM965596 : UserControl
+  {
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688 e)
+    {
+      // Returns silently when the control or its inner editor is not yet available.
+      if (VODM538494
+
+ == null || VODM538494
+
+
+
+ .VODM893819
+
+ == null)
+      {
+        return;
+      }
+
+      // Nothing is inserted when the stored content is missing or empty.
+      var content = MELLEVO.VODM039843.VODM458427(e);
+      if (content == null || content.Length == 0)
+      {
+        return;
+      }
+
+      Stream contentStream = new MemoryStream(content);
+      DocumentPosition caretPosition =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        CaretPosition;
+      // The bytes are read as Open XML and inserted at the caret, keeping the snippet's own
+      // formatting rather than the target's.
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      InsertDocumentContent(caretPosition, contentStream, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Po7mOHreBv(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.VODM251744);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void iITmynI1oh(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.VODM707241);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ly2mLXs6Vv(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.VODM327946);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void UasmNDfmAS(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.VODM089829);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ulGmHtdZIh(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      // Opens a modeless window, so this handler returns at once.
+      MELLEVO.VODM707372 window = new MELLEVO.VODM707372();
+      window.Show();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void uf2moSQYc3(
+      object sender,
+      ItemClickEventArgs e)
+    {
+      if (VODM538494 == null || VODM538494.VODM893819 == null)
+      {
+        return;
+      }
+
+      // Raised with an empty argument, so handlers decide what to insert and may replace it
+      // through the ref parameter.
+      var args = new MISANO.VODM010534("");
+      VODM445061(ref args);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static Stream GenerateStreamFromString(string s)
+    {
+      // The writer is flushed but not disposed, because disposing it would also close the returned
+      // stream. Position is reset to 0 so readers start at the beginning.
+      MemoryStream stream = new MemoryStream();
+      StreamWriter writer = new StreamWriter(stream);
+      writer.Write(s);
+      writer.Flush();
+      stream.Position = 0;
+      return stream;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM148630(string VODM123959, string VODM889838 = "_")
+    {
+      // The caption is the given prefix, "_" by default, followed by the current local date and
+      // time. Two calls in the same formatted instant produce the same caption.
+      VODM889838 += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
+      DocumentPosition caretPosition =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        CaretPosition;
+      SubDocument subDocument = caretPosition.BeginUpdateDocument();
+      subDocument.InsertText(caretPosition, VODM889838);
+      caretPosition.EndUpdateDocument(subDocument);
+      // Searches the whole document, so the hyperlink goes on the first occurrence of this text
+      // anywhere, not necessarily on the copy just inserted.
+      DocumentRange[] ranges =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        FindAll(VODM889838, SearchOptions.CaseSensitive);
+      if (ranges.Length != 0)
+      {
+        Hyperlink hyperlink =
+          VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          Hyperlinks.Create(ranges[0]);
+        hyperlink.NavigateUri = VODM123959;
+        hyperlink.ToolTip = VODM123959;
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM506975(object sender, EventArgs e)
+    {
+      VODM706435(e);
+    }
+
+    public event VODM291307 VODM921194
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      add
+      {
+        // This is a lock-free subscribe. If another thread changes the field between the read and
+        // the swap, CompareExchange returns a different delegate and the loop retries with it, so
+        // no handler is lost.
+        VODM291307 current = Gu8D5y8NVB;
+        VODM291307 previous;
+        do
+        {
+          previous = current;
+          VODM291307 combined = (VODM291307)Delegate.Combine(previous, value);
+          current = Interlocked.CompareExchange(
+            ref Gu8D5y8NVB,
+            combined,
+            previous);
+        } while (current != previous);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      remove
+      {
+        // This is the same retry loop as add, but for removal. Removing a handler that is not
+        // subscribed leaves the list unchanged.
+        VODM291307 current = Gu8D5y8NVB;
+        VODM291307 previous;
+        do
+        {
+          previous = current;
+          VODM291307 remaining = (VODM291307)Delegate.Remove(previous, value);
+          current = Interlocked.CompareExchange(
+            ref Gu8D5y8NVB,
+            remaining,
+            previous);
+        } while (current != previous);
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual void VODM706435(EventArgs e)
+    {
+      // With no subscribers the field is null, so nothing is raised.
+      if (Gu8D5y8NVB != null)
+      {
+        Gu8D5y8NVB.Invoke(this, e);
+      }
+    }
+
+    public event VODM383616 VODM066236
+    {
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      add
+      {
+        VODM383616 current = wqJDTp0kaP;
+        VODM383616 previous;
+        do
+        {
+          previous = current;
+          VODM383616 combined = (VODM383616)Delegate.Combine(previous, value);
+          current = Interlocked.CompareExchange(
+            ref wqJDTp0kaP,
+            combined,
+            previous);
+        } while (current != previous);
+      }
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      remove
+      {
+        VODM383616 current = wqJDTp0kaP;
+        VODM383616 previous;
+        do
+        {
+          previous = current;
+          VODM383616 remaining = (VODM383616)Delegate.Remove(previous, value);
+          current = Interlocked.CompareExchange(
+            ref wqJDTp0kaP,
+            remaining,
+            previous);
+        } while (current != previous);
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public virtual void VODM445061(ref MISANO.VODM010534 e)
+    {
+      if (wqJDTp0kaP != null)
+      {
+        // Passed by ref, so handlers can replace the argument object and the caller sees the
+        // replacement.
+        wqJDTp0kaP.Invoke(this, ref e);
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int VODM177242(string VODM735134, string VODM355798)
+    {
+      Document document =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document;
+      ISearchResult searchResult = document.StartSearch(VODM735134);
+      searchResult.FindNext();
+      DocumentPosition position = null;
+      if (searchResult.CurrentResult != null &&
+        searchResult.CurrentResult.Start !=
+        (DocumentPosition)null)
+      {
+        position = searchResult.CurrentResult.Start;
+        document.InsertText(position, VODM355798);
+        position.EndUpdateDocument(document);
+      }
+
+      // Returns the offset where the match started, which is also where the new text begins.
+      // Returns -1 when nothing matched or the control has no document.
+      return position != (DocumentPosition)null
+        ? position.ToInt()
+        : -1;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool VODM351101()
+    {
+      return VODM538494 != null;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool VODM574362(
+      string VODM460056,
+      string VODM355798,
+      string VODM444710)
+    {
+      // Without a control there is nothing to link, so this returns false.
+      if (VODM538494 == null)
+      {
+        return false;
+      }
+
+      // The hyperlink position is computed as the returned offset minus the inserted text's
+      // length, so it depends on what the helper returns.
+      int insertEnd =
+        VODM177242(VODM460056, VODM355798);
+      if (insertEnd != -1)
+      {
+        Hyperlink hyperlink =
+          VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          Hyperlinks.Create(
+          VODM538494
+
+
+
+             .VODM893819
+
+             .Document.
+
+           CreatePosition(insertEnd - VODM355798.Length),
+          VODM355798.Length);
+        hyperlink.NavigateUri = VODM444710;
+        // The tooltip shows the visible text, while NavigateUri holds the target.
+        hyperlink.ToolTip = VODM355798;
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        CaretPosition =
+          VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          CreatePosition(hyperlink.Range.End.ToInt() + 2);
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+          CaretPosition.
+
+        EndUpdateDocument(
+          VODM538494
+
+
+
+            .VODM893819
+
+            .Document);
+        return true;
+      }
+
+      return false;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM202544()
+    {
+      VODM538494
+
+
+
+        .VODM893819
+
+        .BeginUpdate();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM822005()
+    {
+      VODM538494
+
+
+
+        .VODM893819
+
+        .EndUpdate();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public bool VODM454595(
+      string VODM325652,
+      string VODM109979)
+    {
+      // Blocks the calling thread, polling every 300 ms, until no other update holds the control.
+      // If the lock is never released, this never returns.
+      while (VODM538494
+
+
+
+               .VODM893819
+
+               .IsUpdateLocked)
+      {
+        Thread.Sleep(300);
+      }
+
+      VODM538494
+
+
+
+        .VODM893819
+
+        .BeginUpdate();
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      AppendText(VODM109979);
+      // Fewer than four paragraph styles, or an unknown style name, ends the update and returns
+      // false. The text has already been appended by then and stays.
+      if (VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          ParagraphStyles.
+
+        Count <= 3 ||
+        VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          ParagraphStyles[VODM325652] == null)
+      {
+        VODM538494.VODM893819.EndUpdate();
+        return false;
+      }
+
+      int paragraphCount =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        Paragraphs.Count();
+      // Only the last paragraph gets the style, which is normally the one holding the appended
+      // text.
+      if (paragraphCount > 0)
+      {
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        Paragraphs[paragraphCount - 1].Style =
+          VODM538494
+
+
+
+            .VODM893819
+
+            .Document.
+
+          ParagraphStyles[VODM325652];
+      }
+
+      VODM538494
+
+
+
+        .VODM893819
+
+        .EndUpdate();
+      return true;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM602384(string VODM483358)
+    {
+      // Same 300 ms wait as the styled append before touching the document.
+      while (VODM538494
+
+
+
+               .VODM893819
+
+               .IsUpdateLocked)
+      {
+        Thread.Sleep(300);
+      }
+
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      BeginUpdate();
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      AppendText(VODM483358);
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      EndUpdate();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void VODM229968(int VODM018190)
+    {
+      while (VODM538494
+
+
+
+               .VODM893819
+
+               .IsUpdateLocked)
+      {
+        Thread.Sleep(300);
+      }
+
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      BeginUpdate();
+      // A count of zero or less appends nothing but still opens and closes the update.
+      for (int i = 0; i < VODM018190; i++)
+      {
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+          Paragraphs.
+
+        Append();
+      }
+
+      VODM538494
+
+
+
+        .VODM893819
+
+        .Document.
+
+      EndUpdate();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public int VODM598580(string find = "TODO", string replace = "DOTO")
+    {
+      if (VODM538494 == null)
+      {
+        return 0;
+      }
+
+      int replacedCount = 0;
+      Document doc =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document;
+      ISearchResult searchResult =
+        VODM538494
+
+
+
+          .VODM893819
+
+          .Document.
+
+        StartSearch(find);
+      // Each hit is replaced in turn and the caret follows it, so the caret ends on the last
+      // replacement. Returns 0 when there is no control or no match.
+      while (searchResult.FindNext())
+      {
+        searchResult.Replace(replace);
+        doc.CaretPosition =
+          searchResult.CurrentResult.
+          Start;
+        replacedCount++;
+      }
+
+      return replacedCount;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void FS0mC9tNhN(object sender, ItemClickEventArgs e)
+    {
+      OpenFileDialog openFileDialog = new OpenFileDialog();
+      openFileDialog.Filter =
+        n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90160);
+      if (openFileDialog.ShowDialog() == DialogResult.OK)
+      {
+        try
+        {
+          string templatePath =
+            Path.Combine(VODM844921.VODM822003.VODM339650,
+              n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90230));
+          // The bundled style template is written to disk once and reused for every selected file,
+          // then deleted after the loop.
+          File.WriteAllBytes(templatePath,
+            TORVINIX.Properties.Resources.piu1rYV1H3());
+          foreach (string fileName in openFileDialog.FileNames)
+          {
+            // Files whose lower-cased extension differs from the expected one are skipped without
+            // notice.
+            if (Path.GetExtension(fileName).ToLower() !=
+              n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(89944))
+            {
+              continue;
+            }
+
+            VODM496975.ReplaceStyles(templatePath, fileName);
+          }
+
+          File.Delete(templatePath);
+        }
+        catch (Exception ex)
+        {
+          // Any failure stops the remaining files, is logged, and is shown to the user with its
+          // message.
+          MISANO.VODM049981.VODM075914(
+            n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90250),
+            ex, 0);
+          MessageBox.Show(
+            n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90274) +
+            ex.Message);
+        }
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    protected override void Dispose(bool disposing)
+    {
+      // The disposing check ensures the owned object is released only from Dispose, not during
+      // finalization.
+      if (disposing && mIaD9V72TE != null)
+      {
+        mIaD9V72TE.Dispose();
+      }
+
+      base.Dispose(disposing);
+    }
+  }
+}

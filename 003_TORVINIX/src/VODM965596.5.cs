@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+
+namespace TORVINIX
+{
+    public partial class VODM965596 : UserControl
+    {
+        /// <summary>
+        /// Plain notification signature used by the editor panel's events.
+        /// </summary>
+        public delegate void VODM291307( object sender, EventArgs e );
+        /// <summary>
+        /// Passes the request argument by reference so a handler can change it in place for the
+        /// raiser to read back.
+        /// </summary>
+        public delegate void VODM383616( object sender, ref MISANO.VODM010534 e );
+    }
+}

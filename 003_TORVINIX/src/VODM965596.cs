@@ -1,0 +1,570 @@
+using DevExpress.Skins;
+using DevExpress.XtraBars.Localization;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraLayout.Localization;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraRichEdit.Export;
+using DevExpress.XtraRichEdit.Export.Html;
+using DevExpress.XtraSpellChecker;
+using DevExpress.XtraSpellChecker.Localization;
+using DevExpress.XtraTab;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using VODM180127;
+
+namespace TORVINIX
+{
+	using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
+
+	public partial class VODM965596 : UserControl
+	{
+		[Description("")]
+		[DefaultValue(false)]
+		[Category("Appearance")]
+		public bool VODM607314
+		{
+			get
+			{
+				return UDjDiYJMMh;
+			}
+			set
+			{
+				UDjDiYJMMh = value;
+			}
+		}
+
+		public VODM841384.VODM721560 VODM844921
+		{
+			get
+			{
+				// A local value is created only when neither a local value nor a shared one
+				// exists. Once set, the local value takes precedence over the shared one.
+				if (RdEDWVrm1F == null && (VODM841384.VODM448087.VODM979217 == null || VODM841384.VODM448087.VODM979217.VODM844921 == null))
+				{
+					RdEDWVrm1F = new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, "");
+				}
+				return RdEDWVrm1F ?? VODM841384.VODM448087.VODM979217.VODM844921;
+			}
+		}
+
+		public int VODM939771
+		{
+			get
+			{
+				return iRrDmJuaBc;
+			}
+		}
+
+		public VODM787920 VODM538494
+		{
+			get
+			{
+				if (FG9Db6pGSX.SelectedTabPage != null && FG9Db6pGSX.SelectedTabPage.Controls.Count != 0)
+				{
+					return FG9Db6pGSX.SelectedTabPage.Controls[0] as VODM787920;
+				}
+				return null;
+			}
+		}
+
+		public void VODM546360(VODM841384.VODM721560 VODM844921)
+		{
+			RdEDWVrm1F = VODM844921;
+		}
+
+		private void UiKWs2la1i()
+		{
+			try
+			{
+				// A failure in any localizer assignment stops the rest of the assignments. The
+				// failure is logged rather than thrown, so the control still loads.
+				Localizer.Active = new VODM599884();
+				SpellCheckerLocalizer.Active = new VODM298154();
+				NavBarLocalizer.Active = new VODM941255();
+				LayoutLocalizer.Active = new VODM527363();
+				BarLocalizer.Active = new VODM317782();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Office.Localization.OfficeStringId>.Active = new VODM211795();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.XtraRichEditStringId>.Active = new VODM780062();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.RichEditExtensionsStringId>.Active = new VODM888069();
+			}
+			catch (Exception e)
+			{
+				MISANO.VODM049981.VODM075914(string.Format("InitLocalizer {0}", "BOM"), e, 0);
+			}
+		}
+
+		public VODM965596()
+		{
+			AUrD7GMKYL = 1;
+			sHkDSc0oId = DateTime.MinValue;
+			xBADJCv3Jt = DateTime.MinValue;
+			W6lDKb58ov = DateTime.MinValue;
+			xyZDeyEsWG = string.Empty;
+			u53D8fnDn4 = new List<RichEditControl>();
+			VSoDvGwEBU = new List<RichEditControl>();
+			k1yDDupLdh = DateTime.MinValue;
+			// This must be set before the designer-created editors are initialised.
+			RichEditControlCompatibility.UseThemeFonts = false;
+			DpiProvider.Default.DpiScaleFactor.ToString();
+			vq9mEljVMm();
+			if (!xFNmIsRblB)
+			{
+				cwADhxkEDZ = VODM806772.VODM893819;
+				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
+				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P();
+				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
+				S8mXkQjKaI.Glyph = TORVINIX.Properties.Resources.FJj1uMIRNn();
+				VODM421500.VODM961823(VODM806772.VODM893819);
+				pNAmfbC3LD(VODM806772, "", false);
+				cwADhxkEDZ = VODM806772.VODM893819;
+				VODM651798();
+			}
+		}
+
+		private void GcAWrHC7UR(object e, EventArgs o)
+		{
+			if (!xFNmIsRblB)
+			{
+				VODM806772.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
+				VODM806772.VODM893819.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
+				MveD15c2Xf.SpellCheckMode = SpellCheckMode.AsYouType;
+				MveD15c2Xf.ParentContainer = this;
+				MveD15c2Xf.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
+				MveD15c2Xf.Culture = CultureInfo.InvariantCulture;
+				J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+				IvYDku7PdW.Enabled = true;
+			}
+		}
+
+		private int fMAW6Mq4ke()
+		{
+			int modifiedCount = 0;
+			foreach (XtraTabPage tabPage in FG9Db6pGSX.TabPages)
+			{
+				// This assumes every tab page has at least one child control; an empty page throws
+				// here.
+				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
+				if (editorPanel != null && editorPanel.VODM893819 != null && editorPanel.VODM893819.Modified)
+				{
+					modifiedCount++;
+				}
+			}
+			return modifiedCount;
+		}
+
+		private DialogResult yhnWt7w1sD(RichEditControl e, bool o)
+		{
+			DialogResult dialogResult = DialogResult.Cancel;
+			if (e.Modified)
+			{
+				XtraTabPage xtraTabPage = VODM840008(e);
+				string text = string.Format("File {0} has changed !\n Do you want to save it ?", xtraTabPage.Text);
+				// The Cancel button is offered only when the caller asks for it. An unmodified
+				// editor returns Cancel without showing any prompt, so callers must check Modified
+				// first.
+				dialogResult = ((!o) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
+				if (dialogResult == DialogResult.Yes)
+				{
+					try
+					{
+						// A failed save is only logged, and Yes is still returned, so the caller
+						// carries on as if the save succeeded.
+						e.SaveDocument();
+					}
+					catch (Exception ex)
+					{
+						MISANO.VODM049981.VODM075914(string.Format("Save document failed with exception {0}", ex.Message));
+					}
+				}
+			}
+			return dialogResult;
+		}
+
+		private void TAPWUJ8kop()
+		{
+			if (VODM538494 != null)
+			{
+				// Cancel stops the close. Yes saves the document and No discards the changes; both
+				// then remove the tab. Closing the last tab opens a fresh empty document.
+				if (VODM538494.VODM893819.Modified && yhnWt7w1sD(VODM538494.VODM893819, o: true) == DialogResult.Cancel)
+				{
+					return;
+				}
+				XtraTabPage xtraTabPage = VODM840008(VODM538494.VODM893819);
+				if (xtraTabPage != null)
+				{
+					FG9Db6pGSX.TabPages.Remove(xtraTabPage);
+					if (FG9Db6pGSX.TabPages.Count == 0)
+					{
+						VODM951429("", false);
+						return;
+					}
+					// After a removal the last remaining tab is selected, not the tab next to the
+					// one closed.
+					FG9Db6pGSX.SelectedTabPage = FG9Db6pGSX.TabPages[FG9Db6pGSX.TabPages.Count - 1];
+				}
+			}
+		}
+
+		private string ggsW0ccC1P()
+		{
+			return Path.GetDirectoryName(Application.ExecutablePath);
+		}
+
+		private string N0ZWzlWDbE()
+		{
+			// If the file cannot be created, the failure is only logged and the path is still
+			// returned. The spell checker then gets a path that may not exist.
+			string text = string.Format("{0}/UserDictionary.txt", MISANO.VODM133380.VODM835661);
+			if (!File.Exists(text))
+			{
+				try
+				{
+					File.WriteAllText(text, "", Encoding.UTF8);
+				}
+				catch (Exception ex)
+				{
+					MISANO.VODM049981.VODM075914(string.Format("Exception {0}", ex.Message));
+				}
+			}
+			return text;
+		}
+
+		private void epim7wsctV()
+		{
+			string text = ggsW0ccC1P();
+			SpellCheckerCustomDictionary spellCheckerCustomDictionary = new SpellCheckerCustomDictionary();
+			spellCheckerCustomDictionary.AlphabetPath = string.Format("{0}/Resource/Dictionaries/en/Alphabet.xml", text);
+			spellCheckerCustomDictionary.DictionaryPath = N0ZWzlWDbE();
+			spellCheckerCustomDictionary.Culture = CultureInfo.InvariantCulture;
+			MveD15c2Xf.Dictionaries.Add(spellCheckerCustomDictionary);
+		}
+
+		private SpellCheckerOpenOfficeDictionary jjHmafnflL(int e)
+		{
+			string appDirectory = ggsW0ccC1P();
+			// The language name is used as a folder name, a file name and a culture name. For
+			// example, "en" gives Resource/Dictionaries/en/en.dic and Correction.aff in that
+			// folder. An unknown culture name makes the CultureInfo constructor throw.
+			string language = MISANO.VODM273183.VODM650195[e];
+			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = new SpellCheckerOpenOfficeDictionary();
+			string dictionaryPath = string.Format("{0}/Resource/Dictionaries/{1}/{1}.dic", appDirectory, language);
+			string grammarPath = string.Format("{0}/Resource/Dictionaries/{1}/Correction.aff", appDirectory, language);
+			spellCheckerOpenOfficeDictionary.DictionaryPath = dictionaryPath;
+			spellCheckerOpenOfficeDictionary.GrammarPath = grammarPath;
+			spellCheckerOpenOfficeDictionary.Culture = new CultureInfo(language);
+			return spellCheckerOpenOfficeDictionary;
+		}
+
+		private string rlvmllttRQ()
+		{
+			// The counter starts at 1 and is incremented before use, so the first name produced is
+			// "doc 2".
+			AUrD7GMKYL++;
+			return string.Format("doc {0}", AUrD7GMKYL);
+		}
+
+		private void emMmSZkMpt(bool e = true, bool o = true, bool s = false)
+		{
+			// If neither kind is requested the method returns before logging, and the refresh time
+			// below is not updated.
+			if (!e && !o)
+			{
+				return;
+			}
+			MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDeKey=[{0}] shareSendKey=[{1}]", e, o));
+			foreach (XtraTabPage tabPage in FG9Db6pGSX.TabPages)
+			{
+				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
+				if (editorPanel == null)
+				{
+					continue;
+				}
+				// Each editor is recorded at most once per list. An editor already in a list is
+				// never given that kind of block again, even if this method is called many times.
+				bool hasDecKey = u53D8fnDn4.Contains(editorPanel.VODM893819);
+				bool hasSendKey = VSoDvGwEBU.Contains(editorPanel.VODM893819);
+				int needDecKey;
+				if (e && !hasDecKey)
+				{
+					needDecKey = 1;
+				}
+				else
+				{
+					needDecKey = 0;
+				}
+				int needSendKey;
+				if (o && !hasSendKey)
+				{
+					needSendKey = 1;
+				}
+				else
+				{
+					needSendKey = 0;
+				}
+				// Nothing is requested for this editor, so its document and undo setting stay as
+				// they are.
+				if (needDecKey + needSendKey == 0)
+				{
+					continue;
+				}
+				// Undo is turned off while blocks are inserted and deleted, so those edits never
+				// reach the undo history. It is turned back on only for editors that got this far;
+				// editors skipped by the continue above keep their current setting.
+				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Disabled;
+				if (e && o && !hasDecKey && !hasSendKey)
+				{
+					hasDecKey = true;
+					hasSendKey = true;
+					// When both kinds are requested and the editor has neither, one combined block
+					// is inserted and the editor is recorded in both lists, so the two single-kind
+					// steps below are skipped for it.
+					Stream stream = new MemoryStream(s ? TORVINIX.Properties.Resources.BSj1Lj8wwX() : TORVINIX.Properties.Resources.cTT1tZfY5Q());
+					DocumentPosition start = editorPanel.VODM893819.Document.Range.Start;
+					DocumentRange range = editorPanel.VODM893819.Document.InsertDocumentContent(start, stream, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.VODM893819.Document.Delete(range);
+					u53D8fnDn4.Add(editorPanel.VODM893819);
+					VSoDvGwEBU.Add(editorPanel.VODM893819);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", VODM917102(editorPanel.VODM893819)));
+				}
+				if (e && !hasDecKey)
+				{
+					hasDecKey = true;
+					Stream stream2 = new MemoryStream(s ? TORVINIX.Properties.Resources.cEm1O4Xo1D() : TORVINIX.Properties.Resources.piu1rYV1H3());
+					DocumentPosition start2 = editorPanel.VODM893819.Document.Range.Start;
+					DocumentRange range2 = editorPanel.VODM893819.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.VODM893819.Document.Delete(range2);
+					u53D8fnDn4.Add(editorPanel.VODM893819);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", VODM917102(editorPanel.VODM893819)));
+				}
+				if (o && !hasSendKey)
+				{
+					hasSendKey = true;
+					Stream stream3 = new MemoryStream(s ? TORVINIX.Properties.Resources.BxV1HnaUr7() : TORVINIX.Properties.Resources.mAyb7GiYyp());
+					DocumentPosition start3 = editorPanel.VODM893819.Document.Range.Start;
+					DocumentRange range3 = editorPanel.VODM893819.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.VODM893819.Document.Delete(range3);
+					VSoDvGwEBU.Add(editorPanel.VODM893819);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", VODM917102(editorPanel.VODM893819)));
+				}
+				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
+			}
+			W6lDKb58ov = DateTime.Now;
+		}
+
+		private void J88mJe50LR(int e)
+		{
+			MveD15c2Xf.Dictionaries.Clear();
+			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = null;
+			// Dictionary 1 is always loaded first, and the chosen language is loaded after it. If
+			// the chosen index is also 1, that dictionary is added twice. The user dictionary is
+			// always added last.
+			spellCheckerOpenOfficeDictionary = jjHmafnflL(1);
+			MveD15c2Xf.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
+			spellCheckerOpenOfficeDictionary = jjHmafnflL(e);
+			MveD15c2Xf.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
+			epim7wsctV();
+		}
+
+		private void gE3mKZPAPL(VODM880404 e)
+		{
+			DocumentRange selection = e.Document.Selection;
+			SubDocument subDocument = selection.BeginUpdateDocument();
+			// The stored range belongs to the document that is open at copy time. Pasting into
+			// another editor's selection later reads its properties from that stored range.
+			WokDfgJijf = subDocument.CreateRange(selection.Start, e.Document.Selection.Length);
+			selection.EndUpdateDocument(subDocument);
+		}
+
+		private void SPFmeKNIeH(VODM880404 e)
+		{
+			DocumentRange selection = e.Document.Selection;
+			e.BeginUpdate();
+			SubDocument subDocument = selection.BeginUpdateDocument();
+			// Both ranges are opened for update before properties are read. The nested updates are
+			// closed in reverse order: source characters before target characters, then
+			// paragraphs, then the source document before the selection's document.
+			SubDocument sourceDocument = WokDfgJijf.BeginUpdateDocument();
+			CharacterProperties characterProperties = subDocument.BeginUpdateCharacters(selection);
+			CharacterProperties cp = sourceDocument.BeginUpdateCharacters(WokDfgJijf);
+			characterProperties.Assign(cp);
+			sourceDocument.EndUpdateCharacters(cp);
+			subDocument.EndUpdateCharacters(characterProperties);
+			ParagraphProperties paragraphProperties = subDocument.BeginUpdateParagraphs(selection);
+			ParagraphProperties pp = sourceDocument.BeginUpdateParagraphs(WokDfgJijf);
+			paragraphProperties.Assign(pp);
+			sourceDocument.EndUpdateParagraphs(pp);
+			subDocument.EndUpdateParagraphs(paragraphProperties);
+			WokDfgJijf.EndUpdateDocument(sourceDocument);
+			selection.EndUpdateDocument(subDocument);
+			e.EndUpdate();
+		}
+
+		private DocumentFormat TEgm8B0eDV(string e, bool o)
+		{
+			DocumentFormat documentFormat = DocumentFormat.Undefined;
+			if (MELLEVO.VODM210001.VODM150013(e))
+			{
+				return DocumentFormat.PlainText;
+			}
+			// An empty path means a new unnamed document, which is saved as OpenXml.
+			if (e.Length == 0)
+			{
+				return DocumentFormat.OpenXml;
+			}
+			if (MELLEVO.VODM210001.VODM937441(e))
+			{
+				return DocumentFormat.OpenXml;
+			}
+			// Any path that is not recognised returns Undefined, which leaves the choice of format
+			// to the editor.
+			return documentFormat;
+		}
+
+		private VODM787920 Abmmv0ZmQK(string e, bool o)
+		{
+			VODM787920 editorPanel = new VODM787920();
+			pNAmfbC3LD(editorPanel, e, o);
+			cwADhxkEDZ = editorPanel.VODM893819;
+			return editorPanel;
+		}
+
+		private void pNAmfbC3LD(VODM787920 e, string o, bool s)
+		{
+			e.Dock = DockStyle.Fill;
+			e.Location = new Point(0, 0);
+			e.VODM893819.MenuManager = GFxDu3RTpR;
+			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
+			e.Size = new Size(1011, 379);
+			// The save format is set both before and after loading. LoadDocument can change the
+			// current format, so the last assignment decides the format used for a plain save.
+			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Enter += N71mTKjVXU;
+			e.VODM893819.MouseUp += PtNmw6eRUj;
+			e.VODM893819.HyperlinkFormShowing += adympOF5L4;
+			e.VODM893819.PopupMenuShowing += KLbmVsb8V2;
+			e.VODM893819.VODM921194 += VODM506975;
+			e.VODM893819.HyperlinkClick += newHyperlinkClick;
+			e.VODM893819.TableStyleFormShowing += newTableStyleFormShowing;
+			// An existing file is always loaded; it is read as OpenXml when that flag is set,
+			// whatever its extension. A missing file is created only when the last argument is
+			// false, and it is written to disk only when a path was given.
+			if (File.Exists(o))
+			{
+				if (VODM607314)
+				{
+					e.VODM893819.LoadDocument(o, DocumentFormat.OpenXml);
+				}
+				else
+				{
+					e.VODM893819.LoadDocument(o, TEgm8B0eDV(o, true));
+				}
+			}
+			else if (!s)
+			{
+				e.VODM893819.CreateNewDocument(false);
+				if (o.Length > 0)
+				{
+					e.VODM893819.SaveDocument(o, DocumentFormat.OpenXml);
+				}
+			}
+			e.VODM893819.SpellChecker = MveD15c2Xf;
+			e.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
+			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+		}
+
+		private void newTableStyleFormShowing(object sender, TableStyleFormShowingEventArgs args)
+		{
+		}
+
+		private void newHyperlinkClick(object sender, HyperlinkClickEventArgs args)
+		{
+		}
+
+		private void pgami1jN7Q(bool e)
+		{
+			if (f7CXbQHP4V.Checked != e)
+			{
+				f7CXbQHP4V.Checked = e;
+			}
+		}
+
+		private void PqtmWp37ul(object e, BeforeExportEventArgs o)
+		{
+			// Only HTML exports are affected; CSS is written inline.
+			if (o.Options is HtmlDocumentExporterOptions htmlDocumentExporterOptions)
+			{
+				htmlDocumentExporterOptions.CssPropertiesExportType = CssPropertiesExportType.Inline;
+			}
+		}
+
+		public static int VODM090447(VODM841384.VODM721560 ppd)
+		{
+			// Zero or a negative value is replaced by a computed one, which is then cached on the
+			// object.
+			if (ppd.VODM008911 < 0 || ppd.VODM008911 == 0)
+			{
+				ppd.VODM008911 = ppd.VODM088885.VODM687061();
+			}
+			return ppd.VODM008911;
+		}
+
+		public void VODM720274()
+		{
+			if (!xFNmIsRblB)
+			{
+				VODM844921.VODM008911 = VODM090447(VODM844921);
+				if (!Directory.Exists(VODM844921.VODM822003.VODM792722))
+				{
+					MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM792722, false);
+				}
+				if (!Directory.Exists(VODM844921.VODM822003.VODM302008))
+				{
+					MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM302008, false);
+				}
+				if (!Directory.Exists(VODM844921.VODM822003.VODM804537))
+				{
+					MELLEVO.VODM819862.VODM420705.VODM725228(VODM844921.VODM822003.VODM804537, false);
+				}
+				VODM651798();
+				MISANO.VODM049981.VODM075914(string.Format("Start {0} -r {1} -p {2} -t {3}", (int)MISANO.VODM325013.VODM466905, VODM844921.VODM008911, ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM364562, MISANO.VODM049981.VODM687912));
+			}
+		}
+
+		public void VODM145493(string VODM117371, string VODM816460)
+		{
+			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, VODM816460));
+			try
+			{
+				using (RichEditControl richEditControl = new RichEditControl())
+				{
+					richEditControl.BeforeExport += PqtmWp37ul;
+					richEditControl.LoadDocument(VODM117371);
+					// The source format is detected from the file itself, and the output is always
+					// plain text. Missing folders on the target path are created first. Any
+					// failure is logged and not rethrown.
+					richEditControl.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.PlainText;
+					string directoryName = Path.GetDirectoryName(VODM816460);
+					if (!string.IsNullOrEmpty(directoryName) && !Directory.Exists(directoryName))
+					{
+						Directory.CreateDirectory(directoryName);
+					}
+					richEditControl.SaveDocument(VODM816460, DocumentFormat.PlainText);
+					richEditControl.CreateNewDocument(false);
+				}
+			}
+			catch (Exception e)
+			{
+				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, VODM816460), e, 0);
+			}
+		}
+	}
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Windows.Forms;
+using CefSharp;
+using CefSharp.WinForms;
+using System.Runtime.CompilerServices;
+
+/// <summary>
+/// Per-browser entry point for the extension-style API; it keeps the browser passed to the
+/// constructor and exposes the management, extension and runtime objects, each null until assigned.
+/// </summary>
+public class chrome
+{
+    private ChromiumWebBrowser chromium;
+    private management _management;
+
+    private extension _extension;
+
+    private runtime _runtime;
+
+    public management management
+    {
+        get
+        {
+            return _management;
+        }
+
+        set
+        {
+            _management = value;
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)] 
+    public chrome(ChromiumWebBrowser p)
+    {
+        chromium = p;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)] 
+    public string openabout()
+    {
+        return "";
+    }
+
+    public extension extension
+    {
+        get
+        {
+            return _extension;
+        }
+
+        set
+        {
+            _extension = value;
+        }
+    }
+
+    public runtime runtime
+    {
+        get
+        {
+            return _runtime;
+        }
+
+        set
+        {
+            _runtime = value;
+        }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)] 
+    public void OnFrameLoadEnd(object sender, FrameLoadEndEventArgs e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)] 
+    public string getURL(string path)
+    {
+        // Trimming and lowercasing make the prefix match ignore case and surrounding spaces; any
+        // other path is returned unchanged, and a null path throws.
+        bool flag = path.Trim().ToLower().IndexOf("chrome-extension://") == 0;
+        if (flag)
+        {
+            string obj = path.Replace("chrome-extension://", "");
+            int num = obj.IndexOf("/", 1);
+            // Without a slash after the id, the result is the extensions folder itself.
+            path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
+            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace("/", "\\");
+        }
+        return path;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)] 
+    private string getType(string a)
+    {
+        a = a.ToLower();
+        int dot = a.LastIndexOf(".");
+        return dot == -1 ? "" : a.Remove(0, dot);
+    }
+}

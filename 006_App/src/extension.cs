@@ -1,0 +1,37 @@
+using System;
+using System.Windows.Forms;
+using CefSharp;
+using CefSharp.WinForms;
+using System.Runtime.CompilerServices;
+
+public class extension
+{
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public extension() 
+    {
+    }
+    /// <summary>
+    /// Same mapping as chrome.getURL: the id segment is discarded and the rest is resolved under
+    /// the application's extensions folder, with slashes turned into backslashes.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public string getURL(string path)
+    {
+        bool flag = path.Trim().ToLower().IndexOf("chrome-extension://") == 0;
+        if (flag)
+        {
+            string obj = path.Replace("chrome-extension://", "");
+            // The search starts at index 1, so the slash ending the id is found even if the
+            // remainder begins with one.
+            int num = obj.IndexOf("/", 1);
+            path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
+            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace("/", "\\");
+        }
+        return path;
+    }
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public string getSelf()
+    {
+        return "";
+    }
+}

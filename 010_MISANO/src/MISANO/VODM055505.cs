@@ -1,0 +1,136 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Diagnostics;
+using System.IO;
+using System.Drawing;
+
+namespace MISANO {
+	public partial class VODM055505 {
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static string VODM769905(string VODM193859, string VODM186666) {
+			// Keeps the folder and extension of the first path but takes only the base name of the
+			// second, so "C:\a\x.txt" and "y.log" give "C:\a\y.txt".
+			return Path.Combine(Path.GetDirectoryName(VODM193859), Path.GetFileNameWithoutExtension(VODM186666) + Path.GetExtension(VODM193859));
+		}
+
+		public enum DeviceCap {
+			VERTRES = 10,
+			DESKTOPVERTRES = 117
+		}
+
+		[DllImport("gdi32.dll")]
+		static extern int GetDeviceCaps(IntPtr hdc, int nIndex);
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static int VODM282309(string filename, string args, bool VODM029674 = true, bool VODM002062 = false) {
+			var startInfo = new ProcessStartInfo();
+			startInfo.Arguments = args;
+			startInfo.FileName = filename;
+			startInfo.CreateNoWindow = VODM029674;
+			startInfo.WorkingDirectory = Environment.CurrentDirectory;
+			if (VODM029674) {
+				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
+			}
+			// Shell execution is needed for the "RunAs" verb and a visible window, so elevation
+			// only takes effect when the window is not hidden.
+			startInfo.UseShellExecute = !VODM029674;
+			startInfo.Verb = VODM002062 ? "RunAs" : "";
+
+			try {
+				// Returns -2 both when no process object is returned and when starting throws, so
+				// -2 cannot be told apart from a program that exits with -2.
+				var process = Process.Start(startInfo);
+				if (process == null) {
+					return -2;
+				}
+				// Blocks the calling thread until the program exits.
+				process.WaitForExit();
+				return process.ExitCode;
+			} catch {
+				return -2;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void VODM078547(string VODM117371) {
+			if (!File.Exists(VODM117371)) {
+				return;
+			}
+			// Quotes the path so Explorer receives it as one argument even when it holds spaces.
+			string arguments = $"\"{VODM117371}\"";
+			Process.Start("explorer.exe", arguments);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static void VODM079145(string path) {
+			string[] dirs = Directory.GetDirectories(path);
+			for (int i = 0; i < dirs.Length; i++) {
+				// Subfolders are removed depth first before the recursive delete of this folder.
+				VODM079145(dirs[i]);
+			}
+			try {
+				Directory.Delete(path, true);
+			} catch (IOException) {
+				Directory.Delete(path, true);
+			} catch (UnauthorizedAccessException) {
+				Directory.Delete(path, true);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static Exception VODM877159(string path, bool VODM505633) {
+			try {
+				// Clearing only happens when asked and the folder exists; the folder is created
+				// afterwards either way.
+				if (VODM505633 && Directory.Exists(path)) {
+					VODM079145(path);
+				}
+				if (!Directory.Exists(path)) {
+					Directory.CreateDirectory(path);
+				}
+			} catch (Exception exception) {
+				// Failures are handed back instead of thrown; null means the folder now exists.
+				return exception;
+			}
+			return null;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static float VODM658146() {
+			var graphics = Graphics.FromHwnd(IntPtr.Zero);
+			var hdc = graphics.GetHdc();
+			int LogicalScreenHeight = GetDeviceCaps(hdc, (int)DeviceCap.VERTRES);
+			int PhysicalScreenHeight = GetDeviceCaps(hdc, (int)DeviceCap.DESKTOPVERTRES);
+
+			// DESKTOPVERTRES over VERTRES gives the scaling factor, e.g. 1620 physical rows over
+			// 1080 logical rows is 1.5; values below 1 are raised to 1.
+			float scale = (float)PhysicalScreenHeight / (float)LogicalScreenHeight;
+			if (scale < 1) {
+				scale = 1f;
+			}
+			return scale;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public VODM055505() {
+			InitializeInstance();
+			asdfHmTHqCWN6DrUYi9(this);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		static VODM055505() {
+			InitializeModule();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InitializeInstance() {
+			PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		internal static void InitializeModule() {
+			fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
+		}
+	}
+}

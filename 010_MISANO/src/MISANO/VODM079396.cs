@@ -1,0 +1,318 @@
+using System;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.IO.Compression;
+using System.Runtime.CompilerServices;
+using System.Threading;
+
+using ABC;
+using VODM523588;
+using VODM465699.JSON;
+using VODa385897;
+using VODM132081;
+using VODM364276;
+using VODM482485;
+using VODM665032;
+using VODM891359;
+using VODM704481.Property;
+using VODM040255;
+using VODM961808;
+using VODM971273;
+using VODM059775;
+using VODM243624;
+using VODM636825;
+using VODM411810;
+using VODM687183.Enums;
+using VODM093072;
+using VODM685802;
+
+using VODM679513.Desktop;
+using VODM046640;
+using System.Xml.Serialization;
+using VODM309271;
+using VODM772178;
+
+#pragma warning disable CS0168
+
+namespace MISANO {
+    public class VODM079396 {
+
+        public enum VODM018295 { Download = 0, Purchase = 1, IECheck = 2 }
+
+        public enum VODM387922 { VODM368558 = 0, VODM599715 = 1, VODM547659 = 2 }
+
+        private static DateTime VODM400667 = DateTime.MinValue;
+
+        private static string VODM063079 = string.Empty;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void VODM738882()
+        {
+            Monitor.Enter(VODM133380.VODM117527);
+            try
+            {
+                foreach (VODM460957 compGroupItem in VODM133380.VODM117527)
+                {
+                    VODM840706(compGroupItem.VODM280695, compGroupItem.VODM390128, compGroupItem.VODM005074, compGroupItem.VODM204762);
+                }
+            }
+            finally
+            {
+                Monitor.Exit(VODM133380.VODM117527);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static bool VODM108908(string VODM790963, string VODM233450, VODM387922 VODM463082, bool VODM680130)
+        {
+            string strKey = VODM790963 + "|" + VODM233450;
+
+            // Duplicate suppression keys on source and message together and remembers only the
+            // most recent pair. The same pair within one second of its last accepted report is
+            // dropped. A different pair in between resets the check, so alternating messages are
+            // all reported.
+            if (VODM063079 == strKey)
+            {
+                TimeSpan VODM566667 = DateTime.Now - VODM400667;
+                if (VODM566667.TotalSeconds < 1) { return false; }
+            }
+
+            // The key and timestamp are updated before logging and showing the dialog. A repeat
+            // raised while the dialog is open is therefore measured from when the dialog was
+            // opened, not from when it closed.
+            VODM063079 = strKey;
+
+            VODM400667 = DateTime.Now;
+
+            string strSaveFile = string.Format("{0}", VODM325013.VODM871727());
+
+            // The log entry has four newline-separated fields: the value of VODM133380.VODM896947,
+            // the source, the message, and the kind as its integer value (0, 1 or 2).
+            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.VODM896947, VODM790963, VODM233450, (int)VODM463082));
+
+            if (VODM680130)
+            {
+                VODM224644(VODM790963, VODM233450, VODM463082);
+            }
+
+            // Every path returns false, whether the message was suppressed, logged or shown.
+            // Callers cannot use the result to tell these cases apart.
+            return false;
+        }
+
+        /// <summary>
+        /// Only three message types are routed: VODM749853 logs without a dialog, VODM972921 shows
+        /// a VODM547659 dialog, and VODM095312 shows a VODM368558 dialog. Any other type does
+        /// nothing and returns false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM840706(string strSource, string strMsg, VODM211260 mt, int nExceptionStep = 0)
+        {
+            bool b = false;
+            switch (mt)
+            {
+                case VODM211260.VODM749853:
+                    b = VODM531016(strSource, strMsg, nExceptionStep);
+                    break;
+                case VODM211260.VODM972921:
+                    b = VODM232638(strSource, strMsg, nExceptionStep);
+                    break;
+                case VODM211260.VODM095312:
+                    b = VODM034196(strSource, strMsg, nExceptionStep);
+                    break;
+                default:
+                    break;
+            }
+
+            return b;
+        }
+
+        /// <summary>
+        /// Logs the message as kind VODM368558 without a dialog. This holds for VODM044367 and
+        /// VODM861906 too; the three differ only in the kind passed. bForceExit is not read by any
+        /// of them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM531016(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            // A nonzero step is appended to the message with an underscore, for example "Load
+            // failed" with step 3 becomes "Load failed_3". This also makes it a different key for
+            // the one-second repeat check.
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM368558, false); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM368558, false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM044367(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM599715, false); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM599715, false);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM861906(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM547659, false); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM547659, false);
+        }
+
+        /// <summary>
+        /// The three variants starting here pass true, so they log the message and also show the
+        /// dialog.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM034196(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM368558, true); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM368558, true);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM769539(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM599715, true); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM599715, true);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool VODM232638(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        {
+            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM547659, true); }
+            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM547659, true);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void VODM224644(string strSource, string strExceptionOrWarning, VODM387922 emt)
+        {
+            string strFinal = string.Empty;
+
+            if (emt == VODM387922.VODM368558)
+            {
+                // _ error
+                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleError1", VODM037386.VODM188014.VODM372601) +
+                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+            }
+            else if (emt == VODM387922.VODM599715)
+            {
+                // _ warning
+                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit1", VODM037386.VODM188014.VODM372601) +
+                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+            }
+            else
+            {
+                // _ information
+                strFinal = string.Format("{0}\n{1}", strSource, strExceptionOrWarning);
+            }
+
+            // The message box is created and deleted under the fixed name VODM133380.VODM896947.
+            // If creation returns null, nothing is shown, but the message has already been logged.
+            VODM805243 msgbox = VODM023636.CreateMessageBox(VODM133380.VODM896947);
+            if (msgbox == null) { return; }
+
+            VODM719542 mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
+
+            msgbox.Caption = VODM133380.VODM896947;
+            msgbox.Text = strFinal;
+            msgbox.Icon = (emt == VODM387922.VODM368558) ? System.Windows.Forms.MessageBoxIcon.Error : ((emt == VODM387922.VODM599715) ? System.Windows.Forms.MessageBoxIcon.Warning : System.Windows.Forms.MessageBoxIcon.Information);
+
+            // VODM547659 messages get only the cancel button. The send, trace, copy and save
+            // buttons are added for the other two kinds, and quit is added only for VODM368558.
+            if (emt != VODM387922.VODM547659)
+            {
+                mtbSend = new VODM719542();
+                mtbSend.Text = VODM037386.VODM113286("VODM765832_VODM176090B", VODM037386.VODM188014.VODM765832);
+                mtbSend.Value = "MTB_SEND";
+                msgbox.AddButton(mtbSend);
+
+                mtbTrace = new VODM719542();
+                mtbTrace.Text = VODM037386.VODM113286("VODM765832_VODM474430B", VODM037386.VODM188014.VODM765832);
+                mtbTrace.Value = "MTB_TRACE";
+                msgbox.AddButton(mtbTrace);
+
+                mbtCopy = new VODM719542();
+                mbtCopy.Text = VODM037386.VODM113286("VODM765832_CopyB", VODM037386.VODM188014.VODM765832);
+                mbtCopy.Value = "MTB_COPY";
+                msgbox.AddButton(mbtCopy);
+
+                mbtSave = new VODM719542();
+                mbtSave.Text = VODM037386.VODM113286("VODM765832_VODM871727B", VODM037386.VODM188014.VODM765832);
+                mbtSave.Value = "MTB_SAVE";
+                msgbox.AddButton(mbtSave);
+            }
+
+            mbtCancel = new VODM719542();
+            mbtCancel.Text = VODM037386.VODM113286("VODM765832_CancelB", VODM037386.VODM188014.VODM765832);
+            mbtCancel.Value = "MTB_CANCEL";
+            msgbox.AddButton(mbtCancel);
+
+            if (emt == VODM387922.VODM368558)
+            {
+                mtbQuit = new VODM719542();
+                mtbQuit.Text = VODM037386.VODM113286("VODM765832_VODM864215B", VODM037386.VODM188014.VODM765832);
+                mtbQuit.Value = "MTB_QUIT";
+                msgbox.AddButton(mtbQuit);
+            }
+
+            // The dialog is shown again after every button except cancel and quit. The user can
+            // open several targets in turn, and only cancel deletes the message box.
+            while (true)
+            {
+                string strAns = msgbox.Show();
+
+                int nAnsWhich = 0; // _ 0 -> close; 1 -> send; 2 -> trace; 3 -> copy; 4 -> save; 5 -> quit
+
+                // An answer that matches no button value leaves nAnsWhich at 0. It is then handled
+                // as cancel and closes the dialog.
+                if (strAns == "MTB_CANCEL") { nAnsWhich = 0; }
+                else if (strAns == "MTB_SEND") { nAnsWhich = 1; }
+                else if (strAns == "MTB_TRACE") { nAnsWhich = 2; }
+                else if (strAns == "MTB_COPY") { nAnsWhich = 3; }
+                else if (strAns == "MTB_SAVE") { nAnsWhich = 4; }
+                else if (strAns == "MTB_QUIT") { nAnsWhich = 5; }
+
+                string strTarget = string.Empty;
+
+                if (nAnsWhich == 0)
+                {
+                    VODM023636.DeleteMessageBox(VODM133380.VODM896947);
+                    return;
+                }
+                else if (nAnsWhich == 1)
+                {
+                    strTarget = VODM325013.VODM322908();
+                }
+                else if (nAnsWhich == 2)
+                {
+                    strTarget = VODM325013.VODM382314();
+                }
+                else if (nAnsWhich == 3)
+                {
+                    strTarget = VODM325013.VODM416205();
+                }
+                else if (nAnsWhich == 4)
+                {
+                    strTarget = VODM325013.VODM270840();
+                }
+                else if (nAnsWhich == 5)
+                {
+                    // The process ends at once with exit code 0. The message box is never deleted
+                    // and no finally blocks in callers run.
+                    Environment.Exit(0);
+                }
+
+                // An empty target opens nothing. Failures from Process.Start are swallowed so a
+                // bad target does not raise a second report from inside this dialog.
+                if (strTarget.Length > 0)
+                {
+                    try { Process.Start(strTarget); } catch { }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public VODM079396()
+        {
+        }
+
+    }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace MISANO
+{
+    /// <summary>
+    /// One history entry: a name, an address and the time it was recorded. It round-trips through a
+    /// three-line text form.
+    /// </summary>
+    public class VODM083407
+    {
+        private DateTime timeValue;
+        private string nameValue;
+        private string addressValue;
+        public DateTime VODM617207
+        {
+            get { return timeValue; }
+            set
+            {
+                timeValue = value;
+            }
+        }
+        public string VODM273538
+        {
+            get { return nameValue; }
+            set
+            {
+                nameValue = value;
+            }
+        }
+        /// <summary>
+        /// Every address assigned here goes through VODM133380.VODM622518, so stored addresses are
+        /// always in that normalized form.
+        /// </summary>
+        public string VODM126537
+        {
+            get { return addressValue; }
+            set
+            {
+                addressValue = VODM133380.VODM622518(value);
+            }
+        }
+        public VODM083407()
+        {
+            timeValue = DateTime.MinValue;
+            nameValue = "";
+            addressValue = "";
+        }
+
+        /// <summary>
+        /// Fields are reset before the setters run, so the address is normalized and the time is
+        /// the moment of creation.
+        /// </summary>
+        public VODM083407(string name, string address)
+        {
+            timeValue = DateTime.MinValue;
+            nameValue = "";
+            addressValue = "";
+            VODM273538 = name;
+            VODM126537 = address;
+            VODM617207 = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Matches when the names are equal and the given address starts with the stored one. A
+        /// stored empty address matches any address with the same name.
+        /// </summary>
+        public bool VODM932804(string name, string address)
+        {
+            return (VODM273538 == name &&
+                    address.IndexOf(VODM126537) == 0
+                    );
+        }
+
+        /// <summary>
+        /// Produces three CRLF-separated lines: name, address, then the time as yyyyMMddHHmmss. A
+        /// name or address containing CRLF would break the line layout when read back.
+        /// </summary>
+        public string VODM406608()
+        {
+            List<string> values = new List<string>();
+            values.Add(VODM273538);
+            values.Add(VODM126537);
+            values.Add(this.VODM617207.ToString("yyyyMMddHHmmss"));
+
+            return string.Join("\r\n", values);
+        }
+
+        public void VODM038251(string value)
+        {
+            VODM617207 = DateTime.MinValue;
+            VODM273538 = "";
+            VODM126537 = "";
+
+            // With RemoveEmptyEntries, an empty name drops its line, so the address moves to index
+            // 0. Fewer than three lines leave the cleared defaults in place.
+            string[] values = value.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            if(values.Length > 2)
+            {
+                // ParseExact throws if the third line is not exactly 14 digits in yyyyMMddHHmmss
+                // form.
+                VODM617207 = DateTime.ParseExact(values[2], "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
+                VODM273538 = values[0];
+                VODM126537 = values[1];
+            }
+        }
+    }
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace MISANO
+{
+    public class VODM305844
+    {
+        /// <summary>
+        /// Static, so the flag is shared by the whole process. Nothing here clears it, so once set
+        /// it stays true until the process ends.
+        /// </summary>
+        private static bool hasMissingValue;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void VODM337360(params object[] values)
+        {
+            // Stops at the first null, since one is enough to set the flag. An empty argument list
+            // leaves the flag as it was. A null array itself, rather than a null element, throws
+            // on Length.
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (values[i] == null)
+                {
+                    VODM305844.VODM708568();
+                    return;
+                }
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void VODM708568()
+        {
+            // Setting the flag alone does nothing. The backup and restart happen only when
+            // VODM139039 runs later.
+            VODM305844.hasMissingValue = true;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void VODM139039()
+        {
+            // Does nothing unless some earlier check found a null value.
+            if (!VODM305844.hasMissingValue)
+            {
+                return;
+            }
+            // With no data file there is nothing to back up, so the user is not told and no
+            // restart happens.
+            if (!File.Exists(VODM133380.VODM273694))
+            {
+                return;
+            }
+            // The timestamp uses the local clock, so backups taken at different times get
+            // different names, up to the precision of the format.
+            string extension = string.Format(VODM305844.GetString(830112), DateTime.Now.ToString(VODM305844.GetString(824814)));
+            // ChangeExtension swaps the file's own extension for the timestamped one, so the
+            // backup lands in the same folder as the data file.
+            string backupPath = Path.ChangeExtension(VODM133380.VODM273694, extension);
+            VODM133380.VODM036225(VODM133380.VODM273694, backupPath);
+            VODM079396.VODM034196(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), VODM037386.VODM113286(VODM305844.GetString(830174), VODM037386.VODM188014.VODM765832), Path.GetFileName(backupPath)), 0f, false);
+            try
+            {
+                // The new instance is started before this one exits. If Start throws, the error is
+                // swallowed and this process keeps running with the flag still set.
+                Process.Start(Application.ExecutablePath);
+                Environment.Exit(0);
+            }
+            catch
+            {
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void RestoreDataFiles()
+        {
+            // A file is copied from the other folder only when the target is missing, so an
+            // existing data file is never overwritten. A failed copy is ignored and the target
+            // stays missing.
+            if (!File.Exists(VODM133380.VODM273694))
+            {
+                string text = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
+                if (File.Exists(text))
+                {
+                    try
+                    {
+                        VODM133380.VODM036225(text, VODM133380.VODM273694);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+            // Same rule for the second data file. It is handled on its own, so the first file's
+            // result does not affect it.
+            if (!File.Exists(VODM133380.VODM507848))
+            {
+                string b = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
+                if (File.Exists(b))
+                {
+                    try
+                    {
+                        VODM133380.VODM036225(b, VODM133380.VODM507848);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static void VODM491221()
+        {
+            // Public entry point for restoring the data files from the other folder.
+            VODM305844.RestoreDataFiles();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public VODM305844()
+        {
+            PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static VODM305844()
+        {
+            fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static string GetString(int id)
+        {
+            return (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(id);
+        }
+    }
+}

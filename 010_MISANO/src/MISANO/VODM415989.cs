@@ -1,0 +1,71 @@
+namespace MISANO
+{
+    using System;
+    using System.Collections.Generic;
+    public class VODM415989
+    {
+        List<CVdcLogItem> _Items = new List<CVdcLogItem>();
+        public int VODM757846
+        {
+            // The count is read without taking the lock.
+            get { return _Items.Count; }
+        }
+        public VODM415989()
+        { }
+        public void VODM051563()
+        {
+            // The list itself serves as the lock object for every change.
+            lock (_Items)
+            {
+                _Items.Clear();
+            }
+        }
+        public void VODM868897(string strMsg)
+        {
+            var item = new CVdcLogItem(strMsg);
+            this.VODM868897(item);
+        }
+        public void VODM868897(CVdcLogItem item)
+        {
+            lock (_Items)
+            {
+                _Items.Add(item);
+            }
+        }
+        public List<CVdcLogItem> VODM529749()
+        {
+            lock (_Items)
+            {
+                // Hands out the live list, so the caller reads it outside the lock.
+                return _Items;
+            }
+        }
+
+    }
+    public class CVdcLogItem
+    {
+        public int VODM758074
+        {
+            get;
+            set;
+        }
+        public int VODM943622 { get; set; }
+        public int VODM655096 { get; set; }
+        public DateTime VODM617207 { get; set;}
+        public string VODM930842 { get; set; }
+        public string VODM324703 { get; set; }
+        /// <summary>
+        /// The item is stamped with local time when it is created, and the other fields start at 0
+        /// or empty.
+        /// </summary>
+        public CVdcLogItem(string strMsg)
+        {
+            this.VODM655096 = 0;
+            this.VODM617207 = DateTime.Now;
+            this.VODM930842 = strMsg;
+            this.VODM324703 = String.Empty;
+            this.VODM758074 = 0;
+            this.VODM943622 = 0;
+        }
+    } 
+}

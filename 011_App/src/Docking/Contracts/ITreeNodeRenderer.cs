@@ -1,0 +1,12 @@
+using App.Docking.Panels;
+
+namespace Docking.Contracts
+{
+    /// <summary>
+    /// Implementations draw one tree item, given the current drop targets.
+    /// </summary>
+    internal interface ITreeNodeRenderer
+    {
+        void Render(TreeItem item, DropTargetCollection dropTargets);
+    }
+}
