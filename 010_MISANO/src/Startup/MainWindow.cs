@@ -17,6 +17,18 @@ namespace Startup
 			Menu.Items.Add(WindowsMenu);
 			Controls.Add(Menu);
 			MainMenuStrip = Menu;
+
+			// 003: the part's windows
+
+			// 004: the part's windows
+
+			// 006: the part's windows
+
+			// 007: the part's windows
+
+			// Chat: the part's windows
+
+			// Other: the part's windows
 		}
 
 		/// <summary>Adds a menu item that opens a window made by <paramref name="open"/>.</summary>
