@@ -1,6 +1,7 @@
 namespace TelsaRel
 {
     using System;
+    using VODM631713.VODM692145;
 
     /// <summary>
     /// Text is mutated by the display methods below, so the same instance changes between escaped
@@ -52,6 +53,15 @@ namespace TelsaRel
         }
 
         public string Text
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// The user who sent the message; the chat service sets it.
+        /// </summary>
+        public CSRL_UserInfo Sender
         {
             get;
             set;

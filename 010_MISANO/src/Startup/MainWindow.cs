@@ -26,7 +26,12 @@ namespace Startup
 
 			// 007: the part's windows
 
-			// Chat: the part's windows
+			// Chat: the chat service, on the address and port of the settings
+			var chatServer = new Transport.Chat.Server.ChatServerHost();
+			var chatServiceItem = new ToolStripMenuItem("Chat service") { CheckOnClick = true };
+			chatServiceItem.CheckedChanged += (s, e) => { if (chatServiceItem.Checked) chatServer.Start(); else chatServer.Stop(); };
+			Disposed += (s, e) => chatServer.Stop();
+			WindowsMenu.DropDownItems.Add(chatServiceItem);
 
 			// Other: the part's windows
 		}

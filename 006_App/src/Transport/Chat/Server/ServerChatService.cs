@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Transport.ChatContracts;
-using Transport.ScsServices.Service;
+using VODM631713.VODM692145;
+using VODM631713.VODM895526.VODM580200;
 using TelsaRel;
 
 namespace Transport.Chat.Server
@@ -11,7 +11,7 @@ namespace Transport.Chat.Server
     {
         public event EventHandler UserListChanged;
 
-        public List<CSRL_UserInfo> UserList { get { return _clients.GetAllItems().Select(client => client.User).ToList(); } }
+        public List<CSRL_UserInfo> UserList { get { return _clients.GetAllItems().Where(client => client.User != null).Select(client => client.User).ToList(); } }
 
         private readonly ThreadSafeSortedList<Int64, ConnectedClient> _clients;
 
@@ -29,33 +29,35 @@ namespace Transport.Chat.Server
 
         private void LogInformation(int a, ConnectedClient client)
         {
-            client.Client.ClientRuntimes.WriteLog(a);
+            client.GetChatClientProxy().WriteLog(a);
         }
 
         private void SayToClient(int a, Int64 channel)
         {
-            _clients[channel].Client.ClientRuntimes.WriteCommand(a);
+            _clients[channel].GetChatClientProxy().WriteCommand(a);
         }
 
         private void CreateChatRoom(int a, ChatRoomItem room)
         {
-            _clients[room.Members[0].ChannelID].Client.ClientRuntimes.CreateChatRoom(a, room);
+            foreach (var member in room.Members)
+                _clients[member.ChannelID].GetChatClientProxy().CreateChatRoom(a, room);
         }
 
         private void UserChangeStatus(int a, CSRL_UserInfo user)
         {
-            _clients[user.ChannelID].Client.ClientRuntimes.UserChangeStatus(a, user);
+            foreach (var client in _clients.GetAllItems().Where(c => c.User != null))
+                client.GetChatClientProxy().UserChangeStatus(a, user);
         }
 
         private void UpdateRoomMessage(int a, string roomId)
         {
-            _clients[Int64.Parse(roomId.Split('_')[1])].Client.ClientRuntimes.SendMessageToRoom(a, roomId);
+            _clients[Int64.Parse(roomId.Split('_')[1])].GetChatClientProxy().SendMessageToRoom(a, roomId);
         }
         #endregion
 
         private ConnectedClient GetClientByName(string nick, int channel)
         {
-            var env = _clients.GetAllItems().FirstOrDefault(a => (nick.CompareTo(a.Client.Info.NickName) == 0));
+            var env = _clients.GetAllItems().FirstOrDefault(a => a.User != null && (nick.CompareTo(a.User.NickName) == 0));
             if (env != null)
             {
                 return env;
@@ -76,8 +78,8 @@ namespace Transport.Chat.Server
             var usersn = strUsers.Split(',');
             foreach (var user in usersn)
             {
-                var client = GetClientByName(user, channel);
-                if (client == null)
+                var client = GetClientByName(user.Trim(), channel);
+                if (client == null || clients.Contains(client))
                 {
                     continue;
                 }
@@ -101,58 +103,66 @@ namespace Transport.Chat.Server
 
         public void MSRV_CreateChatRoom(int channel, string strUsers, string strRoomName)
         {
+            channel = (int)CurrentClient.ClientId;
             LogInformation(40, _clients[channel]);
-            var itemNew = new ChatRoomItem
-            {
-                Name = strRoomName,
-                Members = new List<CSRL_UserInfo>(),
-            };
+            var itemNew = _rooms.CreateRoom(strRoomName, strRoomName);
             var members = GetClientsByNames(strUsers, channel);
             foreach (var member in members)
             {
-                itemNew.Members.Add(member.Client.Info);
+                itemNew.Members.Add(member.User);
             }
             foreach (var member in members)
             {
-                var ext = member.Client.Info;
+                var ext = member.User;
                 SayToClient(62, ext.ChannelID);
-                CreateChatRoom(63, itemNew);
+                member.ChatRoomList.Add(itemNew);
             }
+            CreateChatRoom(63, itemNew);
         }
 
         #endregion
 
         public void MSRV_Login(int channel, CSRL_UserInfo userInfo)
         {
+            channel = (int)CurrentClient.ClientId;
+            if (UserList.Any(a => a.NickName == userInfo.NickName))
+                throw new NickInUseException(userInfo.NickName);
             var chatClient = _clients[channel];
             userInfo.ChannelID = channel;
-            chatClient.Client.ClientRuntimes.Info = userInfo;
-            chatClient.Client.Status = UserStatus.OnLine;
-            UserChangeStatus(61, chatClient.Client.Info);
+            chatClient.User = userInfo;
+            chatClient.User.Status = UserStatus.OnLine;
+            UserChangeStatus(61, chatClient.User);
+            foreach (var other in UserList.Where(a => a != userInfo))
+                chatClient.GetChatClientProxy().UserChangeStatus(61, other);
+            OnUserListChanged();
         }
 
         public void MSRV_SendMessageToRoom(int channel, string roomid, ChatMessage message)
         {
+            channel = (int)CurrentClient.ClientId;
             var client = _clients[channel];
 
-            var itemCRs = client.Client.ChatRoomList.FirstOrDefault(a => a.RoomKey == roomid.Split('_')[0]);
-            itemCRs.Messages.Add(message);
+            var itemCRs = client.ChatRoomList.FirstOrDefault(a => a.RoomKey == roomid.Split('_')[0]);
+            lock (itemCRs.Messages)
+                itemCRs.Messages.Add(message);
+            message.Sender = client.User;
 
-            client.Client.ClientRuntimes.SendMessageToRoom(243, itemCRs.Name + "_" + channel);
+            client.GetChatClientProxy().SendMessageToRoom(243, itemCRs.Name + "_" + channel);
 
             foreach (var u in itemCRs.Members)
             {
-                if (u.NAME != client.Client.Info.NickName)
+                if (u.NickName != client.User.NickName)
                 {
-                    var tempClient = _clients.GetAllItems().Find(a => a.Client.Info.NickName == u.NAME);
+                    var tempClient = _clients.GetAllItems().Find(a => a.User != null && a.User.NickName == u.NickName);
 
-                    tempClient.Client.ClientRuntimes.SendMessageToRoom(245, itemCRs.Name + "_" + channel);
+                    tempClient?.GetChatClientProxy().SendMessageToRoom(245, itemCRs.Name + "_" + channel, message);
                 }
             }
         }
 
         public void MSRV_Logout(int channel)
         {
+            channel = (int)CurrentClient.ClientId;
             if (_clients.Contains(channel) == false)
             {
                 return;
@@ -160,20 +170,31 @@ namespace Transport.Chat.Server
 
             var realEnv =
                     _clients.GetAllItems()
-                        .FirstOrDefault(a => (a.Client.Info.NickName.CompareTo
-                            (_clients[channel].Client.Info.NickName) == 0));
-            realEnv.Client.Status = UserStatus.OffLine;
+                        .FirstOrDefault(a => a.User != null && (a.User.NickName.CompareTo
+                            (_clients[channel].User.NickName) == 0));
+            realEnv.User.Status = UserStatus.OffLine;
+            OnLogout(realEnv.Client, EventArgs.Empty);
         }
 
         public void MSRV_ChangeStatus(int channel, UserStatus newStatus)
         {
+            channel = (int)CurrentClient.ClientId;
             var senderClient = _clients[channel];
-            senderClient.Client.Status = newStatus;
+            senderClient.User.Status = newStatus;
+            UserChangeStatus(61, senderClient.User);
         }
 
         private void OnLogout(object sender, EventArgs e)
         {
-
+            var client = _clients[((IScsServiceClient)sender).ClientId];
+            if (client == null || !_clients.Remove(client.Client.ClientId))
+                return;
+            if (client.User != null)
+            {
+                client.User.Status = UserStatus.OffLine;
+                UserChangeStatus(61, client.User);
+            }
+            OnUserListChanged();
         }
 
         #region 回调
@@ -219,6 +240,7 @@ namespace Transport.Chat.Server
         private sealed class ConnectedClient
         {
             public object State;
+            public readonly List<ChatRoomItem> ChatRoomList = new List<ChatRoomItem>();
 
             public IScsServiceClient Client { get; private set; }
             private ISCC_ChatClient _clientProxy;
@@ -237,7 +259,7 @@ namespace Transport.Chat.Server
             {
                 _clientProxy = clientProxy;
             }
-            public CSRL_UserInfo User { get { return _user; } private set { _user = value; } }
+            public CSRL_UserInfo User { get { return _user; } set { _user = value; } }
         }
 
         private sealed class RoomRegistry
@@ -246,19 +268,22 @@ namespace Transport.Chat.Server
 
             public ChatRoomItem CreateRoom(string roomKey, string roomName)
             {
-                var room = FindRoom(roomKey);
-                if (room != null)
+                lock (_rooms)
                 {
+                    var room = FindRoom(roomKey);
+                    if (room != null)
+                    {
+                        return room;
+                    }
+                    room = new ChatRoomItem
+                    {
+                        RoomKey = roomKey,
+                        Name = roomName,
+                        Members = new List<CSRL_UserInfo>(),
+                    };
+                    _rooms.Add(room);
                     return room;
                 }
-                room = new ChatRoomItem
-                {
-                    RoomKey = roomKey,
-                    Name = roomName,
-                    Members = new List<CSRL_UserInfo>(),
-                };
-                _rooms.Add(room);
-                return room;
             }
 
             public ChatRoomItem FindRoom(string roomKey)

@@ -1,0 +1,20 @@
+using System;
+
+namespace VODM631713.VODM324719.VODM340252
+{
+    /// <summary>
+    /// A client that connects to a server and can be disconnected.
+    /// </summary>
+    public interface IConnectableClient : IDisposable
+    {
+        event EventHandler Connected;
+
+        event EventHandler Disconnected;
+
+        CommunicationStates CommunicationState { get; }
+
+        void Connect();
+
+        void Disconnect();
+    }
+}
