@@ -146,7 +146,7 @@ namespace VODM631713.VODM324719
                 {
                     _stream.Write(bytes, 0, bytes.Length);
                 }
-                catch (IOException e)
+                catch (Exception e) when (e is IOException || e is ObjectDisposedException)
                 {
                     Disconnect();
                     throw new CommunicationStateException("The connection closed while sending.", e);
@@ -178,7 +178,15 @@ namespace VODM631713.VODM324719
             }
             finally
             {
-                Disconnect();
+                try
+                {
+                    Disconnect();
+                }
+                catch (Exception e)
+                {
+                    // A Disconnected handler failed; this thread has nobody to report to.
+                    System.Diagnostics.Trace.WriteLine(e);
+                }
             }
         }
 

@@ -105,7 +105,9 @@ namespace Transport.Chat.Server
         {
             channel = (int)CurrentClient.ClientId;
             LogInformation(40, _clients[channel]);
-            var itemNew = _rooms.CreateRoom(strRoomName, strRoomName);
+            ChatRoomItem itemNew;
+            lock (_rooms)
+                itemNew = _rooms.CreateRoom(strRoomName, strRoomName);
             var members = GetClientsByNames(strUsers, channel);
             foreach (var member in members)
             {
@@ -124,6 +126,7 @@ namespace Transport.Chat.Server
 
         public void MSRV_Login(int channel, CSRL_UserInfo userInfo)
         {
+            // The channel is the caller's ClientId, which no client is told: take it from the call.
             channel = (int)CurrentClient.ClientId;
             if (UserList.Any(a => a.NickName == userInfo.NickName))
                 throw new NickInUseException(userInfo.NickName);
@@ -268,22 +271,19 @@ namespace Transport.Chat.Server
 
             public ChatRoomItem CreateRoom(string roomKey, string roomName)
             {
-                lock (_rooms)
+                var room = FindRoom(roomKey);
+                if (room != null)
                 {
-                    var room = FindRoom(roomKey);
-                    if (room != null)
-                    {
-                        return room;
-                    }
-                    room = new ChatRoomItem
-                    {
-                        RoomKey = roomKey,
-                        Name = roomName,
-                        Members = new List<CSRL_UserInfo>(),
-                    };
-                    _rooms.Add(room);
                     return room;
                 }
+                room = new ChatRoomItem
+                {
+                    RoomKey = roomKey,
+                    Name = roomName,
+                    Members = new List<CSRL_UserInfo>(),
+                };
+                _rooms.Add(room);
+                return room;
             }
 
             public ChatRoomItem FindRoom(string roomKey)
