@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using ICSharpCode.SharpZipLib.Zip.Compression;
 
 namespace MISANO
 {

@@ -5,32 +5,9 @@ using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using System.Threading;
 
-using ABC;
-using VODM523588;
-using VODM465699.JSON;
-using VODa385897;
-using VODM132081;
-using VODM364276;
-using VODM482485;
-using VODM665032;
-using VODM891359;
-using VODM704481.Property;
-using VODM040255;
-using VODM961808;
-using VODM971273;
-using VODM059775;
-using VODM243624;
-using VODM636825;
-using VODM411810;
-using VODM687183.Enums;
-using VODM093072;
-using VODM685802;
 
-using VODM679513.Desktop;
-using VODM046640;
 using System.Xml.Serialization;
-using VODM309271;
-using VODM772178;
+using VODM719542 = Archive.DialogButton;
 
 #pragma warning disable CS0168
 

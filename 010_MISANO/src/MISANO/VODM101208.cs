@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using MISANO;
 using Ionic;
+using Teltafen.Clients;
 using System.Net.Sockets;
 
 
@@ -10,14 +11,14 @@ namespace MISANO
 {
     public class VODM101208
     {
-        public List<VODM972631> VODM093718;
+        public List<ClientInfo> VODM093718;
         public VODM101208()
         {
-            VODM093718 = new List<VODM972631>();
+            VODM093718 = new List<ClientInfo>();
         }
         public VODM101208(string value)
         {
-            VODM093718 = new List<VODM972631>();
+            VODM093718 = new List<ClientInfo>();
             VODM038251(value);
         }
 
@@ -34,16 +35,16 @@ namespace MISANO
             string[] items = value.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string item in items)
             {
-                VODM093718.Add(new VODM972631(item));
+                VODM093718.Add(new ClientInfo(item));
             }
         }
 
         public string VODM406608()
         {
             string value = string.Empty;
-            foreach (VODM972631 item in VODM093718)
+            foreach (ClientInfo item in VODM093718)
             {
-                value += item.VODM406608() + "|";
+                value += item.ToRecord() + "|";
             }
 
             // Trim drops the separator left after the last item; an empty list encodes an empty
@@ -62,7 +63,7 @@ namespace MISANO
 
         public void VODM035777(string strHID, string strNation, string strIP, string strPcName, string strPcAccountName, List<string> lstSearch, List<string> lstProduct)
         {
-            VODM972631 item = new VODM972631(strHID, strNation, strIP, strPcName, strPcAccountName, lstSearch, lstProduct);
+            ClientInfo item = new ClientInfo(strHID, strNation, strIP, strPcName, strPcAccountName, lstSearch, lstProduct);
             VODM035777(item);
             SortRecentlyUsed();
         }
@@ -71,18 +72,18 @@ namespace MISANO
         /// Returns true only when the item is actually appended; rejected items and duplicates give
         /// false.
         /// </summary>
-        public bool VODM035777(VODM972631 item)
+        public bool VODM035777(ClientInfo item)
         {
-            if (item.VODM772390())
+            if (item.IsEmpty())
             {
                 return false;
             }
 
             bool exists = false;
-            foreach (VODM972631 tmp in VODM093718)
+            foreach (ClientInfo tmp in VODM093718)
             {
                 // The first match counts as a duplicate and stops the scan.
-                if (tmp.VODM102999(item))
+                if (tmp.IsSame(item))
                 {
                     exists = true;
                     break;
@@ -101,10 +102,10 @@ namespace MISANO
         /// <summary>
         /// True if at least one item in the list was added.
         /// </summary>
-        public bool VODM543160(List<VODM972631> lst)
+        public bool VODM543160(List<ClientInfo> lst)
         {
             bool ret = false;
-            foreach (VODM972631 item in lst)
+            foreach (ClientInfo item in lst)
             {
                 if (VODM035777(item))
                 {

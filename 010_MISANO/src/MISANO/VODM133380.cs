@@ -899,7 +899,7 @@ namespace MISANO
 		/// <summary>
 		/// 自动运行功能
 		/// </summary>
-		public static VODM972631 VODM062015 = new VODM972631 ();
+		public static Teltafen.Clients.ClientInfo VODM062015 = new Teltafen.Clients.ClientInfo ();
 		/// <summary>
 		/// 主窗口
 		/// </summary>

@@ -26,12 +26,10 @@ using System.DirectoryServices;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using ADODB;
 using System.Runtime.CompilerServices;
 using System.Windows.Input;
 
 
-using Keyboard = System.Windows.Input.Keyboard;
 
 
 using ComboBox = System.Windows.Forms.ComboBox;

@@ -20,7 +20,7 @@ _updateCount;         }
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] get => 
 _state;         }
         private DateTime _lastActivity;
-        private List<VODM472177> _entries;
+        private List<UsageData> _entries;
         public enum VODM628540
         {
             VODM879028 = 0,
@@ -35,7 +35,7 @@ System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public VODM387414() {
 InitializeRuntime();
 _lastActivity = GetNow();
-_entries = new List<VODM472177>();
+_entries = new List<UsageData>();
 DKN7WLKhT6TOTvFsMat(this);
 ClearEntries();
 }
@@ -58,8 +58,8 @@ for (int innerParameters = 0, _forLength = (inAppDataParameterSplit.Length); inn
  _forLength; ++innerParameters)
 {
 string inValue = inAppDataParameterSplit[innerParameters];
-VODM472177 entry = (new VODM472177());
-entry.VODM038251(inValue); _entries.Add(entry);
+UsageData entry = (new UsageData());
+entry.Parse(inValue); _entries.Add(entry);
 }
 SortByUid(_entries);
 }
@@ -81,15 +81,15 @@ StringBuilder sbRet = (new StringBuilder());
 int currentUid = VODM133380.VODM138285(false);
 for (int index = 0; index < _entries.Count; index++)
 {
-VODM472177 entry = _entries[index];
-if (!showAll && entry.VODM357341) continue;
+UsageData entry = _entries[index];
+if (!showAll && entry.Flag) continue;
 // Entries with no process id and both strings empty are skipped in output.
-if (entry.VODM752747 == 0 && entry.VODM165204.Length == 0 && entry.VODM379204.Length == 0) continue;
+if (entry.ProcessId == 0 && entry.ProfileHash.Length == 0 && entry.UsageEmail.Length == 0) continue;
 // Entries with a uid above the current one are never exported. The current uid's entry is exported
 // only when includeCurrent is true.
-if (entry.VODM500500 > currentUid) continue;
-if (includeCurrent || entry.VODM500500 != currentUid)
- sbRet.Append(string.Format(GetString(820078), entry.VODM406608(strVoleProfileGush)));
+if (entry.IntDateTime > currentUid) continue;
+if (includeCurrent || entry.IntDateTime != currentUid)
+ sbRet.Append(string.Format(GetString(820078), entry.ToDataString(strVoleProfileGush)));
 }
 return sbRet.ToString();
 }
@@ -108,36 +108,36 @@ if (nProcessId != 0 && nMenuId != 0) {
 int currentUid = VODM133380.VODM138285(false); int nIndex = -1;
 // At most one entry exists per process and current uid, so repeated calls add seconds to it
 // instead of adding rows. The menu id is kept only from the first call that created the entry.
-for (int index = 0; index < _entries.Count; index++) if (_entries[index].VODM752747 == nProcessId && _entries[
-index].VODM500500 == currentUid) {nIndex = index;
+for (int index = 0; index < _entries.Count; index++) if (_entries[index].ProcessId == nProcessId && _entries[
+index].IntDateTime == currentUid) {nIndex = index;
 break;}
-if (nIndex != -1) _entries[nIndex].VODM823125 += nSeconds;
+if (nIndex != -1) _entries[nIndex].UsingSeconds += nSeconds;
 else {
-_entries.Add(new VODM472177(nProcessId, nMenuId, currentUid, nSeconds, strVoleProfileGush, 
+_entries.Add(new UsageData(nProcessId, nMenuId, currentUid, nSeconds, strVoleProfileGush, 
 strUsageEmail));
 }
 }
 }
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private void SortByUid(
-List<VODM472177> lstUID) { lstUID.Sort((c1, c2) => c1.VODM500500.CompareTo(c2.VODM500500)
+List<UsageData> lstUID) { lstUID.Sort((c1, c2) => c1.IntDateTime.CompareTo(c2.IntDateTime)
 );}
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public List<
-VODM472177> VODM722852() {return _entries;
+UsageData> VODM722852() {return _entries;
 }
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public List<
-VODM472177> VODM025768()
-{List<VODM472177> lstUID = new List<VODM472177>();
+UsageData> VODM025768()
+{List<UsageData> lstUID = new List<UsageData>();
 foreach (var entry in _entries)
 {bool found = false;
 for (int index = 0; index < lstUID.Count; index++)
-{VODM472177 oUid = lstUID[index];
+{UsageData oUid = lstUID[index];
 // Entries with the same uid are merged by adding seconds into the first one found. That first
 // entry is the object from _entries itself, not a copy, so its stored seconds grow too.
-if (oUid.VODM500500 == entry.VODM500500)
-{oUid.VODM823125 += entry.VODM823125;
+if (oUid.IntDateTime == entry.IntDateTime)
+{oUid.UsingSeconds += entry.UsingSeconds;
 found = true;}
 }
 if (!found)
@@ -147,22 +147,22 @@ if (!found)
 SortByUid(lstUID);return lstUID;}
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public void VODM491536(
-List<VODM472177> lstUID)
+List<UsageData> lstUID)
 {
 _entries.AddRange(lstUID);
 }
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public List<
-VODM472177> VODM490904()
+UsageData> VODM490904()
 {
 int currentUid = VODM133380.VODM138285(false);
-List<VODM472177> lstRet = new List<VODM472177>();
+List<UsageData> lstRet = new List<UsageData>();
 // Entries are removed while the list is iterated, so index is decremented after RemoveAt to avoid
 // skipping the next element. Only entries with a uid strictly below the current one are taken, so
 // the uid still being filled stays in place.
 for (int index = 0; index < _entries.Count; index++) if (!_entries[index].
-VODM357341) if (_entries[index].VODM752747 != 0 || _entries[index].VODM165204.Length != 0 ||
- _entries[index].VODM379204.Length != 0) if (_entries[index].VODM500500 < currentUid)
+Flag) if (_entries[index].ProcessId != 0 || _entries[index].ProfileHash.Length != 0 ||
+ _entries[index].UsageEmail.Length != 0) if (_entries[index].IntDateTime < currentUid)
  { lstRet.Add(_entries[index]); _entries.RemoveAt(index--); }
 return lstRet;
 }
@@ -193,7 +193,7 @@ System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public void VODM82
 int nProcessId, int nMenuId, string strVoleProfileGash, string strUsageEmail)
 {
 if (nMenuId == 0) { return; }
-double seconds = VODM133380.VODM724342;
+double seconds = 0d;
 // In state VODM647844 no time is added, and only the screen and timestamp are refreshed below.
 if (_state != VODM628540.VODM647844) {
 TimeSpan idleTime = GetElapsed(GetNow(), _lastActivity);
@@ -207,7 +207,7 @@ if (seconds < 1) { return; }
 // call after construction just starts the clock.
 if (_lastMenuId == nMenuId || _lastMenuId > 0) AddTime(nProcessId, nMenuId, seconds, strVoleProfileGash, 
 strUsageEmail);
-seconds = VODM133380.VODM724342;
+seconds = 0d;
 }
 // Both fields are updated even when no time was added, so the next call measures from now against
 // this screen.
@@ -223,9 +223,9 @@ for (int index = 0; index < _entries.Count; index++)
 {
 // A filter value of zero means no filter on that field, so calling with both at zero sums all
 // entries.
-if (nProcessId != 0 && _entries[index].VODM752747 != nProcessId) { continue; }
-if (nMenuId != 0 && _entries[index].VODM853744 != nMenuId) { continue; }
-nRet += _entries[index].VODM823125;
+if (nProcessId != 0 && _entries[index].ProcessId != nProcessId) { continue; }
+if (nMenuId != 0 && _entries[index].MenuId != nMenuId) { continue; }
+nRet += _entries[index].UsingSeconds;
 }
 return nRet;
 }

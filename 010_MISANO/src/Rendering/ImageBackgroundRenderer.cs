@@ -14,6 +14,11 @@ namespace Rendering
         private Image backgroundImage;
         #endregion
 
+        public ImageBackgroundRenderer(Image image)
+        {
+            backgroundImage = image;
+        }
+
         #region TSS RENDERERMODE
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void DrawUniversalBackground(ToolStripRenderEventArgs a)

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Runtime.CompilerServices;
+using F275V6iU6CcmZ6OXWv0;
 
 namespace MISANO.MELTETEC {
     /// <summary>
@@ -1324,6 +1325,8 @@ namespace MISANO.MELTETEC {
             if (e.Item.IsOnDropDown) {
                 // The drop-down window is made layered and given the menu alpha each time one of
                 // its items paints; repeating the style bit and alpha leaves the window unchanged.
+                // user32 is there only on Windows; elsewhere the drop-down stays opaque.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) {
                 IntPtr handle = e.ToolStrip.Handle;
                 int exStyle = NativeMethods.GetWindowLong(handle, GWL_EXSTYLE);
                 // The existing extended style is ORed in so other bits on the drop-down window are
@@ -1332,6 +1335,7 @@ namespace MISANO.MELTETEC {
                 // Alpha comes from Menu_Transparency; for example 200 makes the whole drop-down
                 // about 78% opaque, including its text.
                 NativeMethods.SetLayeredWindowAttributes(handle, 0, Menu_TransparencyField, LWA_ALPHA);
+                }
                 // Background goes down first so the bar and highlight are painted on top of it.
                 DrawMenuDropDownItemBackground(e);
                 // Items shown in the overflow list get no bitmap bar.

@@ -7,13 +7,13 @@ using System.Security.Cryptography;
 using System.Security.Permissions;
 using System.Windows.Forms;
 
-using uHmDhmzSFNeaIONPaG;
-using Ped84nKOPaVPCJrmQK;
-using wqeFtOiihjDxtRRbhIj;
-using zpxroaiAihgLm9mhCqs;
-using DCsfhCiWWHKMXBRhmXH;
-using WYZlFKic2T5pcZhkKTp;
 using F275V6iU6CcmZ6OXWv0;
+using VS2012DarkRenderer = Renderers.Plain.PlainRenderer;
+using HalloweenColorRenderer = Renderers.Orange.OrangeRenderer;
+using IceColorRenderer = Renderers.Plain.PlainRenderer;
+using ImageMenuRenderer = Rendering.ImageBackgroundRenderer;
+using BloodRenderer = Renderers.Red.RedRenderer;
+using VS2012BlueRenderer = Renderers.Blue.BlueRenderer;
 
 namespace MISANO.MELTETEC
 {

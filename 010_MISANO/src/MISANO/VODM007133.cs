@@ -1,0 +1,42 @@
+namespace MISANO
+{
+    /// <summary>The product edition kinds VODM325013 tells apart.</summary>
+    public enum VODM007133
+    {
+        VODM897215,
+        VODM093377,
+        VODM010528,
+        VODM002117,
+        VODM901673,
+        VODM924396,
+        VODM888347,
+        VODM735460,
+        VODM670462,
+        VODM475786,
+        VODM799112,
+        VODM291258,
+        VODM218546,
+        VODM111160,
+        VODM248902,
+        VODM855602,
+        VODM920684,
+        VODM356959,
+        VODM162468,
+        VODM743434,
+        VODM755120,
+        VODM696107,
+        VODM790638,
+        VODM449012,
+        VODM403578,
+        VODM820757,
+        VODM725159,
+        VODM947782,
+        VODM802118,
+        VODM791981,
+        VODM890956,
+        VODM652771,
+        VODM236673,
+        VODM635931,
+        VODM401240
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace MISANO
+{
+    /// <summary>The user's language settings: the language column and the settings' time.</summary>
+    public class VODM273183
+    {
+        /// <summary>Language names by language column; their text is hidden, so every entry is empty.</summary>
+        public static string[] VODM650195 = new string[22];
+
+        /// <summary>The current language, used as the column index 0..21 of the text tables.</summary>
+        public int VODM870977;
+
+        public DateTime VODM732585 = DateTime.MinValue;
+
+        static VODM273183()
+        {
+            for (int i = 0; i < VODM650195.Length; i++)
+                VODM650195[i] = string.Empty;
+        }
+
+        /// <summary>True while the first (default) language column is in use.</summary>
+        public bool VODM366874()
+        {
+            return VODM870977 == 0;
+        }
+    }
+}
