@@ -1,17 +1,43 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using MISANO;
+using MISANO.MELTETEC;
 
 namespace Startup
 {
 	/// <summary>The program's start: opens the main window.</summary>
 	internal static class Program
 	{
+		/// <summary>The theme component whose renderer draws the program's menus and tool strips.</summary>
+		internal static VODM803915 Theme;
+
 		[STAThread]
 		private static void Main()
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			Application.Run(new MainWindow());
+			Application.Run(CreateMainWindow());
+		}
+
+		/// <summary>
+		/// Does the host set-up the shared library (MISANO) expects, then makes the main window:
+		/// the program's folder under the user's application data, the text tables, the main-window
+		/// slot and the ToolStrip theme.
+		/// </summary>
+		internal static MainWindow CreateMainWindow()
+		{
+			string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Security");
+			Directory.CreateDirectory(folder);
+			VODM133380.VODM835661 = folder;
+			VODM133380.VODM677938 = folder;
+			VODM133380.VODM896947 = "Security";
+			VODM037386.VODM356397();
+
+			var window = new MainWindow();
+			VODM133380.VODM538910 = window;
+			Theme = new VODM803915 { CustomRender = Renderer.ColorDarkness };
+			return window;
 		}
 	}
 }

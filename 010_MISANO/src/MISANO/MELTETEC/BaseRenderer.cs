@@ -1410,8 +1410,9 @@ namespace MISANO.MELTETEC {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnRenderGrip(ToolStripGripRenderEventArgs e) {
             // Custom grip is drawn first, then the base runs so any RenderGrip handlers still
-            // fire.
-            DrawGrip(e);
+            // fire. Mono also asks for a hidden grip (empty bounds), which has nothing to draw.
+            if (e.GripStyle == ToolStripGripStyle.Visible)
+                DrawGrip(e);
             base.OnRenderGrip(e);
         }
         #endregion
