@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraRichEdit.Forms;
-using DevExpress.XtraRichEdit.DragDrop;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit.Localization;
 

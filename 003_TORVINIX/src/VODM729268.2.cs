@@ -28,17 +28,17 @@ namespace TORVINIX
 				// When no shared value exists, a local default is built and kept, and it takes
 				// precedence from then on; a value passed to VODM546360 also wins over the shared
 				// one.
-				if (wpteYBLVxm == null)
+				if (frameHelper == null)
 				{
 					if ((VODM841384.VODM448087.VODM979217 == null) || (VODM841384.VODM448087.VODM979217.VODM844921 == null))
 					{
-						wpteYBLVxm = new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, "");
+						frameHelper = new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, "");
 					}
 				}
 
-				if (wpteYBLVxm != null)
+				if (frameHelper != null)
 				{
-					return wpteYBLVxm;
+					return frameHelper;
 				}
 
 				return VODM841384.VODM448087.VODM979217.VODM844921;
@@ -47,27 +47,27 @@ namespace TORVINIX
 
 		public void VODM546360(VODM841384.VODM721560 VODM844921)
 		{
-			wpteYBLVxm = VODM844921;
+			frameHelper = VODM844921;
 		}
 
-		public int VODM939771 { get => toKeiM74GR; }
+		public int VODM939771 { get => currentIndex; }
 
 		public VODM729268()
 		{
 			InitializeComponent();
-			AboWBJOpMA.Glyph = TORVINIX.Properties.Resources.Close;
-			VODM552526.VODM961823(IQWe5qIntE);
+			barLargeButtonItem1.Glyph = TORVINIX.Properties.Resources.Close;
+			VODM552526.VODM961823(spreadsheetControl1);
 		
 		}
 		private void SpreadsheetHost_Load(object sender, EventArgs e)
 		{
-			f1GefRPQl2 = IQWe5qIntE;
-			VTbWVRgqhI.SpreadsheetControl = IQWe5qIntE;
-			qT2Wj6o1f3.SpreadsheetControl = IQWe5qIntE;
+			sourceSpreadsheet = spreadsheetControl1;
+			spreadsheetBarController1.SpreadsheetControl = spreadsheetControl1;
+			spreadsheetFormulaBar1.SpreadsheetControl = spreadsheetControl1;
 			// Row and column indexes start at zero, so this selects the second row of the second
 			// column.
-			IQWe5qIntE.ActiveWorksheet.SelectedCell = IQWe5qIntE.ActiveWorksheet.Cells[1, 1];
-			lmneD5jQBn.Enabled = true;
+			spreadsheetControl1.ActiveWorksheet.SelectedCell = spreadsheetControl1.ActiveWorksheet.Cells[1, 1];
+			timer1.Enabled = true;
 		}
 		private XtraTabPage GetTabPage(SpreadsheetControl spreadsheet)
 		{
@@ -81,7 +81,7 @@ namespace TORVINIX
 		private int CountModifiedDocuments()
 		{
 			int count = 0;
-			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages)
+			foreach (XtraTabPage page in xtraTabControl1.TabPages)
 			{
 				SpreadsheetControl spreadsheet = page.Controls[0] as SpreadsheetControl;
 				if ((spreadsheet != null) && spreadsheet.Modified)
@@ -122,22 +122,22 @@ namespace TORVINIX
 		}
 		private void CloseCurrentDocument()
 		{
-			if (f1GefRPQl2 == null) { return; }
-			if (f1GefRPQl2.Modified) 
+			if (sourceSpreadsheet == null) { return; }
+			if (sourceSpreadsheet.Modified) 
 			{
-				DialogResult answer = AskToSaveDocument(f1GefRPQl2, true);
+				DialogResult answer = AskToSaveDocument(sourceSpreadsheet, true);
 				if (answer == DialogResult.Cancel) { return; }
 			}
 			// The workbook is replaced before the tab is dealt with, so the last tab is reused as
 			// an empty one under a fresh name rather than removed.
-			f1GefRPQl2.CreateNewDocument();
-			XtraTabPage page = GetTabPage(f1GefRPQl2);
+			sourceSpreadsheet.CreateNewDocument();
+			XtraTabPage page = GetTabPage(sourceSpreadsheet);
 			if (page != null) 
 			{
 				// At least one tab always stays open.
-				if (Y5gWcVMbAn.TabPages.Count > 1) 
+				if (xtraTabControl1.TabPages.Count > 1) 
 				{
-					Y5gWcVMbAn.TabPages.Remove(page);
+					xtraTabControl1.TabPages.Remove(page);
 				} 
 				else 
 				{
@@ -148,7 +148,7 @@ namespace TORVINIX
 
 		public void VODM543430(string VODM117371)
 		{
-			Yshehe2pPm = VODM117371;
+			currentText = VODM117371;
 		}
 
 		public void VODM720274()
@@ -180,7 +180,7 @@ namespace TORVINIX
 
 		public void VODM389513()
 		{
-			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages)
+			foreach (XtraTabPage page in xtraTabControl1.TabPages)
 			{
 				SpreadsheetControl spreadsheet = page.Controls[0] as SpreadsheetControl;
 				if (spreadsheet != null)
@@ -196,15 +196,15 @@ namespace TORVINIX
 		{
 			// The counter rises on every call and never goes back, so names are not reused after a
 			// tab closes: after two new workbooks the next is numbered 3.
-			X46evVuPCF++;
-			return string.Format(VODM861989.VODM011402.VODM313284, X46evVuPCF);
+			pageIndex++;
+			return string.Format(VODM861989.VODM011402.VODM313284, pageIndex);
 		}
 
 		public SpreadsheetControl VODM951429(string VODM486005)
 		{
 			// The limit prompt is skipped when VODM008911 equals 5; otherwise anything other than
 			// OK stops before a tab is added.
-			if ((VODM844921.VODM008911 != 5) && (new MISANO.VODM374453(VODM861989.VODM011402.VODM247693, Y5gWcVMbAn.TabPages.Count, 
+			if ((VODM844921.VODM008911 != 5) && (new MISANO.VODM374453(VODM861989.VODM011402.VODM247693, xtraTabControl1.TabPages.Count, 
 			                                         VODM844921.VODM769748.VODM923003(MELLEVO.VODM619245.VODM531971.VODM073770)).VODM446447() != DialogResult.OK))
 			{
 				return null;
@@ -220,12 +220,12 @@ namespace TORVINIX
 				{
 					pageName = NextDocumentName();
 				}
-				XtraTabPage page = Y5gWcVMbAn.TabPages.Add(pageName);
+				XtraTabPage page = xtraTabControl1.TabPages.Add(pageName);
 				spreadsheet.Dock = DockStyle.Fill; 
 				spreadsheet.Dock = DockStyle.Fill; 
 				spreadsheet.Location = new Point(0, 0); 
-				spreadsheet.MenuManager = ru0eTvFsQE; 
-				spreadsheet.Name = string.Format(VODM861989.VODM011402.VODM071041, X46evVuPCF); 
+				spreadsheet.MenuManager = ribbonControl1; 
+				spreadsheet.Name = string.Format(VODM861989.VODM011402.VODM071041, pageIndex); 
 				spreadsheet.Size = new Size(1011, 379); 
 	
 				spreadsheet.Enter += new EventHandler(Spreadsheet_Enter);
@@ -236,7 +236,7 @@ namespace TORVINIX
 					spreadsheet.LoadDocument(VODM486005);
 				}
 				page.Controls.Add(spreadsheet); 
-				Y5gWcVMbAn.SelectedTabPage = page;
+				xtraTabControl1.SelectedTabPage = page;
 				VODM552526.VODM961823(spreadsheet); 
 				// Capabilities are set for every tab, so the new control gets the current licence
 				// level straight away.
@@ -257,7 +257,7 @@ namespace TORVINIX
 
 			// Every capability is switched off before the switch, so a level that dropped since
 			// the last call loses features it had; cases that only break leave all four off.
-			foreach (XtraTabPage page in Y5gWcVMbAn.TabPages) 
+			foreach (XtraTabPage page in xtraTabControl1.TabPages) 
 			{ 
 				SpreadsheetControl s = page.Controls[0] as SpreadsheetControl; 
 				if (s != null) 
@@ -315,49 +315,49 @@ namespace TORVINIX
 		}
 		private void RefreshTimer_Tick(object sender, EventArgs e)
 		{
-			kMpeJWOAmy++;
+			tickCount++;
 			bool refresh = false;
 			// Besides a licence change, capabilities are re-applied once on their own after the
-			// eleventh tick, because gFoeKbBZe3 only stays zero until the first re-apply.
-			if ((kMpeJWOAmy > 10) && (gFoeKbBZe3 == 0)) 
+			// eleventh tick, because elapsedCount only stays zero until the first re-apply.
+			if ((tickCount > 10) && (elapsedCount == 0)) 
 			{ 
 				refresh = true;
 			}
 
 			// Each timestamp is moved to now when it triggers, so one change causes a single
 			// re-apply rather than one per tick.
-			if (VODM841384.VODM448087.VODM579145 > WRme88e5cF)
+			if (VODM841384.VODM448087.VODM579145 > startTime)
 			{
-				WRme88e5cF = DateTime.Now;
+				startTime = DateTime.Now;
 				refresh = true;
 			}
 
-			if (NpheeheFYg < ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
+			if (lastTime < ((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
 			{
-				NpheeheFYg = DateTime.Now;
+				lastTime = DateTime.Now;
 				refresh = true;
 			}
 
 			if (refresh)
 			{
-				gFoeKbBZe3++;
+				elapsedCount++;
 				VODM651798();
 			}
 
 			// Counting modified documents walks every tab, so it runs on even ticks only;
 			// VODM939771 can therefore be one tick stale.
-			if (kMpeJWOAmy % 2 == 0)
+			if (tickCount % 2 == 0)
 			{
-				toKeiM74GR = CountModifiedDocuments();
+				currentIndex = CountModifiedDocuments();
 			}
 
 			// The workbook set through VODM543430 is loaded once, on the first tick after it is
-			// set, and WAWeWxKuwb keeps later ticks from reloading it over the user's edits.
-			if ((WAWeWxKuwb == false) && (Yshehe2pPm.Length > 0))
+			// set, and isLoaded keeps later ticks from reloading it over the user's edits.
+			if ((isLoaded == false) && (currentText.Length > 0))
 			{
-				WAWeWxKuwb = true;
-				IQWe5qIntE.LoadDocument(Yshehe2pPm);
-				CDbWRG2awj.Text = Path.GetFileName(Yshehe2pPm);
+				isLoaded = true;
+				spreadsheetControl1.LoadDocument(currentText);
+				xtraTabPage1.Text = Path.GetFileName(currentText);
 			}
 		}
 		private void Spreadsheet_Enter(object sender, EventArgs e)
@@ -365,19 +365,19 @@ namespace TORVINIX
 			SpreadsheetControl spreadsheet = sender as SpreadsheetControl;
 			if (spreadsheet != null)
 			{
-				VTbWVRgqhI.SpreadsheetControl = spreadsheet;
-				qT2Wj6o1f3.SpreadsheetControl = spreadsheet;
+				spreadsheetBarController1.SpreadsheetControl = spreadsheet;
+				spreadsheetFormulaBar1.SpreadsheetControl = spreadsheet;
 			}
 		}
 		private void DocumentTabs_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
 		{
 			// A page whose first control is not a spreadsheet leaves no current document and
 			// disables closing.
-			f1GefRPQl2 = e.Page.Controls[0] as SpreadsheetControl;
-			AboWBJOpMA.Enabled = f1GefRPQl2 != null;
+			sourceSpreadsheet = e.Page.Controls[0] as SpreadsheetControl;
+			barLargeButtonItem1.Enabled = sourceSpreadsheet != null;
 			// The ribbon is pointed at the selected workbook at once, without waiting for it to
 			// get focus.
-			Spreadsheet_Enter(f1GefRPQl2, null);
+			Spreadsheet_Enter(sourceSpreadsheet, null);
 		}
 		private void NewButton_ItemClick(object sender, ItemClickEventArgs e)
 		{
@@ -442,9 +442,9 @@ namespace TORVINIX
 
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && (DZqemnWWS1 != null))
+			if (disposing && (components != null))
 			{
-				DZqemnWWS1.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -52,10 +52,9 @@ namespace TORVINIX
         SpreadsheetControl sourceSpreadsheet;
 
         /// <summary>
-        /// Null until assigned, not String.Empty. The == operator treats null and the empty string
-        /// as different, and calling a member on null throws NullReferenceException.
+        /// The file to load on the next timer tick; empty when there is none.
         /// </summary>
-        string currentText;
+        string currentText = string.Empty;
         /// <summary>
         /// Null until assigned, so any call through it before then throws NullReferenceException.
         /// </summary>

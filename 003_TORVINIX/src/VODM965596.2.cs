@@ -4,12 +4,10 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
-using mvjmfBXYLqxKFVwWD4;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -18,7 +16,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using MELLEVO;
-using VODM123983;
+using HyperlinkForm = HyperlinkForms.HyperlinkEditForm;
 
 namespace TORVINIX
 {
@@ -36,7 +34,7 @@ namespace TORVINIX
             {
                 using (RichEditControl rec = new RichEditControl())
                 {
-                    rec.BeforeExport += Rec_BeforeExport;
+                    rec.BeforeExport += PqtmWp37ul;
                     rec.LoadDocument(VODM117371);
                     rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
 
@@ -101,7 +99,7 @@ namespace TORVINIX
         {
             if (VODM844921.VODM008911 != 5)
             {
-                MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("Open tabbed document", FG9Db6pGSX.TabPages.Count, VODM844921.VODM769748.VODM923003((MELLEVO.VODM619245.VODM531971)22));
+                MISANO.VODM374453 VODM687867 = new MISANO.VODM374453("Open tabbed document", xtraTabControl.TabPages.Count, VODM844921.VODM769748.VODM923003((MELLEVO.VODM619245.VODM531971)22));
                 if (VODM687867.VODM446447() != DialogResult.OK)
                     return null;
             }
@@ -109,14 +107,14 @@ namespace TORVINIX
             string VODM745222 = Path.GetFileName(VODM486005);
 
             if (VODM486005.Length == 0)
-                VODM745222 = VODM039451();
+                VODM745222 = rlvmllttRQ();
 
-            XtraTabPage VODM324930 = FG9Db6pGSX.TabPages.Add(VODM745222);
+            XtraTabPage VODM324930 = xtraTabControl.TabPages.Add(VODM745222);
 
-            VODM787920 VODM468979 = VODM148635(VODM486005, VODM018849);
+            VODM787920 VODM468979 = Abmmv0ZmQK(VODM486005, VODM018849);
             VODM324930.Controls.Add(VODM468979);
 
-            FG9Db6pGSX.SelectedTabPage = VODM324930;
+            xtraTabControl.SelectedTabPage = VODM324930;
             VODM421500.VODM961823(VODM468979.VODM893819);
             // Security is reapplied after the tab is added, so the new editor gets the
             // capabilities of the current role.
@@ -130,12 +128,12 @@ namespace TORVINIX
         /// </summary>
         public void VODM389513()
         {
-            foreach (XtraTabPage VODM443971 in FG9Db6pGSX.TabPages)
+            foreach (XtraTabPage VODM443971 in xtraTabControl.TabPages)
             {
                 VODM787920 VODM935950 = VODM443971.Controls[0] as VODM787920;
                 if (VODM935950 != null)
                 {
-                    VODM201534(VODM935950.VODM893819, false);
+                    yhnWt7w1sD(VODM935950.VODM893819, false);
                     VODM935950.VODM893819.Modified = false;
                 }
             }
@@ -151,7 +149,7 @@ namespace TORVINIX
             int VODM818144 = VODM090447(VODM844921);
             MISANO.VODM049981.VODM075914(string.Format("ApplySecurity: user is in role {0}", VODM818144));
 
-            foreach (XtraTabPage VODM261037 in FG9Db6pGSX.TabPages)
+            foreach (XtraTabPage VODM261037 in xtraTabControl.TabPages)
             {
                 VODM787920 VODM612374 = VODM261037.Controls[0] as VODM787920;
                 if (VODM612374 != null)
@@ -295,14 +293,14 @@ namespace TORVINIX
             }
 
             // Both flags are copied and cleared before the call, so any flag raised while
-            // VODM837466 runs is picked up on the next tick rather than lost.
+            // emMmSZkMpt runs is picked up on the next tick rather than lost.
             if (Iqmmtf0cRp || TTRmUIt7Bj)
             {
                 bool VODM707264 = Iqmmtf0cRp;
                 bool VODM060105 = TTRmUIt7Bj;
                 Iqmmtf0cRp = false;
                 TTRmUIt7Bj = false;
-                VODM837466(VODM707264, VODM060105, EiWmswyAkd);
+                emMmSZkMpt(VODM707264, VODM060105, EiWmswyAkd);
             }
 
             // The pending document is opened only once, because the flag is set before the open
@@ -313,27 +311,27 @@ namespace TORVINIX
                 MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", xyZDeyEsWG));
                 VGGmzJtafa = true;
                 VODM951429(xyZDeyEsWG, pUym0a1qyf);
-                FG9Db6pGSX.TabPages.RemoveAt(0);
+                xtraTabControl.TabPages.RemoveAt(0);
             }
 
             if (k1yDDupLdh < MISANO.VODM133380.VODM467262.VODM732585)
             {
                 k1yDDupLdh = DateTime.Now;
-                VODM488254((int)MISANO.VODM133380.VODM467262.VODM870977);
+                J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
             }
 
-            // Ri0DYErVVs is a one-shot request. It is read and set back to null before VODM416260
+            // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q
             // runs, so each request is handled on exactly one tick.
             if (Ri0DYErVVs.HasValue)
             {
                 bool VODM363536 = Ri0DYErVVs.Value == true;
                 Ri0DYErVVs = null;
-                VODM416260(VODM363536);
+                pgami1jN7Q(VODM363536);
             }
 
             // This runs on every second tick, so at half the timer rate.
             if (n2GDad65lT % 2 == 0)
-                iRrDmJuaBc = VODM500140();
+                iRrDmJuaBc = fMAW6Mq4ke();
         }
 
         private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -428,9 +426,9 @@ namespace TORVINIX
             // The sender must be a VODM787920. The spell checker is rebound to its editor before
             // its state is read.
             VODM787920 VODM024775 = (VODM787920)sender;
-            SZ7DXvtxC6.RichEditControl = VODM024775.VODM893819;
+            richEditBarController.RichEditControl = VODM024775.VODM893819;
             bool VODM658603 = VODM024775.VODM851838();
-            VODM416260(VODM658603);
+            pgami1jN7Q(VODM658603);
         }
 
         private void VODM276558_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -475,7 +473,7 @@ namespace TORVINIX
 
         private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM666334();
+            TAPWUJ8kop();
         }
 
         private void xtraTabControl_PageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -492,24 +490,24 @@ namespace TORVINIX
         {
             // The list is cleared first, so clicking again does not add the same two dictionaries
             // twice.
-            MveD15c2Xf.Dictionaries.Clear();
+            spellChecker.Dictionaries.Clear();
 
-            SpellCheckerOpenOfficeDictionary VODM000821 = VODM539966(1);
-            MveD15c2Xf.Dictionaries.Add(VODM000821);
+            SpellCheckerOpenOfficeDictionary VODM000821 = jjHmafnflL(1);
+            spellChecker.Dictionaries.Add(VODM000821);
 
-            VODM000821 = VODM539966(7);
-            MveD15c2Xf.Dictionaries.Add(VODM000821);
+            VODM000821 = jjHmafnflL(7);
+            spellChecker.Dictionaries.Add(VODM000821);
 
-            VODM352851();
+            epim7wsctV();
         }
 
         private VODM880404 VODM471018()
         {
             // Returns null when no tab is selected or the tab holds no VODM787920.
-            if (FG9Db6pGSX.SelectedTabPage == null || FG9Db6pGSX.SelectedTabPage.Controls.Count == 0)
+            if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
                 return null;
 
-            VODM787920 VODM935950 = FG9Db6pGSX.SelectedTabPage.Controls[0] as VODM787920;
+            VODM787920 VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
             if (VODM935950 != null)
             {
                 return VODM935950.VODM893819;
@@ -528,7 +526,7 @@ namespace TORVINIX
             // turns the calculator on, unchecked only turns it off.
             if (S8mXkQjKaI.Checked)
             {
-                VODM167727(doc);
+                gE3mKZPAPL(doc);
                 doc.FormatCalculatorEnabled = true;
             }
             else
@@ -545,8 +543,8 @@ namespace TORVINIX
 
             if (S8mXkQjKaI.Checked)
             {
-                VODM557644(doc);
-                // The check is cleared after use, so a click applies VODM557644 only once.
+                SPFmeKNIeH(doc);
+                // The check is cleared after use, so a click applies SPFmeKNIeH only once.
                 S8mXkQjKaI.Checked = false;
             }
         }
@@ -598,7 +596,7 @@ namespace TORVINIX
         {
             if (VODM538494 != null)
             {
-                VODM538494.VODM477118(f7CXbQHP4V.Checked);
+                VODM538494.VODM477118(SP.Checked);
             }
         }
 
@@ -625,63 +623,63 @@ namespace TORVINIX
 
         private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Each of these handlers passes one fixed module value to VODM734293.
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Home);
+            // Each of these handlers passes one fixed module value to InsertStoredDocument.
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Home);
         }
 
         private void VODM198856_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Orders);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Orders);
         }
 
         private void VODM268792_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Workflow);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Workflow);
         }
 
         private void VODM356286_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Finance);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Finance);
         }
 
         private void VODM372089_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Inventory);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Inventory);
         }
 
         private void VODM826366_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Personnel);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Personnel);
         }
 
         private void VODM553083_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Accounting);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Accounting);
         }
 
         private void VODM408024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Utilities);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Utilities);
         }
 
         private void VODM595936_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Window);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Window);
         }
 
         private void VODM857455_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Globals);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Globals);
         }
 
         private void VODM105024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.HotKeys);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.HotKeys);
         }
 
         private void VODM487646_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM734293(MELLEVO.VODM403899.VODM286282.VODM583688.Tools);
+            InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Tools);
         }
     }
 }

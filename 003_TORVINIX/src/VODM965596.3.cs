@@ -8,10 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using VODM241957;
-using VODM338117;
-using VODM956881;
-using VODM622649;
 
 namespace TORVINIX
 {
@@ -718,9 +714,9 @@ namespace TORVINIX
     {
       // The disposing check ensures the owned object is released only from Dispose, not during
       // finalization.
-      if (disposing && mIaD9V72TE != null)
+      if (disposing && components != null)
       {
-        mIaD9V72TE.Dispose();
+        components.Dispose();
       }
 
       base.Dispose(disposing);

@@ -39,7 +39,7 @@ namespace TORVINIX
             // Supplies the images and texts stored in this control's resource file. The keys
             // passed to GetObject and GetString must match the names in that file. If a key is
             // missing, GetObject returns null and that group simply has no image.
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(VODM965596));
+            ComponentResourceManager resources = new TORVINIX.Properties.BlankResourceManager();
             // This gallery group has no items here. The style gallery appears to fill it from the
             // editor's document styles when it runs.
             GalleryItemGroup galleryItemGroup1 = new GalleryItemGroup();
@@ -506,7 +506,7 @@ namespace TORVINIX
             this.timer.Interval = 250;
             // Fires every 250 ms, that is, four times a second, for as long as the timer is
             // enabled.
-            this.timer.Tick += new EventHandler(this.Timer_Tick);
+            this.timer.Tick += new EventHandler(this.VODM828299_Tick);
             // 
             // spellChecker
             // 
@@ -850,7 +850,7 @@ namespace TORVINIX
             this.ribbonControl.Toolbar.ShowCustomizeItem = false;
             // Replaces the ribbon's right-click customization menu. What ends up in that menu
             // depends on RibbonControl_ShowCustomizationMenu.
-            this.ribbonControl.ShowCustomizationMenu += new RibbonCustomizationMenuEventHandler(this.RibbonControl_ShowCustomizationMenu);
+            this.ribbonControl.ShowCustomizationMenu += new RibbonCustomizationMenuEventHandler(this.VODM891713_CustomizationMenuShowing);
             // 
             // undoItem1
             // 
@@ -868,14 +868,14 @@ namespace TORVINIX
             this.fileNewItem1.Name = "fileNewItem1";
             // Also handled here, besides the command the bar controller runs for this item. The
             // handler decides what else happens when a new file is made.
-            this.fileNewItem1.ItemClick += new ItemClickEventHandler(this.FileNewItem_ItemClick);
+            this.fileNewItem1.ItemClick += new ItemClickEventHandler(this.VODM276558_ItemClick);
             // 
             // fileOpenItem1
             // 
             this.fileOpenItem1.Id = 4;
             this.fileOpenItem1.Name = "fileOpenItem1";
             // Same as for New: this handler runs along with the built-in open command.
-            this.fileOpenItem1.ItemClick += new ItemClickEventHandler(this.FileOpenItem_ItemClick);
+            this.fileOpenItem1.ItemClick += new ItemClickEventHandler(this.VODM015813_ItemClick);
             // 
             // fileSaveItem1
             // 
@@ -2326,7 +2326,7 @@ namespace TORVINIX
             this.SP.SuperTip = superToolTip1;
             // Only the checked state matters here. ShowMarks_CheckedChanged runs each time the
             // state flips, in either direction.
-            this.SP.CheckedChanged += new ItemClickEventHandler(this.ShowMarks_CheckedChanged);
+            this.SP.CheckedChanged += new ItemClickEventHandler(this.VODM126243_ItemClick);
             // 
             // barLargeButtonItem3
             // 
@@ -3440,7 +3440,7 @@ namespace TORVINIX
             this.editTabPage});
             // Runs whenever the selected tab changes. With one tab, that happens only when tabs
             // are added or selection changes elsewhere.
-            this.xtraTabControl.SelectedPageChanged += new TabPageChangedEventHandler(this.TabControl_SelectedPageChanged);
+            this.xtraTabControl.SelectedPageChanged += new TabPageChangedEventHandler(this.xtraTabControl_PageChanged);
             // 
             // editTabPage
             // 
@@ -3540,7 +3540,7 @@ namespace TORVINIX
             // 1242 x 548 is the ribbon (150) plus the tab area (398).
             this.Size = new Size(1242, 548);
             // Runs once when the control first loads, after everything above has been set up.
-            this.Load += new EventHandler(this.VODM965596_Load);
+            this.Load += new EventHandler(this.GcAWrHC7UR);
             ((ISupportInitialize)(this.repositoryItemButtonEdit)).EndInit();
             ((ISupportInitialize)(this.repositoryItemZoomTrackBar3)).EndInit();
             ((ISupportInitialize)(this.ribbonControl)).EndInit();

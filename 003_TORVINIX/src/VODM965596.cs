@@ -18,7 +18,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using VODM180127;
+using static TORVINIX.VODM180127;
 
 namespace TORVINIX
 {
@@ -67,9 +67,9 @@ namespace TORVINIX
 		{
 			get
 			{
-				if (FG9Db6pGSX.SelectedTabPage != null && FG9Db6pGSX.SelectedTabPage.Controls.Count != 0)
+				if (xtraTabControl.SelectedTabPage != null && xtraTabControl.SelectedTabPage.Controls.Count != 0)
 				{
-					return FG9Db6pGSX.SelectedTabPage.Controls[0] as VODM787920;
+					return xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
 				}
 				return null;
 			}
@@ -117,14 +117,14 @@ namespace TORVINIX
 			vq9mEljVMm();
 			if (!xFNmIsRblB)
 			{
-				cwADhxkEDZ = VODM806772.VODM893819;
+				cwADhxkEDZ = RichEditControl1.VODM893819;
 				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
-				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P();
+				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
 				S8mXkQjKaI.Glyph = TORVINIX.Properties.Resources.FJj1uMIRNn();
-				VODM421500.VODM961823(VODM806772.VODM893819);
-				pNAmfbC3LD(VODM806772, "", false);
-				cwADhxkEDZ = VODM806772.VODM893819;
+				VODM421500.VODM961823(RichEditControl1.VODM893819);
+				pNAmfbC3LD(RichEditControl1, "", false);
+				cwADhxkEDZ = RichEditControl1.VODM893819;
 				VODM651798();
 			}
 		}
@@ -133,21 +133,21 @@ namespace TORVINIX
 		{
 			if (!xFNmIsRblB)
 			{
-				VODM806772.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
-				VODM806772.VODM893819.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
-				MveD15c2Xf.SpellCheckMode = SpellCheckMode.AsYouType;
-				MveD15c2Xf.ParentContainer = this;
-				MveD15c2Xf.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
-				MveD15c2Xf.Culture = CultureInfo.InvariantCulture;
+				RichEditControl1.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
+				RichEditControl1.VODM893819.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
+				spellChecker.SpellCheckMode = SpellCheckMode.AsYouType;
+				spellChecker.ParentContainer = this;
+				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
+				spellChecker.Culture = CultureInfo.InvariantCulture;
 				J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
-				IvYDku7PdW.Enabled = true;
+				timer.Enabled = true;
 			}
 		}
 
 		private int fMAW6Mq4ke()
 		{
 			int modifiedCount = 0;
-			foreach (XtraTabPage tabPage in FG9Db6pGSX.TabPages)
+			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
 			{
 				// This assumes every tab page has at least one child control; an empty page throws
 				// here.
@@ -201,15 +201,15 @@ namespace TORVINIX
 				XtraTabPage xtraTabPage = VODM840008(VODM538494.VODM893819);
 				if (xtraTabPage != null)
 				{
-					FG9Db6pGSX.TabPages.Remove(xtraTabPage);
-					if (FG9Db6pGSX.TabPages.Count == 0)
+					xtraTabControl.TabPages.Remove(xtraTabPage);
+					if (xtraTabControl.TabPages.Count == 0)
 					{
 						VODM951429("", false);
 						return;
 					}
 					// After a removal the last remaining tab is selected, not the tab next to the
 					// one closed.
-					FG9Db6pGSX.SelectedTabPage = FG9Db6pGSX.TabPages[FG9Db6pGSX.TabPages.Count - 1];
+					xtraTabControl.SelectedTabPage = xtraTabControl.TabPages[xtraTabControl.TabPages.Count - 1];
 				}
 			}
 		}
@@ -245,7 +245,7 @@ namespace TORVINIX
 			spellCheckerCustomDictionary.AlphabetPath = string.Format("{0}/Resource/Dictionaries/en/Alphabet.xml", text);
 			spellCheckerCustomDictionary.DictionaryPath = N0ZWzlWDbE();
 			spellCheckerCustomDictionary.Culture = CultureInfo.InvariantCulture;
-			MveD15c2Xf.Dictionaries.Add(spellCheckerCustomDictionary);
+			spellChecker.Dictionaries.Add(spellCheckerCustomDictionary);
 		}
 
 		private SpellCheckerOpenOfficeDictionary jjHmafnflL(int e)
@@ -281,7 +281,7 @@ namespace TORVINIX
 				return;
 			}
 			MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDeKey=[{0}] shareSendKey=[{1}]", e, o));
-			foreach (XtraTabPage tabPage in FG9Db6pGSX.TabPages)
+			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
 			{
 				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
 				if (editorPanel == null)
@@ -362,15 +362,15 @@ namespace TORVINIX
 
 		private void J88mJe50LR(int e)
 		{
-			MveD15c2Xf.Dictionaries.Clear();
+			spellChecker.Dictionaries.Clear();
 			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = null;
 			// Dictionary 1 is always loaded first, and the chosen language is loaded after it. If
 			// the chosen index is also 1, that dictionary is added twice. The user dictionary is
 			// always added last.
 			spellCheckerOpenOfficeDictionary = jjHmafnflL(1);
-			MveD15c2Xf.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
+			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
 			spellCheckerOpenOfficeDictionary = jjHmafnflL(e);
-			MveD15c2Xf.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
+			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
 			epim7wsctV();
 		}
 
@@ -441,16 +441,16 @@ namespace TORVINIX
 		{
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
-			e.VODM893819.MenuManager = GFxDu3RTpR;
+			e.VODM893819.MenuManager = ribbonControl;
 			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
 			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
-			e.Enter += N71mTKjVXU;
-			e.VODM893819.MouseUp += PtNmw6eRUj;
-			e.VODM893819.HyperlinkFormShowing += adympOF5L4;
-			e.VODM893819.PopupMenuShowing += KLbmVsb8V2;
+			e.Enter += VODM808093_Tick;
+			e.VODM893819.MouseUp += VODM143217_Click;
+			e.VODM893819.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
+			e.VODM893819.PopupMenuShowing += VODM316490_PopupMenuShowing;
 			e.VODM893819.VODM921194 += VODM506975;
 			e.VODM893819.HyperlinkClick += newHyperlinkClick;
 			e.VODM893819.TableStyleFormShowing += newTableStyleFormShowing;
@@ -476,7 +476,7 @@ namespace TORVINIX
 					e.VODM893819.SaveDocument(o, DocumentFormat.OpenXml);
 				}
 			}
-			e.VODM893819.SpellChecker = MveD15c2Xf;
+			e.VODM893819.SpellChecker = spellChecker;
 			e.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
 			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
 		}
@@ -491,9 +491,9 @@ namespace TORVINIX
 
 		private void pgami1jN7Q(bool e)
 		{
-			if (f7CXbQHP4V.Checked != e)
+			if (SP.Checked != e)
 			{
-				f7CXbQHP4V.Checked = e;
+				SP.Checked = e;
 			}
 		}
 

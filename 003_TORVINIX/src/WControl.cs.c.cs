@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraRichEdit.API.Native;
 using SelranorWincsmebas;
-using SelranorWincsbas;
 using DevExpress.Utils;
 
 namespace TORVINIX

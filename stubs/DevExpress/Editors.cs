@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors.Repository
 	/// <summary>Settings of an editor, shared by the editors of a ribbon or a grid.</summary>
 	public class RepositoryItem : Component, ISupportInitialize
 	{
+		public string Name { get; set; }
 		public bool AutoHeight { get; set; } = true;
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public List<EditorButton> Buttons { get; } = new List<EditorButton>();

@@ -273,10 +273,10 @@ namespace DevExpress.XtraRichEdit.API.Native
 		public ISearchResult StartSearch(string text) => new SearchResult(this, text, SearchOptions.None);
 
 		/// <summary>Inserts a whole document (a stream in the given format) at the position.</summary>
-		public void InsertDocumentContent(DocumentPosition position, Stream stream, DocumentFormat format, InsertOptions options)
+		public DocumentRange InsertDocumentContent(DocumentPosition position, Stream stream, DocumentFormat format, InsertOptions options)
 		{
 			var paragraphs = DocumentFiles.Read(stream, format);
-			InsertText(position, string.Join("\n", paragraphs.Select(p => p.Text)));
+			return InsertText(position, string.Join("\n", paragraphs.Select(p => p.Text)));
 		}
 
 		public void BeginUpdate() => Control.BeginUpdate();

@@ -111,6 +111,9 @@ namespace DevExpress.XtraRichEdit.UI
 	public class FloatingObjectSendBackwardSubItem : BarButtonItem { }
 	public class FloatingObjectSendBehindTextItem : BarButtonItem { }
 	public class FloatingObjectSendToBackItem : BarButtonItem { }
+	public class FloatingPictureToolsArrangePageGroup : RibbonPageGroup { }
+	public class FloatingPictureToolsFormatPage : RibbonPage { }
+	public class FloatingPictureToolsShapeStylesPageGroup : RibbonPageGroup { }
 	public class FloatingPictureToolsRibbonPageCategory : RibbonPageCategory { }
 	public class FontRibbonPageGroup : RibbonPageGroup { }
 	public class FontSizeDecreaseItem : BarButtonItem { }

@@ -11,6 +11,7 @@ namespace DevExpress.XtraTreeList.Columns
 	public class TreeListColumn
 	{
 		public string Caption { get; set; }
+		public string Name { get; set; }
 		public string FieldName { get; set; }
 		public bool Visible { get; set; }
 		public int VisibleIndex { get; set; }

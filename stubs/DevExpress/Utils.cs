@@ -24,12 +24,6 @@ namespace DevExpress.Utils
 		public List<BaseToolTipItem> Items { get; } = new List<BaseToolTipItem>();
 	}
 
-	/// <summary>Screen scale of the session: 1 under the stand-in, which draws nothing itself.</summary>
-	public class DpiProvider
-	{
-		public static DpiProvider Default { get; } = new DpiProvider();
-		public float DpiScaleFactor { get; } = 1f;
-	}
 }
 
 namespace DevExpress.Utils.Menu
@@ -80,6 +74,13 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Skins
 {
+	/// <summary>Screen scale of the session: 1 under the stand-in, which draws nothing itself.</summary>
+	public class DpiProvider
+	{
+		public static DpiProvider Default { get; } = new DpiProvider();
+		public float DpiScaleFactor { get; } = 1f;
+	}
+
 	public static class SkinManager
 	{
 		public static void EnableFormSkins() { }

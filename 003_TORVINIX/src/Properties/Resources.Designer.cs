@@ -2,7 +2,7 @@ namespace TORVINIX.Properties
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Resources
+    internal partial class Resources
     {
         private static global::System.Resources.ResourceManager resourceMan;
         private static global::System.Globalization.CultureInfo resourceCulture;
@@ -20,7 +20,7 @@ namespace TORVINIX.Properties
             {
                 if (object.ReferenceEquals(Resources.resourceMan, null))
                 {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("TORVINIX.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new BlankResourceManager();
                     Resources.resourceMan = temp;
                 }
                 return Resources.resourceMan;

@@ -1,0 +1,26 @@
+namespace MISANO
+{
+    /// <summary>The colour themes (VODM133380.VODM604484 holds the current one), in the order 003 lists them.</summary>
+    public enum VODM003037
+    {
+        Blue,
+        Brown,
+        Green,
+        Orange,
+        Purple,
+        Red,
+        DeepBlue,
+        Warmth,
+        Mist,
+        Black,
+        Forest,
+        Gloss,
+        Sundance,
+        CtBlack,
+        CtBlue,
+        CtWhite,
+        CtOrgn,
+        CtPurl,
+        CtGreen
+    }
+}
