@@ -20,6 +20,7 @@ namespace TORVINIX
         public VODM393254()
         {
             InitializeComponent();
+            AddRootControl("");
         }
 
         /// <summary>

@@ -10,9 +10,19 @@ namespace TORVINIX.Properties
     /// </summary>
     internal class BlankResourceManager : ComponentResourceManager
     {
+        public override object GetObject(string name)
+        {
+            return new Bitmap(16, 16);
+        }
+
         public override object GetObject(string name, CultureInfo culture)
         {
             return new Bitmap(16, 16);
+        }
+
+        public override string GetString(string name)
+        {
+            return string.Empty;
         }
 
         public override string GetString(string name, CultureInfo culture)

@@ -18,7 +18,19 @@ namespace Startup
 			Controls.Add(Menu);
 			MainMenuStrip = Menu;
 
-			// 003: the part's windows
+			// 003: the part's windows (each with the context its host gives it: role 1)
+			AddWindow("Word processor", () =>
+			{
+				var form = new TORVINIX.VODM297853();
+				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, ""));
+				return form;
+			});
+			AddWindow("Spreadsheet", () =>
+			{
+				var form = new TORVINIX.VODM393254();
+				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
+				return form;
+			});
 
 			// 004: the part's windows
 
