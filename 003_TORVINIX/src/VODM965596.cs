@@ -122,6 +122,10 @@ namespace TORVINIX
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
 				S8mXkQjKaI.Glyph = TORVINIX.Properties.Resources.FJj1uMIRNn();
+				OAkX1PoQ7A.ItemClick += VODM810040_ItemClick;
+				S8mXkQjKaI.ItemClick += VODM908720_ItemClick;
+				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
+				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
 				VODM421500.VODM961823(RichEditControl1.VODM893819);
 				pNAmfbC3LD(RichEditControl1, "", false);
 				cwADhxkEDZ = RichEditControl1.VODM893819;

@@ -97,7 +97,13 @@ namespace DevExpress.XtraRichEdit
 		{
 			Document = new Document(this);
 			_services[typeof(IRichEditCommandFactoryService)] = new RichEditCommandFactoryService(this);
-			TextChanged += (s, e) => { if (_updates == 0) ContentChanged?.Invoke(this, EventArgs.Empty); };
+			TextChanged += (s, e) =>
+			{
+				if (_updates > 0)
+					return;
+				Modified = true;
+				ContentChanged?.Invoke(this, EventArgs.Empty);
+			};
 			SelectionChanged += (s, e) => UpdateUI?.Invoke(this, EventArgs.Empty);
 			InnerControl = CreateInnerControl();
 		}
@@ -108,6 +114,9 @@ namespace DevExpress.XtraRichEdit
 		public Component SpellChecker { get; set; }
 		public InnerRichEditControl InnerControl { get; }
 		public bool IsUpdateLocked => _updates > 0;
+
+		/// <summary>True once the text changed since it was loaded, saved or cleared.</summary>
+		public new bool Modified { get; set; }
 
 		public event EventHandler ContentChanged;
 		public event EventHandler DocumentLoaded;
@@ -149,7 +158,9 @@ namespace DevExpress.XtraRichEdit
 		public bool CreateNewDocument(bool raiseEvents)
 		{
 			_styles.Clear();
+			_updates++;
 			Clear();
+			_updates--;
 			Options.DocumentSaveOptions.CurrentFileName = "";
 			Modified = false;
 			return true;

@@ -1,0 +1,230 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.Commands;
+using DevExpress.XtraRichEdit.Services;
+using DevExpress.XtraSpreadsheet;
+using DevExpress.XtraSpreadsheet.Commands;
+using DevExpress.XtraSpreadsheet.Services;
+using DocumentFormat.OpenXml.Packaging;
+using TORVINIX;
+using Xunit;
+using W = DocumentFormat.OpenXml.Wordprocessing;
+
+namespace Security.Tests
+{
+	/// <summary>Part 003: the word processor and the spreadsheet as the main window opens them (role 1, behind the countdown).</summary>
+	public class OfficeTests : IDisposable
+	{
+		readonly string _dir = Path.Combine(Path.GetTempPath(), "office-" + Guid.NewGuid().ToString("N"));
+
+		public OfficeTests() { Directory.CreateDirectory(_dir); }
+
+		public void Dispose()
+		{
+			FileDialogs.Answer = null;
+			Directory.Delete(_dir, true);
+		}
+
+		/// <summary>The word processor window as the main window's menu makes it, shown.</summary>
+		static VODM297853 OpenWordProcessor()
+		{
+			var form = new VODM297853();
+			form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, ""));
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+
+		/// <summary>Clicks, once it shows, the button of the next modal window that <paramref name="pick"/> chooses.</summary>
+		static void AnswerNextDialog(Func<Form, Button> pick)
+		{
+			var timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				var button = Application.OpenForms.Cast<Form>().Where(f => f.Modal).Select(pick).FirstOrDefault(b => b != null);
+				if (button == null)
+					return;
+				timer.Dispose();
+				button.PerformClick();
+			};
+			timer.Start();
+		}
+
+		static Button MessageBoxButton(Form form, string text) => form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == text);
+
+		static void Execute(RichEditControl editor, RichEditCommandId id) => editor.GetService<IRichEditCommandFactoryService>().CreateCommand(id).Execute();
+
+		void AnswerSaveAs(string name) => FileDialogs.Answer = d => { d.FileName = Path.Combine(_dir, name); return DialogResult.OK; };
+
+		[Fact]
+		public void NewTabsPastTheRoleLimitWaitForTheCountdownAndCancelGivesNone()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				Assert.NotNull(workspace.VODM951429(""));
+				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
+				Assert.Null(workspace.VODM951429(""));
+				Assert.Equal(2, Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl").TabPages.Count);
+			}
+		}
+
+		[Fact]
+		public void TypedTextSavedAsDocxOpensAgainInANewTab()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var editor = workspace.VODM951429("");
+				editor.Text = "Hello office";
+				AnswerSaveAs("a.docx");
+				Execute(editor, RichEditCommandId.FileSaveAs);
+				string path = Path.Combine(_dir, "a.docx");
+				Assert.Equal("a.docx", VODM965596.VODM917102(editor));
+				editor.Text = "Hello office, again";
+				Execute(editor, RichEditCommandId.FileSave);
+				Assert.False(editor.Modified);
+				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
+				var reopened = workspace.VODM951429(path);
+				Assert.Equal("Hello office, again", reopened.Text);
+				Assert.Equal("a.docx", VODM965596.VODM917102(reopened));
+			}
+		}
+
+		[Theory]
+		[InlineData("Yes", true, "changed")]
+		[InlineData("No", true, "first")]
+		[InlineData("Cancel", false, "first")]
+		public void ClosingAModifiedTabAsksToSave(string answer, bool closed, string savedText)
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
+				var editor = workspace.VODM951429("");
+				editor.Text = "first";
+				AnswerSaveAs("b.docx");
+				Execute(editor, RichEditCommandId.FileSaveAs);
+				editor.Text = "changed";
+				var page = tabs.SelectedTabPage;
+				AnswerNextDialog(f => MessageBoxButton(f, answer));
+				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
+				Assert.Equal(!closed, tabs.TabPages.Contains(page));
+				using (var check = new RichEditControl())
+				{
+					check.LoadDocument(Path.Combine(_dir, "b.docx"));
+					Assert.Equal(savedText, check.Text);
+				}
+			}
+		}
+
+		[Fact]
+		public void ConvertsADocumentToTextAndToHtml()
+		{
+			string docx = Path.Combine(_dir, "c.docx");
+			using (var editor = new RichEditControl())
+			{
+				editor.Text = "Line one\nLine <two>";
+				editor.SaveDocument(docx, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+			}
+			using (var workspace = new VODM965596())
+			{
+				workspace.VODM145493(docx, Path.Combine(_dir, "out", "c.txt"));
+				workspace.VODM685729(docx, Path.Combine(_dir, "out", "c.html"));
+			}
+			Assert.Equal("Line one" + Environment.NewLine + "Line <two>", File.ReadAllText(Path.Combine(_dir, "out", "c.txt")));
+			Assert.Contains("<p>Line &lt;two&gt;</p>", File.ReadAllText(Path.Combine(_dir, "out", "c.html")));
+		}
+
+		[Fact]
+		public void ReplaceStylesCopiesTheStylesPartOfOneDocxIntoAnother()
+		{
+			string from = Path.Combine(_dir, "from.docx"), to = Path.Combine(_dir, "to.docx");
+			using (var editor = new RichEditControl())
+			{
+				editor.Text = "Title\nBody";
+				editor.SaveDocument(to, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
+			}
+			using (var doc = WordprocessingDocument.Create(from, global::DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+			{
+				var main = doc.AddMainDocumentPart();
+				main.Document = new W.Document(new W.Body());
+				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(new W.Style(new W.StyleName { Val = "Fancy" }) { StyleId = "Fancy", Type = W.StyleValues.Paragraph });
+			}
+			VODM496975.ReplaceStyles(from, to);
+			using (var doc = WordprocessingDocument.Open(to, false))
+				Assert.Equal("Fancy", doc.MainDocumentPart.StyleDefinitionsPart.Styles.Elements<W.Style>().Single().StyleId.Value);
+		}
+
+		[Fact]
+		public void OutlineListsTheHeadingsNestedByLevel()
+		{
+			string docx = Path.Combine(_dir, "h.docx");
+			using (var doc = WordprocessingDocument.Create(docx, global::DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+			{
+				var main = doc.AddMainDocumentPart();
+				W.Paragraph Para(string text, string style) => new W.Paragraph(new W.ParagraphProperties(new W.ParagraphStyleId { Val = style }), new W.Run(new W.Text(text)));
+				main.Document = new W.Document(new W.Body(Para("Intro", "Heading1"), Para("text", "Normal"), Para("Detail", "Heading2")));
+				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(
+					new W.Style(new W.StyleName { Val = "heading 1" }) { StyleId = "Heading1", Type = W.StyleValues.Paragraph },
+					new W.Style(new W.StyleName { Val = "heading 2" }) { StyleId = "Heading2", Type = W.StyleValues.Paragraph });
+			}
+			using (var panel = new VODM787920())
+			{
+				panel.VODM893819.LoadDocument(docx);
+				panel.VODM616192();
+				var tree = panel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
+				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
+				Assert.Equal("Detail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
+				Assert.Equal("", panel.VODM959199());
+			}
+		}
+
+		[Fact]
+		public void FormatPainterCopiesTheSelectionsFormattingToTheNextClick()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var editor = (VODM880404)workspace.VODM951429("");
+				editor.Text = "bold plain";
+				editor.Select(0, 4);
+				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);
+				var painter = Field<DevExpress.XtraBars.BarCheckItem>(workspace, "S8mXkQjKaI");
+				painter.PerformClick();
+				Assert.True(editor.FormatCalculatorEnabled);
+				editor.Select(5, 5);
+				editor.GetType().GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+				editor.Select(6, 1);
+				Assert.True(editor.SelectionFont.Bold);
+				Assert.False(painter.Checked);
+			}
+		}
+
+		[Fact]
+		public void SpreadsheetOpensWithASheetAndSavesIt()
+		{
+			using (var form = new VODM393254())
+			{
+				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
+				form.Show();
+				Application.DoEvents();
+				var sheet = form.VODM110473.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
+				sheet.ActiveWorksheet.Cells[0, 0].Value = "42";
+				AnswerSaveAs("s.xlsx");
+				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSave).Execute();
+				using (var check = new SpreadsheetControl())
+				{
+					check.LoadDocument(Path.Combine(_dir, "s.xlsx"));
+					Assert.Equal("42", check.ActiveWorksheet.Cells[0, 0].Value);
+				}
+			}
+		}
+	}
+}
