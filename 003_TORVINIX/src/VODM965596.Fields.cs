@@ -417,9 +417,9 @@ namespace TORVINIX
 
         // Bar items the logic sets up that the designer part does not create: two feature buttons,
         // the close button and the format painter.
-        private BarItem jfDXXs4alB = new BarButtonItem();
-        private BarItem duiXVsf5bV = new BarButtonItem();
-        private BarItem OAkX1PoQ7A = new BarButtonItem();
-        private BarCheckItem S8mXkQjKaI = new BarCheckItem();
+        private BarItem jfDXXs4alB = new BarButtonItem { Caption = "PDF" };
+        private BarItem duiXVsf5bV = new BarButtonItem { Caption = "Print" };
+        private BarItem OAkX1PoQ7A = new BarButtonItem { Caption = "Close" };
+        private BarCheckItem S8mXkQjKaI = new BarCheckItem { Caption = "Format painter" };
     }
 }

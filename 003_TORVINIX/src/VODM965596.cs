@@ -126,6 +126,7 @@ namespace TORVINIX
 				S8mXkQjKaI.ItemClick += VODM908720_ItemClick;
 				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
 				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
+				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
 				VODM421500.VODM961823(RichEditControl1.VODM893819);
 				pNAmfbC3LD(RichEditControl1, "", false);
 				cwADhxkEDZ = RichEditControl1.VODM893819;

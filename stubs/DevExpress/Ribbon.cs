@@ -83,7 +83,11 @@ namespace DevExpress.XtraBars.Ribbon
 
 	public class RibbonControl : ToolStrip, ISupportInitialize
 	{
-		public RibbonControl() { Dock = DockStyle.Top; }
+		public RibbonControl()
+		{
+			Dock = DockStyle.Top;
+			RenderMode = ToolStripRenderMode.System;
+		}
 
 		public BarItem ExpandCollapseItem { get; } = new BarButtonItem();
 		public BarItem SearchEditItem { get; } = new BarButtonItem();
@@ -98,15 +102,17 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public void BeginInit() { }
 
-		/// <summary>Shows the items of the main pages that someone listens to, one button each.</summary>
-		public void EndInit()
+		public void EndInit() { }
+
+		/// <summary>Shows the items someone listens to, one button each: those on no page first, then those of the pages.</summary>
+		protected override void OnCreateControl()
 		{
+			base.OnCreateControl();
 			base.Items.Clear();
+			var onPages = Pages.Where(p => p.Visible).SelectMany(p => p.Groups).Where(g => g.Visible).SelectMany(g => g.ItemLinks).Select(l => l.Item).ToList();
 			var shown = new HashSet<BarItem>();
-			foreach (var page in Pages.Where(p => p.Visible))
-				foreach (var group in page.Groups.Where(g => g.Visible))
-					foreach (var link in group.ItemLinks)
-						AddButton(link.Item, shown);
+			foreach (var item in Items.Except(onPages).Concat(onPages))
+				AddButton(item, shown);
 		}
 
 		void AddButton(BarItem item, HashSet<BarItem> shown)

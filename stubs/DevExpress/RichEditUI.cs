@@ -9,7 +9,11 @@ namespace DevExpress.XtraRichEdit.UI
 	public class RichEditCommandBarButtonItem : BarButtonItem
 	{
 		readonly DevExpress.XtraRichEdit.Commands.RichEditCommandId _command;
-		protected RichEditCommandBarButtonItem(DevExpress.XtraRichEdit.Commands.RichEditCommandId command) { _command = command; }
+		protected RichEditCommandBarButtonItem(DevExpress.XtraRichEdit.Commands.RichEditCommandId command)
+		{
+			_command = command;
+			Caption = command.ToString();
+		}
 		public DevExpress.XtraRichEdit.RichEditControl Control { get; set; }
 		protected override void OnClick()
 		{

@@ -25,8 +25,9 @@ namespace DevExpress.XtraTab
 
 	public class XtraTabPageCollection : IEnumerable<XtraTabPage>
 	{
+		readonly TabControl _owner;
 		readonly TabControl.TabPageCollection _pages;
-		internal XtraTabPageCollection(TabControl.TabPageCollection pages) { _pages = pages; }
+		internal XtraTabPageCollection(TabControl owner, TabControl.TabPageCollection pages) { _owner = owner; _pages = pages; }
 		public int Count => _pages.Count;
 		public XtraTabPage this[int index] => (XtraTabPage)_pages[index];
 		public XtraTabPage Add(string text)
@@ -37,8 +38,20 @@ namespace DevExpress.XtraTab
 		}
 		public void Add(XtraTabPage page) => _pages.Add(page);
 		public void AddRange(XtraTabPage[] pages) => _pages.AddRange(pages);
-		public void Remove(XtraTabPage page) => _pages.Remove(page);
-		public void RemoveAt(int index) => _pages.RemoveAt(index);
+		public void Remove(XtraTabPage page)
+		{
+			int index = _pages.IndexOf(page);
+			if (index >= 0)
+				RemoveAt(index);
+		}
+
+		/// <summary>Removes the page; when it is the last and selected one, its left neighbour is selected first.</summary>
+		public void RemoveAt(int index)
+		{
+			if (_owner.SelectedIndex == _pages.Count - 1 && index <= _owner.SelectedIndex)
+				_owner.SelectedIndex = _pages.Count - 2;
+			_pages.RemoveAt(index);
+		}
 		public int IndexOf(XtraTabPage page) => _pages.IndexOf(page);
 		public IEnumerator<XtraTabPage> GetEnumerator() => _pages.Cast<XtraTabPage>().ToList().GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
@@ -48,7 +61,7 @@ namespace DevExpress.XtraTab
 	{
 		XtraTabPage _shown;
 
-		public XtraTabControl() { TabPages = new XtraTabPageCollection(base.TabPages); }
+		public XtraTabControl() { TabPages = new XtraTabPageCollection(this, base.TabPages); }
 
 		public new XtraTabPageCollection TabPages { get; }
 
