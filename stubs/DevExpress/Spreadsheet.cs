@@ -176,6 +176,20 @@ namespace DevExpress.XtraSpreadsheet
 					LoadDocument(dialog.FileName);
 		}
 
+		/// <summary>The file shortcuts run the file commands of the command service.</summary>
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+		{
+			var id = keyData == (Keys.Control | Keys.S) ? SpreadsheetCommandId.FileSave
+				: keyData == (Keys.Control | Keys.O) ? SpreadsheetCommandId.FileOpen
+				: keyData == (Keys.Control | Keys.N) ? SpreadsheetCommandId.FileNew
+				: keyData == Keys.F12 ? SpreadsheetCommandId.FileSaveAs : SpreadsheetCommandId.None;
+			if (id == SpreadsheetCommandId.None)
+				return base.ProcessCmdKey(ref msg, keyData);
+			EndEdit();
+			GetService<ISpreadsheetCommandFactoryService>()?.CreateCommand(id)?.Execute();
+			return true;
+		}
+
 		static string ColumnName(int c) => ((char)('A' + c)).ToString();
 
 		static void WriteXlsx(string fileName, List<List<string>> rows)
