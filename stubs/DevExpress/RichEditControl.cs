@@ -240,12 +240,36 @@ namespace DevExpress.XtraRichEdit
 
 		public void ExportToPdf(string fileName) => DocumentFiles.WritePdf(fileName, Paragraphs().Select(p => p.Text));
 
+		/// <summary>Edits the hyperlink at the caret, or makes the selection one: the HyperlinkFormShowing handlers may show their own dialog.</summary>
+		public void ShowHyperlinkForm()
+		{
+			if (Options.DocumentCapabilities.Hyperlinks == DocumentCapability.Disabled)
+				return;
+			int at = SelectionStart;
+			var link = Document.Hyperlinks.FirstOrDefault(h => h.Range.Start.ToInt() <= at && at <= h.Range.End.ToInt());
+			bool isNew = link == null;
+			if (isNew)
+				link = new Hyperlink(Document.Selection);
+			var args = new HyperlinkFormShowingEventArgs(new Forms.HyperlinkFormControllerParameters(link));
+			HyperlinkFormShowing?.Invoke(this, args);
+			if (!args.Handled)
+				using (var form = new Forms.HyperlinkForm(args.ControllerParameters))
+					args.DialogResult = form.ShowDialog(this);
+			if (isNew && args.DialogResult == DialogResult.OK && !string.IsNullOrEmpty(link.NavigateUri))
+				Document.Hyperlinks.Add(link);
+		}
+
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
 			var id = keyData == (Keys.Control | Keys.S) ? RichEditCommandId.FileSave
 				: keyData == (Keys.Control | Keys.O) ? RichEditCommandId.FileOpen
 				: keyData == (Keys.Control | Keys.N) ? RichEditCommandId.FileNew
 				: keyData == Keys.F12 ? RichEditCommandId.FileSaveAs : RichEditCommandId.None;
+			if (keyData == (Keys.Control | Keys.K))
+			{
+				ShowHyperlinkForm();
+				return true;
+			}
 			if (id != RichEditCommandId.None)
 			{
 				GetService<IRichEditCommandFactoryService>()?.CreateCommand(id)?.Execute();

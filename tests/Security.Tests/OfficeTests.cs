@@ -125,6 +125,68 @@ namespace Security.Tests
 		}
 
 		[Fact]
+		public void SaveAllAsksForEachModifiedTabAndSavesOnYes()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var editor = workspace.VODM951429("");
+				editor.Text = "one";
+				AnswerSaveAs("d.docx");
+				Execute(editor, RichEditCommandId.FileSaveAs);
+				editor.Text = "two";
+				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
+				workspace.VODM389513();
+				Assert.False(editor.Modified);
+				using (var check = new RichEditControl())
+				{
+					check.LoadDocument(Path.Combine(_dir, "d.docx"));
+					Assert.Equal("two", check.Text);
+				}
+			}
+		}
+
+		[Fact]
+		public void AtRoleOnePdfIsOffAndPrintWaitsForTheCountdownWhichCancelStops()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				Assert.False(Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").Enabled);
+				bool countdownShown = false;
+				AnswerNextDialog(f =>
+				{
+					countdownShown |= f is MISANO.VODM374453;
+					return f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null;
+				});
+				Field<DevExpress.XtraBars.BarItem>(workspace, "duiXVsf5bV").PerformClick();
+				Assert.True(countdownShown);
+				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Modal);
+			}
+		}
+
+		[Fact]
+		public void HyperlinkEditingOpensTheProjectsHyperlinkDialogAndKeepsTheAddress()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var editor = workspace.VODM951429("");
+				editor.Text = "see here";
+				editor.Select(4, 4);
+				AnswerNextDialog(f =>
+				{
+					if (f.GetType().Name != "HyperlinkEditForm")
+						return null;
+					Field<TextBox>(f, "btnEditAddress").Text = "http://localhost/page";
+					return Field<Button>(f, "btnOk");
+				});
+				editor.ShowHyperlinkForm();
+				Assert.Equal("http://localhost/page", editor.Document.Hyperlinks.Single().NavigateUri);
+			}
+		}
+
+		[Fact]
 		public void ConvertsADocumentToTextAndToHtml()
 		{
 			string docx = Path.Combine(_dir, "c.docx");
