@@ -62,6 +62,25 @@ namespace Security.Tests
 
 		void AnswerSaveAs(string name) => FileDialogs.Answer = d => { d.FileName = Path.Combine(_dir, name); return DialogResult.OK; };
 
+		/// <summary>A new tab with the text, saved as the file through the Save As command.</summary>
+		RichEditControl NewSavedTab(VODM965596 workspace, string text, string name)
+		{
+			var editor = workspace.VODM951429("");
+			editor.Text = text;
+			AnswerSaveAs(name);
+			Execute(editor, RichEditCommandId.FileSaveAs);
+			return editor;
+		}
+
+		string SavedText(string name)
+		{
+			using (var check = new RichEditControl())
+			{
+				check.LoadDocument(Path.Combine(_dir, name));
+				return check.Text;
+			}
+		}
+
 		[Fact]
 		public void NewTabsPastTheRoleLimitWaitForTheCountdownAndCancelGivesNone()
 		{
@@ -81,10 +100,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = workspace.VODM951429("");
-				editor.Text = "Hello office";
-				AnswerSaveAs("a.docx");
-				Execute(editor, RichEditCommandId.FileSaveAs);
+				var editor = NewSavedTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
 				Assert.Equal("a.docx", VODM965596.VODM917102(editor));
 				editor.Text = "Hello office, again";
@@ -107,20 +123,13 @@ namespace Security.Tests
 			{
 				var workspace = form.VODM504293.VODM651653;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
-				var editor = workspace.VODM951429("");
-				editor.Text = "first";
-				AnswerSaveAs("b.docx");
-				Execute(editor, RichEditCommandId.FileSaveAs);
+				var editor = NewSavedTab(workspace, "first", "b.docx");
 				editor.Text = "changed";
 				var page = tabs.SelectedTabPage;
 				AnswerNextDialog(f => MessageBoxButton(f, answer));
 				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
 				Assert.Equal(!closed, tabs.TabPages.Contains(page));
-				using (var check = new RichEditControl())
-				{
-					check.LoadDocument(Path.Combine(_dir, "b.docx"));
-					Assert.Equal(savedText, check.Text);
-				}
+				Assert.Equal(savedText, SavedText("b.docx"));
 			}
 		}
 
@@ -130,19 +139,12 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = workspace.VODM951429("");
-				editor.Text = "one";
-				AnswerSaveAs("d.docx");
-				Execute(editor, RichEditCommandId.FileSaveAs);
+				var editor = NewSavedTab(workspace, "one", "d.docx");
 				editor.Text = "two";
 				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
 				workspace.VODM389513();
 				Assert.False(editor.Modified);
-				using (var check = new RichEditControl())
-				{
-					check.LoadDocument(Path.Combine(_dir, "d.docx"));
-					Assert.Equal("two", check.Text);
-				}
+				Assert.Equal("two", SavedText("d.docx"));
 			}
 		}
 
