@@ -85,7 +85,7 @@ public class chrome
             int num = obj.IndexOf("/", 1);
             // Without a slash after the id, the result is the extensions folder itself.
             path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
-            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace("/", "\\");
+            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace('/', System.IO.Path.DirectorySeparatorChar);
         }
         return path;
     }

@@ -12,7 +12,7 @@ public class extension
     }
     /// <summary>
     /// Same mapping as chrome.getURL: the id segment is discarded and the rest is resolved under
-    /// the application's extensions folder, with slashes turned into backslashes.
+    /// the application's extensions folder, with slashes turned into the platform's separator.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string getURL(string path)
@@ -25,7 +25,7 @@ public class extension
             // remainder begins with one.
             int num = obj.IndexOf("/", 1);
             path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
-            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace("/", "\\");
+            path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace('/', System.IO.Path.DirectorySeparatorChar);
         }
         return path;
     }

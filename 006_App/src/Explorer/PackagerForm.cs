@@ -205,6 +205,7 @@ namespace Explorer
 		{
 			if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
 			{
+				this.textBoxOutput.Text = folderBrowserDialog.SelectedPath;
 				// The output path gets a ".wcs" suffix unless it already ends with one in any
 				// case, so it is added only once.
 				if (!this.textBoxOutput.Text.EndsWith(".wcs", StringComparison.OrdinalIgnoreCase))
@@ -645,6 +646,10 @@ namespace Explorer
 			backgroundWorker.DoWork += backgroundWorker_DoWork;
 			backgroundWorker.ProgressChanged += backgroundWorker_ProgressChanged;
 			backgroundWorker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
+			buttonBrowseOutput.Click += buttonBrowseOutput_Click;
+			buttonBrowseSource.Click += buttonBrowseSource_Click;
+			buttonPack.Click += buttonPack_Click;
+			base.Load += PackagerForm_Load;
 			pictureBoxBanner.BackColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			pictureBoxBanner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			pictureBoxBanner.Dock = System.Windows.Forms.DockStyle.Bottom;

@@ -6,7 +6,12 @@ namespace Scheduling
 	{
 		private CalendarDay day;
 
-		private List<PassingItem> passingItems;
+		private List<PassingItem> passingItems = new List<PassingItem>();
+
+		public DayLog(CalendarDay day)
+		{
+			this.day = day;
+		}
 		
 		/// <summary>
 		/// The log's date always comes from its day, so they cannot disagree.

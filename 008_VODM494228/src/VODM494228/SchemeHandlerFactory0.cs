@@ -7,7 +7,7 @@ namespace VODM494228
         public IResourceHandler Create(IBrowser browser, IFrame frame, string schemeName, IRequest request)
         {
             // Every request gets a fresh handler, so no state is shared between requests.
-            return new SchemeHandlerWeb();
+            return new SchemeHandlerMIVOTRA();
         }
     }
 }

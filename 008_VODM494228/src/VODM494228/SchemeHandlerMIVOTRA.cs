@@ -108,7 +108,7 @@ namespace VODM494228
 
                         var read = stream.Read(buffer, 0, buffer.Length);
 
-                        dataOut.Write(buffer, 0, buffer.Length);
+                        dataOut.Write(buffer, 0, read);
 
                         totalBytesRead += read;
                     }

@@ -22,7 +22,20 @@ namespace Startup
 
 			// 004: the part's windows
 
-			// 006: the part's windows
+			WindowsMenu.DropDownItems.Add("Packager…", null, (s, e) =>
+			{
+				using (var pick = new OpenFileDialog())
+				{
+					if (pick.ShowDialog(this) != DialogResult.OK)
+						return;
+					var node = new Controls2.VODM269400.FileNode(pick.FileName);
+					var packager = new Explorer.PackagerForm(node) { Text = node.Name };
+					packager.textBoxPath.Text = node.Path;
+					packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(node.Size);
+					packager.textBoxGuid.Text = Guid.NewGuid().ToString();
+					packager.Show(this);
+				}
+			});
 
 			// 007: the part's windows
 

@@ -1,0 +1,9 @@
+namespace Scheduling
+{
+	/// <summary>
+	/// An item a day log records.
+	/// </summary>
+	public class PassingItem
+	{
+	}
+}

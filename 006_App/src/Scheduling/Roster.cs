@@ -1,0 +1,12 @@
+namespace Scheduling
+{
+	/// <summary>
+	/// Owner of operating windows; Changed is called whenever one of its windows changes.
+	/// </summary>
+	public class Roster
+	{
+		public ChangedHandler Changed;
+
+		public delegate void ChangedHandler();
+	}
+}
