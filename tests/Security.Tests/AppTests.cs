@@ -1,0 +1,150 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Controls2.VODM269400;
+using Explorer;
+using RichTextEditor;
+using Scheduling;
+using Xunit;
+using Rtf = RichTextEditor.PackageObjectExtractor.RtfReader;
+
+namespace Security.Tests
+{
+	public class AppTests
+	{
+		private static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+		}
+
+		/// <summary>Clicks <paramref name="button"/> and presses OK/Open on the modal dialog it opens.</summary>
+		private static void ClickAndAccept(Button button)
+		{
+			var timer = new Timer { Interval = 200 };
+			timer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+				if (dialog == null)
+					return;
+				timer.Stop();
+				var controls = new System.Collections.Generic.List<Control> { dialog };
+				for (int i = 0; i < controls.Count; i++)
+					controls.AddRange(controls[i].Controls.Cast<Control>());
+				controls.OfType<Button>().First(b => b.Text == "OK" || b.Text == "Open").PerformClick();
+			};
+			timer.Start();
+			button.PerformClick();
+			timer.Dispose();
+		}
+
+		[Fact]
+		public void PackagerDialogPicksOutputFolderAndRunsItsWorker()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "packager-out");
+			string file = Path.Combine(Path.GetTempPath(), "packager-in.pck");
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(file, "0123456789");
+			using (var form = new PackagerForm(new FileNode(file)))
+			{
+				form.Show();
+				Application.DoEvents();
+				Label fileName = Field<Label>(form, "labelFileName");
+				Assert.Equal("", fileName.Text);
+
+				Field<FolderBrowserDialog>(form, "folderBrowserDialog").SelectedPath = folder;
+				ClickAndAccept(Field<Button>(form, "buttonBrowseOutput"));
+				Assert.Equal(folder + ".wcs", Field<TextBox>(form, "textBoxOutput").Text);
+
+				form.textBoxGuid.Text = Guid.NewGuid().ToString();
+				Field<OpenFileDialog>(form, "openFileDialog").FileName = file;
+				ClickAndAccept(Field<Button>(form, "buttonBrowseSource"));
+				for (int i = 0; i < 100 && fileName.Text == ""; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(20);
+				}
+				Assert.Equal("packager-in.pck", form.Text);
+				Assert.Equal("packager-in", fileName.Text);
+				Assert.Equal("", form.textBoxGuid.Text);
+			}
+			File.Delete(file);
+			Directory.Delete(folder);
+		}
+
+		[Fact]
+		public void ManifestIsReadFromJsonAndNonJsonIsRejected()
+		{
+			var manifest = runtime.ManifestObject.Deserialize(
+				"{\"name\":\"Tabs\",\"manifest_version\":2,\"unknown\":1,\"content_scripts\":[{\"matches\":[\"<all_urls>\"],\"js\":[\"a.js\"]}]}");
+			Assert.Equal("Tabs", manifest.name);
+			Assert.Equal(2, manifest.manifest_version);
+			Assert.Equal("a.js", manifest.content_scripts.Single().js.Single());
+			Assert.True(manifest.content_scripts[0].all_frames);
+
+			Assert.ThrowsAny<ArgumentException>(() => runtime.ManifestObject.Deserialize("name: Tabs"));
+		}
+
+		[Fact]
+		public void ExtensionUrlsMapToTheLocalExtensionsFolder()
+		{
+			string expected = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "extensions", "js", "app.js");
+			Assert.Equal(expected, Path.GetFullPath(new chrome(null).getURL("chrome-extension://abcdef/js/app.js")));
+			Assert.Equal(expected, Path.GetFullPath(new extension().getURL("chrome-extension://abcdef/js/app.js")));
+			Assert.Equal("http://example.com/a.js", new extension().getURL("http://example.com/a.js"));
+		}
+
+		[Fact]
+		public void ConfigEntryTitleJoinsIdStepAndValue()
+		{
+			Assert.Equal("3|2|abc", new App.Configuration.ConfigEntry(3, App.Configuration.ConfigEntry.CommandKind.Step2, "abc").Title);
+			Assert.Equal("0|0|", new App.Configuration.ConfigEntry().Title);
+		}
+
+		[Fact]
+		public void RtfReaderFindsAnEmbeddedObjectAndItsHexIsDecoded()
+		{
+			var tokens = new Rtf(new StringReader("{\\rtf1\\ansi{\\object\\objdata 0102fF}}")).Read().GetEnumerator();
+			Assert.True(Rtf.MoveToNextControlWord(tokens, "objdata"));
+			var decoded = new MemoryStream();
+			Rtf.ExtractObjectData(new MemoryStream(Rtf.GetNextTextAsByteArray(tokens)), decoded);
+			Assert.Equal(new byte[] { 0x01, 0x02, 0xff }, decoded.ToArray());
+		}
+
+		[Fact]
+		public void RtfReaderToleratesAnUnbalancedGroupAndAnOddHexDigit()
+		{
+			var tokens = new Rtf(new StringReader("}\\b bold}{")).Read().ToList();
+			Assert.Equal(new[] { "b", "bold" }, tokens.Select(t => t.Text));
+			Assert.IsType<PackageObjectExtractor.RtfControlWord>(tokens[0]);
+			Assert.IsType<PackageObjectExtractor.RtfText>(tokens[1]);
+
+			var decoded = new MemoryStream();
+			Rtf.ExtractObjectData(new MemoryStream(System.Text.Encoding.ASCII.GetBytes("4a6F0 77")), decoded);
+			Assert.Equal(new byte[] { 0x4a, 0x6f }, decoded.ToArray());
+		}
+
+		[Fact]
+		public void OperatingWindowNotifiesItsRosterOnceOwned()
+		{
+			int changes = 0;
+			var roster = new Roster { Changed = () => changes++ };
+			var window = new OperatingWindow(DayOfWeek.Monday, TimeSpan.FromHours(8), TimeSpan.FromHours(17));
+			window.StartTime = TimeSpan.FromHours(9);
+			Assert.Equal(0, changes);
+			window.SetOwner(roster);
+			window.EndTime = TimeSpan.FromHours(18);
+			Assert.Equal(1, changes);
+		}
+
+		[Fact]
+		public void DayLogCollectsItemsForItsDay()
+		{
+			var log = new DayLog(new CalendarDay(new DateTime(2026, 12, 13, 15, 30, 0)));
+			log.AddItem(new PassingItem());
+			Assert.Single(log.PassingItems);
+			Assert.Equal(new DateTime(2026, 12, 13), log.Date);
+		}
+	}
+}
