@@ -69,8 +69,8 @@ namespace PageForms
 		}
 		
 		/// <summary>
-		/// Check boxes are spaced 25 pixels apart (20 high plus 5), and the client height ends 2
-		/// pixels below the last one. Buttons placed at y 270 can fall below that height.
+		/// Check boxes are spaced 25 pixels apart (20 high plus 5); the buttons sit below the last
+		/// one, and the client height ends 9 pixels below the buttons.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -93,7 +93,7 @@ namespace PageForms
 			SuspendLayout();
 
 			okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
-			okButton.Location = new System.Drawing.Point(13, 270);
+			okButton.Location = new System.Drawing.Point(13, 285);
 			okButton.Name = "OkButton";
 			okButton.Size = new System.Drawing.Size(75, 23);
 			okButton.TabIndex = 1;
@@ -101,7 +101,7 @@ namespace PageForms
 			okButton.Click += this.OkButtonClick;
 
 			cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			cancelButton.Location = new System.Drawing.Point(93, 270);
+			cancelButton.Location = new System.Drawing.Point(93, 285);
 			cancelButton.Name = "CancelButton";
 			cancelButton.Size = new System.Drawing.Size(75, 23);
 			cancelButton.TabIndex = 1;
@@ -175,7 +175,7 @@ namespace PageForms
 			showHeadingCheckBox.Width = 180;
 			showHeadingCheckBox.Checked = true;
 		
-			ClientSize = new System.Drawing.Size(200, showHeadingCheckBox.Location.Y + showHeadingCheckBox.Height + 2);
+			ClientSize = new System.Drawing.Size(200, okButton.Location.Y + okButton.Height + 9);
 			Controls.Clear();
 			Controls.Add(showHeadingCheckBox);
 			Controls.Add(showDropDownCheckBox);

@@ -38,7 +38,7 @@ namespace Lorvoza.Navigator
 		public override void Initialize(IComponent component)
 		{
 			base.Initialize(component);
-			AutoResizeHandles = true;
+			if (Type.GetType("Mono.Runtime") == null) AutoResizeHandles = true; // not implemented in Mono's System.Design
 			
 			host = (IDesignerHost) component.Site.GetService(typeof(IDesignerHost));
 			changeService = (IComponentChangeService) component.Site.GetService(typeof(IComponentChangeService));

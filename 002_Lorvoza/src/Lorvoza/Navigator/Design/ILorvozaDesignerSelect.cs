@@ -1,0 +1,9 @@
+namespace Lorvoza.Navigator.Design
+{
+	public interface ILorvozaDesignerSelect
+	{
+		bool CanPaint { get; }
+
+		void SelectParentControl();
+	}
+}

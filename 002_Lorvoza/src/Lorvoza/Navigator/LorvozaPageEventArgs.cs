@@ -1,0 +1,12 @@
+using System;
+
+namespace Lorvoza.Navigator
+{
+	public class LorvozaPageEventArgs : EventArgs
+	{
+	}
+
+	public class LorvozaPageFlagsEventArgs : EventArgs
+	{
+	}
+}
