@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 
 namespace VODM428507
 {
@@ -15,7 +14,7 @@ namespace VODM428507
         internal static object FhEFhdpKWVRBPH4WKGmd(object a)
         {
 #pragma warning disable CS0618
-            return MELLEVO.VODM935579.VODM644605((byte[])a);
+            return MISANO.VODM133380.VODM644605((byte[])a);
 #pragma warning restore CS0618
         }
 
@@ -41,7 +40,7 @@ namespace VODM428507
         internal static object kyvsiUpKJqTWCdeMfLXb(object a)
         {
 #pragma warning disable CS0618
-            return MELLEVO.VODM935579.VODM859617((string)a);
+            return MISANO.VODM133380.VODM859617((string)a);
 #pragma warning restore CS0618
         }
 
@@ -410,7 +409,7 @@ namespace VODM428507
         }
 
         /// <summary>
-        /// This returns the same member as the helper at line 397. Changing what either one reads
+        /// This returns the same member as LKAmmZpZ2f2ou51Z0BfZ below. Changing what either one reads
         /// leaves the two out of step.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -522,7 +521,7 @@ namespace VODM428507
         {
             // The string argument is passed through unchanged after the cast, so null reaches the
             // callee as null.
-            return MELLEVO.VODM935579.VODM102796((string)a, b);
+            return MISANO.VODM133380.VODM102796((string)a, b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

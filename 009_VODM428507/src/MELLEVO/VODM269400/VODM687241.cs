@@ -1,0 +1,8 @@
+namespace MELLEVO.VODM269400
+{
+    /// <summary>A record the web page class reads and writes; the rest of it went with the absent body.</summary>
+    public class VODM687241
+    {
+        public string VODM184625 { get; set; }
+    }
+}
