@@ -74,6 +74,43 @@ namespace Security.Tests
 		}
 
 		[Fact]
+		public void IisLogParserReadsLinesAndFlagsABurstOfHits()
+		{
+			var parser = new App.Configuration.MainView.IisLogParser();
+			parser.ParseLines(new[]
+			{
+				"#Software", "#Version", "#Date", "#Fields",
+				"#Comment",
+				"2026-12-13T10:00:00.5 10.0.0.1 GET /example1/wesites/m/a.html - 80 - 10.0.0.9 home Mozilla - 200 0 0 15",
+				"2026-12-13T10:00:01 10.0.0.1 GET / - 80 - 10.0.0.9 home Mozilla - 200 0 0 15 extra",
+			});
+			var entry = parser.Entries.Single();
+			Assert.Equal(new DateTime(2026, 12, 13, 10, 0, 0), entry.datetime);
+			Assert.Equal("/example1/wesites/m/a.html", entry.cs_uri_stem);
+			Assert.Equal(80, entry.s_port);
+			Assert.Equal("home", entry.c_location);
+			Assert.Equal(15, entry.time_taken);
+
+			parser.Entries.Clear();
+			for (int i = 0; i <= 1000; i++)
+				parser.Entries.Add(new App.Configuration.MainView.IisLogEntry
+				{
+					datetime = entry.datetime, cs_username = "", cs_method = "GET", cs_uri_query = "-",
+					cs_uri_stem = entry.cs_uri_stem, c_location = "home"
+				});
+			Assert.Equal(entry.datetime, parser.ToAccessList().Records.Single().DT);
+		}
+
+		[Fact]
+		public void AnEmptyIisLogGivesNoRecords()
+		{
+			var parser = new App.Configuration.MainView.IisLogParser();
+			parser.ParseLines(new string[0]);
+			Assert.Empty(parser.Entries);
+			Assert.Null(parser.ToAccessList().Records);
+		}
+
+		[Fact]
 		public void ManifestIsReadFromJsonAndNonJsonIsRejected()
 		{
 			var manifest = runtime.ManifestObject.Deserialize(
