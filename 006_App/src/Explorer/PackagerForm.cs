@@ -438,8 +438,6 @@ namespace Explorer
 			textBoxPublisher.Size = new System.Drawing.Size(75, 25);
 			textBoxPublisher.TabIndex = 35;
 			groupBoxPackage.Controls.Add(labelGuid);
-			groupBoxPackage.Controls.Add(labelKeyCaption);
-			groupBoxPackage.Controls.Add(labelKey);
 			groupBoxPackage.Controls.Add(textBoxGuid);
 			groupBoxPackage.Controls.Add(textBoxUac);
 			groupBoxPackage.Controls.Add(textBoxPac);
@@ -454,10 +452,10 @@ namespace Explorer
 			groupBoxPackage.Controls.Add(textBoxPage);
 			groupBoxPackage.Controls.Add(labelEstimate);
 			groupBoxPackage.Controls.Add(labelFiles);
+			groupBoxPackage.Controls.Add(buttonBrowseSource);
 			groupBoxPackage.Controls.Add(buttonPack);
 			groupBoxPackage.Controls.Add(labelFileName);
 			groupBoxPackage.Controls.Add(labelFile);
-			groupBoxPackage.Controls.Add(buttonBrowseSource);
 			groupBoxPackage.Controls.Add(textBoxPublisher);
 			groupBoxPackage.Controls.Add(textBoxLanguage);
 			groupBoxPackage.Controls.Add(textBoxOutput);
@@ -465,6 +463,8 @@ namespace Explorer
 			groupBoxPackage.Controls.Add(textBoxPath);
 			groupBoxPackage.Controls.Add(labelInfo);
 			groupBoxPackage.Controls.Add(buttonBrowseOutput);
+			groupBoxPackage.Controls.Add(labelKeyCaption);
+			groupBoxPackage.Controls.Add(labelKey);
 			groupBoxPackage.Dock = System.Windows.Forms.DockStyle.Fill;
 			groupBoxPackage.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			groupBoxPackage.Location = new System.Drawing.Point(0, 0);
