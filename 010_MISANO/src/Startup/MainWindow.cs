@@ -20,7 +20,7 @@ namespace Startup
 
 			// 003: the part's windows
 
-			// 004: the part's windows
+			AddWindow("&Web server", () => new Hosting.Forms.MainForm());
 
 			// 006: the part's windows
 

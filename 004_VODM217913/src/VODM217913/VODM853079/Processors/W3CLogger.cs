@@ -36,7 +36,7 @@ namespace VODM217913.VODM853079.Processors
                 try
                 {
                     DateTime _time = DateTime.UtcNow;
-                    string _fileName = LogDirectory.EndsWith("\\") ? LogDirectory : LogDirectory + "\\";
+                    string _fileName = LogDirectory.EndsWith(Path.DirectorySeparatorChar.ToString()) ? LogDirectory : LogDirectory + Path.DirectorySeparatorChar;
 
                     // The file name carries the UTC time down to the second, so each distinct
                     // second gets its own file.

@@ -1,0 +1,10 @@
+namespace VODM217913.VODM180172
+{
+	public partial class RequestEventArgs
+	{
+		/// <summary>The obfuscator's constructor proxy: a no-op.</summary>
+		internal static void InitializeBase(object instance)
+		{
+		}
+	}
+}
