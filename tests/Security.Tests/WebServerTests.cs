@@ -1,0 +1,191 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Hosting.Forms;
+using Startup;
+using Xunit;
+
+namespace Security.Tests
+{
+	/// <summary>Part 004: the web-server window, its server and request log (127.0.0.1 only).</summary>
+	public class WebServerTests : IDisposable
+	{
+		private readonly string root = Path.Combine(Path.GetTempPath(), "webserver-" + Guid.NewGuid().ToString("N"));
+
+		public WebServerTests()
+		{
+			Directory.CreateDirectory(root);
+			File.WriteAllText(Path.Combine(root, "index.html"), "<p>home</p>");
+		}
+
+		public void Dispose()
+		{
+			Directory.Delete(root, true);
+		}
+
+		[Fact]
+		public void MainWindowOpensTheWebServerWindow()
+		{
+			using (var window = new MainWindow())
+			{
+				window.Show();
+				window.WindowsMenu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "&Web server").PerformClick();
+				Application.DoEvents();
+
+				var form = Assert.IsType<MainForm>(Assert.Single(window.OwnedForms));
+				Assert.True(form.Visible);
+				form.Close();
+			}
+		}
+
+		[Fact]
+		public void FormHostsTheFolderBehindItsPasswordAndStopFreesThePort()
+		{
+			int port = FreePort();
+			using (var form = NewForm(port))
+			{
+				Click(form);
+				string url = "http://127.0.0.1:" + port + "/";
+				Assert.Equal(url, Field<ToolStripStatusLabel>(form, "sslLink").Text);
+
+				var page = Get(url + "index.html", "pw");
+				Assert.Equal(HttpStatusCode.OK, page.Status);
+				Assert.Equal("text/html", page.ContentType);
+				Assert.Equal("<p>home</p>", page.Body);
+				Assert.Equal(HttpStatusCode.Unauthorized, Get(url + "index.html", null).Status);
+				Assert.Equal(HttpStatusCode.Unauthorized, Get(url + "index.html", "wrong").Status);
+				Assert.Equal(HttpStatusCode.NotFound, Get(url + "missing.html", "pw").Status);
+
+				Click(form);
+				Assert.True(Field<NumericUpDown>(form, "nudPort").Enabled);
+				var other = new TcpListener(IPAddress.Loopback, port);
+				other.Start();
+				other.Stop();
+
+				// A second start on the same form works.
+				Click(form);
+				Assert.Equal(HttpStatusCode.OK, Get(url, "pw").Status);
+				Click(form);
+			}
+		}
+
+		[Fact]
+		public void PortInUseLeavesTheFormOfflineWithItsMessage()
+		{
+			int port = FreePort();
+			var other = new TcpListener(IPAddress.Loopback, port);
+			other.Start();
+			bool messageShown = false;
+			try
+			{
+				using (var form = NewForm(port))
+				using (var timer = new Timer { Interval = 100 })
+				{
+					// MessageBox is modal: close it from the form's own message loop.
+					timer.Tick += (s, e) =>
+					{
+						foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+						{
+							messageShown = true;
+							box.Close();
+						}
+					};
+					timer.Start();
+					Click(form);
+
+					Assert.True(messageShown);
+					Assert.True(Field<NumericUpDown>(form, "nudPort").Enabled);
+					Assert.Equal(string.Empty, Field<ToolStripStatusLabel>(form, "sslLink").Text);
+				}
+			}
+			finally
+			{
+				other.Stop();
+			}
+		}
+
+		[Fact]
+		public void W3CLoggerWritesOneLinePerRequest()
+		{
+			string logs = Path.Combine(root, "logs");
+			string saved = Hosting.Forms.WebServer.Server.LogDirectory;
+			Hosting.Forms.WebServer.Server.LogDirectory = logs;
+			try
+			{
+				int port = FreePort();
+				var server = new Hosting.Forms.WebServer.Server(port, "pw", root, IPAddress.Loopback, Hosting.Forms.WebServer.Utilities.AppType.WebForms);
+				server.Start();
+				Get(server.RootUrl + "index.html", "pw");
+				Get(server.RootUrl + "missing.html", "pw");
+				server.Stop();
+
+				var lines = Directory.GetFiles(logs).SelectMany(File.ReadAllLines).Where(l => !l.StartsWith("#")).ToList();
+				Assert.Equal(2, lines.Count);
+				Assert.EndsWith(" 127.0.0.1 GET /index.html 200", lines[0]);
+				Assert.EndsWith(" 127.0.0.1 GET /missing.html 404", lines[1]);
+			}
+			finally
+			{
+				Hosting.Forms.WebServer.Server.LogDirectory = saved;
+			}
+		}
+
+		private MainForm NewForm(int port)
+		{
+			var form = new MainForm();
+			form.Show();
+			Field<TextBox>(form, "txtRoot").Text = root;
+			Field<TextBox>(form, "txtPassword").Text = "pw";
+			Field<NumericUpDown>(form, "nudPort").Value = port;
+			Field<RadioButton>(form, "rbListenLoopback").Checked = true;
+			return form;
+		}
+
+		private static void Click(MainForm form)
+		{
+			Field<Button>(form, "btnLaunchInBrowser").PerformClick();
+			Application.DoEvents();
+		}
+
+		internal static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+		}
+
+		internal static int FreePort()
+		{
+			var listener = new TcpListener(IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		internal static (HttpStatusCode Status, string ContentType, string Body) Get(string url, string password)
+		{
+			var request = (HttpWebRequest)WebRequest.Create(url);
+			request.AllowAutoRedirect = false;
+			if (password != null)
+				request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("user:" + password));
+			HttpWebResponse response;
+			try
+			{
+				response = (HttpWebResponse)request.GetResponse();
+			}
+			catch (WebException e) when (e.Response != null)
+			{
+				response = (HttpWebResponse)e.Response;
+			}
+			using (response)
+			using (var reader = new StreamReader(response.GetResponseStream()))
+			{
+				return (response.StatusCode, response.ContentType, reader.ReadToEnd());
+			}
+		}
+	}
+}
