@@ -128,17 +128,21 @@ namespace Hosting.Forms.WebServer
 
 					foreach (var processor in Processors)
 						processor.Pre(request);
-					request.ResponseStatus = Respond(request, stream);
+					try
+					{
+						request.ResponseStatus = Respond(request, stream);
+					}
+					catch (Exception e) when (!(e is IOException || e is SocketException))
+					{
+						request.ResponseStatus = SendError(request, stream, 500, null);
+					}
 					foreach (var processor in Processors)
 						processor.Post(request);
 				}
 			}
-			catch (IOException)
+			catch (Exception)
 			{
-				// The client went away.
-			}
-			catch (SocketException)
-			{
+				// The client went away; a pool thread must not end the program over it.
 			}
 		}
 
@@ -219,7 +223,7 @@ namespace Hosting.Forms.WebServer
 				if (!path.EndsWith("/"))
 					return Send(request, stream, 301, "Location: " + path + "/\r\n", "text/html", new byte[0]);
 
-				var page = DefaultPages.Select(name => Path.Combine(physical, name)).FirstOrDefault(File.Exists);
+				var page = DefaultPage(physical);
 				if (page != null)
 					return SendFile(request, stream, page);
 				if (!listDirectories)
@@ -234,6 +238,12 @@ namespace Hosting.Forms.WebServer
 			if (File.Exists(physical))
 				return SendFile(request, stream, physical);
 			return SendError(request, stream, 404, null);
+		}
+
+		/// <summary>The folder's default page, or null.</summary>
+		internal static string DefaultPage(string folder)
+		{
+			return DefaultPages.Select(name => Path.Combine(folder, name)).FirstOrDefault(File.Exists);
 		}
 
 		private bool IsAuthorized(Request request)

@@ -17,11 +17,14 @@ namespace Hosting.Forms.WebServer
 		internal static string LogDirectory = ConfigurationManager.AppSettings["W3CLogDirectory"] ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs");
 
 		private readonly HttpCore core;
+		private readonly AspNetApplication application;
 
 		public Server(int port, string password, string rootPath, IPAddress address, AppType appType)
 		{
 			core = new HttpCore(address, port, "/", rootPath, password ?? string.Empty, true);
 			core.Processors.Add(new W3CLogger { LogDirectory = LogDirectory, Enabled = true });
+			application = new AspNetApplication(rootPath, appType);
+			core.Application = application.Process;
 		}
 
 		public event EventHandler Started;
@@ -46,6 +49,7 @@ namespace Hosting.Forms.WebServer
 			if (!core.IsRunning)
 				return;
 			core.Stop();
+			application.Unload();
 			Stopped?.Invoke(this, EventArgs.Empty);
 		}
 	}
