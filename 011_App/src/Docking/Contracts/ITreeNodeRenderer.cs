@@ -1,4 +1,5 @@
 using App.Docking.Panels;
+using App.Controls.Resizing;
 
 namespace Docking.Contracts
 {

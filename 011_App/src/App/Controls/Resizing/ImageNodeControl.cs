@@ -8,6 +8,7 @@ using Selranor.Winform;
 using System.IO;
 using System.Drawing.Text;
 using MISANO.VODM563239.VODM432521;
+using ClickAction = App.Controls.Resizing.ExpandMode;
 
 namespace App.Controls.Resizing
 {
@@ -22,8 +23,8 @@ namespace App.Controls.Resizing
         private static int paddedButtonHeight;
         public override bool CanAutoEdit(NodeTreeView tc, TreeItem n) { return true; }
         public override bool CanCollapseNode(NodeTreeView tc, TreeItem n, bool key, bool mouse) { return true; }
-        public override ClickAction CanExpandOnClick(NodeTreeView tc, TreeItem n) { return null; }
-        public override ClickAction CanExpandOnDoubleClick(NodeTreeView tc, TreeItem n) { return null; }
+        public override ClickAction CanExpandOnClick(NodeTreeView tc, TreeItem n) { return ClickAction.None; }
+        public override ClickAction CanExpandOnDoubleClick(NodeTreeView tc, TreeItem n) { return ClickAction.None; }
         public override bool CanSelectNode(NodeTreeView tc, TreeItem n) { return true; }
         public override bool ClickPointInNode(NodeTreeView tc, TreeItem n, Rectangle rect, Point pt)
         {
@@ -556,7 +557,7 @@ namespace App.Controls.Resizing
             {
                 return this.TargetAxDockForm.GetControlStyle();
             }
-            return null;
+            return VisualStyle.Default;
         }
         static ImageNodeControl()
         {

@@ -2,6 +2,9 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
+using ClickAction = App.Controls.Resizing.ExpandMode;
+using CheckStates = App.Controls.Resizing.CheckStyle;
+using DataItem = App.Controls.Resizing.OfficeTheme;
 
 
 namespace App.Controls.Resizing
@@ -305,13 +308,6 @@ namespace App.Controls.Resizing
 		[MethodImpl(MethodImplOptions.NoInlining)] get { return true; }
 		[MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
-		/// <summary>
-		/// Hidden from the property grid, but unlike NodeControl it carries no serialization
-		/// attribute, so the designer still considers it when writing form code.
-		/// </summary>
-		[Browsable(false)]
-		public NodeCollection Nodes { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(NodeCollection); }
-		[MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
 		/// <summary>
 		/// Internal accessor-style method; the value here is always an empty Size.

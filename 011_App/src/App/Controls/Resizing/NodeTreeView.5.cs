@@ -40,7 +40,7 @@ namespace App.Controls.Resizing
         }
 
         [Description("Direction of image box gradient when drawing group in gradient effect."), Category("Group - ImageBox"), DefaultValue(typeof(BackgroundStyle), "TopToBottom")]
-        public BackgroundStyle GroupGradientDirection
+        public BackgroundStyle GroupImageBoxGradientDirection
         {
             get
             {

@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using NodeSelectionMode = App.Controls.Resizing.SelectionMode;
 
 namespace App.Controls.Resizing
 {
@@ -19,10 +20,9 @@ namespace App.Controls.Resizing
         /// </summary>
         private System.Drawing.Text.TextRenderingHint textRendering = System.Drawing.Text.TextRenderingHint.SystemDefault;
         /// <summary>
-        /// No value is assigned to this field here, so Nodes returns null until some other code
-        /// sets it.
+        /// The top nodes of the tree, the children of TreeModel.
         /// </summary>
-        private NodeCollection nodes;
+        private NodeCollection nodes = new NodeCollection();
         /// <summary>
         /// Defaults to true, matching DefaultValue(true) on ShowTooltips. Every other bool setting
         /// here defaults to false.
@@ -146,7 +146,7 @@ namespace App.Controls.Resizing
 
         /// <summary>
         /// This property is read-only and has no designer attributes, so the property grid gives it
-        /// no category or description. Callers receive the field directly, which may be null.
+        /// no category or description. Callers receive the field directly.
         /// </summary>
         public NodeCollection Nodes
         {
