@@ -47,11 +47,11 @@ namespace App.Controls.Resizing
         private static ImageList tabImages;
         private static Rectangle closeButtonRect;
         private static int[,] borderGrid;
-        private StyledButton hoverTab;
+        private Font hoverTab;
         private bool isDragging;
         private bool isClosing;
         private bool showCloseButtons;
-        private WizardBorderStyle tabAppearance;
+        private Font tabAppearance;
         private bool isMouseDown;
         private bool isSelecting;
         private Color activeTabColor;
@@ -79,7 +79,7 @@ namespace App.Controls.Resizing
         private bool isRedrawPending;
         private DockRegion selectedPage;
         private System.Windows.Forms.Timer scrollTimer;
-        private VisualStyle scroller;
+        private Font scroller;
         private int overflowCount;
         private int dragIndex;
         private int selectedIndex;
@@ -116,7 +116,7 @@ namespace App.Controls.Resizing
         private bool isLayoutPending;
         private bool isCompact;
         private bool isMultiline;
-        private OfficeColorTable scrollButtons;
+        private Font scrollButtons;
         private int leftScrollLimit;
         private int rightScrollLimit;
         private Point dropPoint;
@@ -127,7 +127,7 @@ namespace App.Controls.Resizing
         private bool isPaintingBorders;
         private bool isHandleCreated;
         private bool isKeyboardActive;
-        private OfficeColorScheme layout;
+        private Font layout;
         private DockRegion draggedPage;
         private System.Windows.Forms.Timer hoverTimer;
         private Rectangle tabsAreaRect;
@@ -147,7 +147,7 @@ namespace App.Controls.Resizing
         private bool isDefaultBackColor;
         private bool isScrollDirty;
         private int pageWidth;
-        private VisualStyle tabScroller;
+        private Font tabScroller;
         private int scrollPosition;
         private bool isGripped;
         private TabPageCollection tooltip;
@@ -773,8 +773,8 @@ namespace App.Controls.Resizing
             if (fSize < 0.01)
                 fSize = (float)0.01;
 
-            this.hoverTab = new StyledButton(baseFont.Name, fSize, baseFont.Style);
-            this.tabAppearance = new WizardBorderStyle(baseFont.FontFamily, fSize, baseFont.Style, GraphicsUnit.World);
+            this.hoverTab = new Font(baseFont.Name, fSize, baseFont.Style);
+            this.tabAppearance = new Font(baseFont.FontFamily, fSize, baseFont.Style, GraphicsUnit.World);
         }
 
         /// <summary>

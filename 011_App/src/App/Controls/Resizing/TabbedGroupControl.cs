@@ -11,6 +11,7 @@ namespace App.Controls.Resizing
     using System.Text;
     using System.Diagnostics;
 	using App.Visuals.Palettes; 
+	using ArrowDirection = App.Visuals.Palettes.ArrowDirection;
 
     [ToolboxBitmap(typeof(TabbedGroupControl))]
     public class TabbedGroupControl : System.Windows.Forms.UserControl, ISupportInitialize

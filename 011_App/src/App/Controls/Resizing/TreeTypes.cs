@@ -88,6 +88,7 @@ namespace App.Controls.Resizing
 
     public class FilterProvider
     {
+        public int Index = -1;
     }
 
     public class ColumnModel

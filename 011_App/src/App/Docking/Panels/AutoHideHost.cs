@@ -6,11 +6,12 @@ using App.Visuals.Palettes;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics;
+using ButtonMode = App.Visuals.Palettes.ButtonMode;
 
 namespace App.Docking.Panels
 {
     [ToolboxItem( false )]
-    public class AutoHideHost : ResizablePanel, IMessageFilter
+    public partial class AutoHideHost : ResizablePanel, IMessageFilter
     {
         private AutoHideStrip autoHideStrip;
         private FloatingWindow floatingWindow;
@@ -579,7 +580,7 @@ namespace App.Docking.Panels
 
         #region Nested Types
         [ToolboxItem(false)]
-        public class AutoHideStrip : System.Windows.Forms.Panel, IAutoHideStrip
+        public partial class AutoHideStrip : System.Windows.Forms.Panel, IAutoHideStrip
         {
             private AutoHideHost host;
             private DockEdge borderEdge;

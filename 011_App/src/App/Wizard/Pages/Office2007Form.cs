@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace App.Wizard.Pages
 {
-	public class Office2007Form : VODM451465
+	public partial class Office2007Form : VODM451465
 	{
 		/// <summary>
 		/// Shared state for one chrome renderer: cached images, bounds and active/focused flags.
@@ -220,6 +220,10 @@ namespace App.Wizard.Pages
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public ChromeRendererBase(Image[] images1, Image[] images2, Image[] images3, Image[] images4, Image[] images5, Image[] images6, Image[] images7, Image[] images8)
+			{
+			}
+
+			protected ChromeRendererBase()
 			{
 			}
 		}

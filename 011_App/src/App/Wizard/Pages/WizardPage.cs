@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using App.Docking.Panels;
 using App.Controls.Resizing;
+using PageHeader = App.VisualStyle;
 
 namespace App.Wizard.Pages
 {
@@ -31,6 +32,7 @@ namespace App.Wizard.Pages
         string text;
         TitleSource titleMode = TitleSource.None;
         public WizardControl WizardControlField;
+        private System.ComponentModel.IContainer components = null;
 
         public WizardPage()
         {
