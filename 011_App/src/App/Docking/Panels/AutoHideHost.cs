@@ -81,7 +81,7 @@ namespace App.Docking.Panels
             if (previousAll != null && previousAll.Owner != this.buttonMode)
                 previousAll = null;
 
-            this.manager.SetNeighbors(this.buttonMode as ResizablePanel, next, previous, nextAll, previousAll);
+            this.manager.SetNeighbors(this, next, previous, nextAll, previousAll);
         }
 
         public void InsertContent(DockContent content, DockTab ts, int index, bool currentContent)
@@ -464,7 +464,7 @@ namespace App.Docking.Panels
             {
                 // The new style is stored on the host and passed to the strip and the floating
                 // window before the repaint and re-layout.
-                this.PanelStyle = value as VisualStyle;
+                this.PanelStyle = (VisualStyle)value;
                 this.autoHideStrip.SetPropertyValue(name, value);
                 this.floatingWindow.SetProperty(name, value);
                 this.NeedsRepaint = true;
