@@ -189,7 +189,17 @@ namespace VODM266511
 			}
 		}
 
+		/// <summary>
+		///    The text in the count bytes from offset, up to its null terminator.
+		/// </summary>
 		public string ToString (StringType type, int offset, int count)
+		{
+			string text = Decode (type, offset, count);
+			int end = text.IndexOf ('\0');
+			return end < 0 ? text : text.Substring (0, end);
+		}
+
+		private string Decode (StringType type, int offset, int count)
 		{
 			byte [] bytes = data.ToArray ();
 			// UTF16 text may open with a byte order mark, which picks the byte order.
@@ -200,9 +210,12 @@ namespace VODM266511
 			return EncodingOf (type).GetString (bytes, offset, count);
 		}
 
+		/// <summary>
+		///    All the bytes as text, null separators included.
+		/// </summary>
 		public string ConvertToString (StringType type)
 		{
-			return ToString (type, 0, data.Count);
+			return Decode (type, 0, data.Count);
 		}
 
 		public override string ToString ()

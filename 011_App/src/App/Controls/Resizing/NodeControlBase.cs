@@ -76,7 +76,7 @@ namespace App.Controls.Resizing
             public StateInfo State = new StateInfo();
         }
 
-        public Font CurrentFont;
+        public Font CurrentFont = SystemFonts.DefaultFont;
         public BackColors BackColor = new BackColors();
         public ForeColorInfo ForeColor = new ForeColorInfo();
         public LineStyles LineStyle = new LineStyles();
