@@ -10,8 +10,6 @@ namespace App.Docking.Panels
     {
         private readonly DockZone root = new DockZone();
         private DockContent activeContent;
-        private object neighborsOf;
-        private object adjacentTo;
 
         public bool AutoHideEnabled = true;
 
@@ -95,14 +93,15 @@ namespace App.Docking.Panels
                 content.Hide();
         }
 
+        /// <summary>
+        /// Links of a panel to its neighbours for keyboard moves; this layout keeps none.
+        /// </summary>
         public void SetNeighbors(Control panel, object content, DockNode previous, DockNode nextAll, DockNode previousAll)
         {
-            neighborsOf = content;
         }
 
         public void SetAdjacent(Control panel, object content, DockNode previous, DockNode nextAll, DockNode previousAll)
         {
-            adjacentTo = content;
         }
 
         public void SetWindowVisible(FloatingWindow window, bool visible)
