@@ -456,7 +456,7 @@ namespace EVSARA
 		/// placeholder index beyond the array length throws FormatException.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object FormatString(object provider, object format, object args)
+		internal static object FormatStringWithProvider(object provider, object format, object args)
 		{
 			return string.Format((IFormatProvider)provider, (string)format, (object[])args);
 		}

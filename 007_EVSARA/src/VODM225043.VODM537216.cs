@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using DorbeZaType = VolePaintType;
 
 namespace EVSARA {
     public partial class VODM225043 : DorbeZaType.SystemLayer.ToolStripEx, VODM947706, VODM176858, VODM858910, VODM712777, VODM728583, VODM993049, VODM362991, VODM020995, VODM074708, VODM904324 {

@@ -32,7 +32,7 @@ namespace EVSARA
             }
 
             // Handle-creation handling runs whether or not text setup was applied.
-            RaiseHandleCreated(this, e);
+            CallBaseOnHandleCreated(this, e);
         }
     }
 }

@@ -8,19 +8,19 @@ namespace EVSARA {
         /// <summary>
         /// Toolbar renderer that draws the standard professional look but paints no toolbar border.
         /// </summary>
-        private sealed class BorderlessToolStripRenderer: ToolStripProfessionalRenderer {
+        private sealed partial class ToolStripBackgroundRenderer: ToolStripProfessionalRenderer {
             /// <summary>
             /// Left empty on purpose: skipping the base call is what removes the border line.
             /// </summary>
             protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e) {
             }
-            public BorderlessToolStripRenderer() {
+            public ToolStripBackgroundRenderer() {
             }
             internal static object GetToolStrip(object e) { 
                 return ((ToolStripRenderEventArgs)e).ToolStrip;
             }
             internal static void RenderBaseBackground(object e,object g) { 
-                ((BorderlessToolStripRenderer)e).OnRenderToolStripBackground((ToolStripRenderEventArgs)g);
+                ((ToolStripBackgroundRenderer)e).BaseOnRenderToolStripBackground((ToolStripRenderEventArgs)g);
             }
             internal static Color GetBackColor(object e) { 
                 return ((ToolStripRenderEventArgs)e).BackColor;

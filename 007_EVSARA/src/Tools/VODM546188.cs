@@ -237,8 +237,8 @@ namespace EVSARA.Tools
             // so the column follows the horizontal position rather than the character count.
             point.Y -= NLj2UqHDK5[0].Height;
             v4afJtRjFGjX1FRf0I position = CrmFeFcTSn(point);
-            sZiFbhIwqu = xWet50HEWF5OUfylrN9O(position);
-            C5xFhTkXEb = yWJfWaHEyKb8MShWppp8(position);
+            sZiFbhIwqu = GetFirstPositionValue(position);
+            C5xFhTkXEb = GetSecondPositionValue(position);
         }
 
         private void MoveDown()
@@ -250,8 +250,8 @@ namespace EVSARA.Tools
             PointF point = x60FVTq0em(new v4afJtRjFGjX1FRf0I(sZiFbhIwqu, C5xFhTkXEb));
             point.Y += NLj2UqHDK5[0].Height;
             v4afJtRjFGjX1FRf0I position = CrmFeFcTSn(point);
-            sZiFbhIwqu = xWet50HEWF5OUfylrN9O(position);
-            C5xFhTkXEb = yWJfWaHEyKb8MShWppp8(position);
+            sZiFbhIwqu = GetFirstPositionValue(position);
+            C5xFhTkXEb = GetSecondPositionValue(position);
         }
     }
 }

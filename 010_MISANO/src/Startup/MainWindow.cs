@@ -24,7 +24,7 @@ namespace Startup
 
 			// 006: the part's windows
 
-			// 007: the part's windows
+			AddWindow("Paint", () => new EVSARA.VODM785422());
 
 			// Chat: the part's windows
 

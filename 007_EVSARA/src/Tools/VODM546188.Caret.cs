@@ -1,0 +1,122 @@
+using System;
+using System.Collections;
+using System.Drawing;
+
+namespace EVSARA.Tools
+{
+    /// <summary>The text tool's editing state: its lines, the caret and the measured line sizes.</summary>
+    public partial class VODM546188
+    {
+        private enum pFkg9IMxX4iWOLfTs3
+        {
+            Editing,
+            VODM623562
+        }
+
+        /// <summary>The lines of text, as strings.</summary>
+        private ArrayList dQfFiDthxN = new ArrayList { string.Empty };
+
+        /// <summary>Caret line.</summary>
+        private int sZiFbhIwqu;
+
+        /// <summary>Caret column.</summary>
+        private int C5xFhTkXEb;
+
+        /// <summary>Size of each line as drawn; null after an edit until measured again.</summary>
+        private Size[] NLj2UqHDK5;
+
+        private pFkg9IMxX4iWOLfTs3 G1jFxGrUK2;
+
+        private Font font = new Font(FontFamily.GenericSansSerif, 12);
+
+        /// <summary>Top left of the first line.</summary>
+        private Point clickPoint;
+
+        /// <summary>Joins the caret line onto the end of the previous one, the caret at the join.</summary>
+        private void kuIFW7MXLZ()
+        {
+            string previous = (string)dQfFiDthxN[sZiFbhIwqu - 1];
+            dQfFiDthxN[sZiFbhIwqu - 1] = previous + (string)dQfFiDthxN[sZiFbhIwqu];
+            dQfFiDthxN.RemoveAt(sZiFbhIwqu);
+            --sZiFbhIwqu;
+            C5xFhTkXEb = previous.Length;
+            if (dQfFiDthxN.Count == 1 && (string)dQfFiDthxN[0] == "")
+                G1jFxGrUK2 = pFkg9IMxX4iWOLfTs3.VODM623562;
+            NLj2UqHDK5 = null;
+        }
+
+        private float MeasureWidth(string text)
+        {
+            using (var image = new Bitmap(1, 1))
+            using (var g = Graphics.FromImage(image))
+                return MeasureString(g, font, text, true, VolePaintType.SystemLayer.FontSmoothing.Smooth).Width;
+        }
+
+        private void EnsureLinesMeasured()
+        {
+            if (NLj2UqHDK5 != null)
+                return;
+            int height = (int)Ceiling(GetFontLineHeight(font));
+            NLj2UqHDK5 = new Size[dQfFiDthxN.Count];
+            for (int i = 0; i < NLj2UqHDK5.Length; ++i)
+                NLj2UqHDK5[i] = new Size((int)MeasureWidth((string)dQfFiDthxN[i]), height);
+        }
+
+        /// <summary>Where a text position (line, column) is drawn.</summary>
+        private PointF x60FVTq0em(v4afJtRjFGjX1FRf0I position)
+        {
+            EnsureLinesMeasured();
+            float y = clickPoint.Y;
+            for (int i = 0; i < position.First; ++i)
+                y += NLj2UqHDK5[i].Height;
+            string line = (string)dQfFiDthxN[position.First];
+            return new PointF(clickPoint.X + MeasureWidth(line.Substring(0, position.Second)), y);
+        }
+
+        /// <summary>The text position nearest a point: the line under it, the column whose left edge is closest.</summary>
+        private v4afJtRjFGjX1FRf0I CrmFeFcTSn(PointF point)
+        {
+            EnsureLinesMeasured();
+            int line = 0;
+            float y = clickPoint.Y + NLj2UqHDK5[0].Height;
+            while (line < dQfFiDthxN.Count - 1 && point.Y >= y)
+                y += NLj2UqHDK5[++line].Height;
+            string text = (string)dQfFiDthxN[line];
+            int column = 0;
+            float best = float.MaxValue;
+            for (int i = 0; i <= text.Length; ++i)
+            {
+                float distance = Math.Abs(clickPoint.X + MeasureWidth(text.Substring(0, i)) - point.X);
+                if (distance < best)
+                {
+                    best = distance;
+                    column = i;
+                }
+            }
+            return new v4afJtRjFGjX1FRf0I(line, column);
+        }
+
+        private sealed partial class v4afJtRjFGjX1FRf0I
+        {
+            internal int qW76dhpxF77()
+            {
+                return First;
+            }
+
+            internal int aso6dOe9dLF()
+            {
+                return Second;
+            }
+
+            internal void RsN6dKdMr3x(int value)
+            {
+                Second = value;
+            }
+
+            /// <summary>The obfuscator's constructor hook: nothing to do.</summary>
+            private static void v1XENpUt9hggi5LRDAgd(object instance)
+            {
+            }
+        }
+    }
+}

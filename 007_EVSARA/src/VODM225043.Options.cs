@@ -1,0 +1,97 @@
+using System;
+using VolePaintType;
+using VolePaintType.SystemLayer;
+
+namespace EVSARA
+{
+    // The option groups the tool options strip offers; no member of them is named in 007.
+    public interface VODM947706 { }
+    public interface VODM176858 { }
+    public interface VODM858910 { }
+    public interface VODM712777 { }
+    public interface VODM728583 { }
+    public interface VODM993049 { }
+    public interface VODM362991 { }
+    public interface VODM020995 { }
+    public interface VODM074708 { }
+    public interface VODM904324 { }
+
+    /// <summary>The tool options strip's settings, loaded from the app environment.</summary>
+    public partial class VODM225043
+    {
+        private ToolBarConfigItems sskN2UGJww;
+
+        public event EventHandler ResamplingAlgorithmChanged;
+        public event EventHandler BrushInfoChanged;
+        public event EventHandler ShapeDrawTypeChanged;
+        public event EventHandler FontInfoChanged;
+        public event EventHandler PenInfoChanged;
+        public event EventHandler AlphaBlendingChanged;
+        public event EventHandler AntiAliasingChanged;
+        public event EventHandler FontSmoothingChanged;
+        public event EventHandler TextAlignmentChanged;
+
+        /// <summary>Names of the installed fonts, filled on a worker thread; null until then.</summary>
+        private string[] fontNames;
+
+        public ToolBarConfigItems ToolBarConfigItems
+        {
+            get { return sskN2UGJww; }
+            set { sskN2UGJww = value; }
+        }
+
+        public bool AlphaBlending { get; set; }
+        public bool AntiAliasing { get; set; }
+        public VODM449165 BrushInfo { get; set; }
+        public VODM017865 PenInfo { get; set; }
+        public VODM550315 FontInfo { get; set; }
+        public FontSmoothing FontSmoothing { get; set; }
+        public TextAlignment FontAlignment { get; set; }
+        public ShapeDrawType ShapeDrawType { get; set; }
+        public VODM396015 GradientInfo { get; set; }
+        public float Tolerance { get; set; }
+        public ColorPickerClickBehavior ColorPickerClickBehavior { get; set; }
+        public ResamplingAlgorithm ResamplingAlgorithm { get; set; }
+
+        protected void OnBrushChanged() { BrushInfoChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnShapeDrawTypeChanged() { ShapeDrawTypeChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnFontInfoChanged() { FontInfoChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnPenChanged() { PenInfoChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnAlphaBlendingChanged() { AlphaBlendingChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnAntiAliasingChanged() { AntiAliasingChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnFontSmoothingChanged() { FontSmoothingChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnTextAlignmentChanged() { TextAlignmentChanged?.Invoke(this, EventArgs.Empty); }
+
+        /// <summary>The text options need the font list, and it is not loaded yet.</summary>
+        private bool IsTextSetupReady()
+        {
+            return fontNames == null;
+        }
+
+        /// <summary>Loads the font names off the UI thread.</summary>
+        private void ApplyTextSetup()
+        {
+            QueueWorkItem(new System.Threading.WaitCallback(state =>
+            {
+                var families = (System.Drawing.FontFamily[])GetFontFamilies();
+                fontNames = Array.ConvertAll(families, family => (string)GetFontFamilyName(family));
+            }), null);
+        }
+
+        public void LoadFromAppEnvironment(VODM883656 environment)
+        {
+            AlphaBlending = environment.AlphaBlending;
+            AntiAliasing = environment.AntiAliasing;
+            BrushInfo = environment.BrushInfo;
+            PenInfo = environment.PenInfo;
+            FontInfo = environment.FontInfo;
+            FontSmoothing = environment.FontSmoothing;
+            FontAlignment = environment.TextAlignment;
+            ShapeDrawType = environment.ShapeDrawType;
+            GradientInfo = environment.GradientInfo;
+            Tolerance = environment.Tolerance;
+            ColorPickerClickBehavior = environment.ColorPickerClickBehavior;
+            ResamplingAlgorithm = environment.ResamplingAlgorithm;
+        }
+    }
+}

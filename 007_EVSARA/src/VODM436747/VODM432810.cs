@@ -1,0 +1,7 @@
+namespace VODM436747
+{
+    /// <summary>Base of the effects.</summary>
+    public abstract class VODM432810
+    {
+    }
+}

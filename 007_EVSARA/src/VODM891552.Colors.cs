@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using VolePaintType;
+
+namespace EVSARA
+{
+    /// <summary>The colours form's user colours and palettes.</summary>
+    public partial class VODM891552
+    {
+        private ColorBgra userPrimaryColor;
+        private ColorBgra userSecondaryColor;
+
+        public event VODM898012 UserPrimaryColorChanged;
+
+        public event VODM898012 UserSecondaryColorChanged;
+
+        public VODM367661 WhichUserColor { get; set; }
+
+        public VODM660068 PaletteCollection { get; set; }
+
+        public ColorBgra UserPrimaryColor
+        {
+            get { return userPrimaryColor; }
+            set
+            {
+                userPrimaryColor = value;
+                UserPrimaryColorChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public ColorBgra UserSecondaryColor
+        {
+            get { return userSecondaryColor; }
+            set
+            {
+                userSecondaryColor = value;
+                UserSecondaryColorChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public void SetColorControlsRedraw(bool enabled)
+        {
+            if (enabled)
+                UI.ResumeControlPainting(this);
+            else
+                UI.SuspendControlPainting(this);
+        }
+
+        /// <summary>The two halves of the tool strip renderer: the names its background override calls.</summary>
+        private sealed partial class ToolStripBackgroundRenderer
+        {
+            /// <summary>The base painting, reached without the virtual call coming back into the override.</summary>
+            private void BaseOnRenderToolStripBackground(ToolStripRenderEventArgs e)
+            {
+                base.OnRenderToolStripBackground(e);
+            }
+
+            private static object zw2blbUhetADkk6CnoGC(object e) { return GetToolStrip(e); }
+
+            /// <summary>The strip is not opaque, so drop-downs get the base painting.</summary>
+            private static bool UIvM6EUhhXLhZsXEQEnq() { return false; }
+
+            private static void mDH2JIUhYBKq3FYtGhup(object e, object g) { RenderBaseBackground(e, g); }
+
+            private static Color iRnIeBUht916gmWGgEA8(object e) { return GetBackColor(e); }
+
+            private static object DbANa7Uhi6Zq88crQFbM(object e) { return GetGraphics(e); }
+
+            private static Rectangle P3UeKGUhPiBZvVC9fExe(object e) { return GetAffectedBounds(e); }
+
+            private static void o3DkJRUhjQs0u6FIUuev(object e, object g, Rectangle m) { FillRectangle(e, g, m); }
+
+            private static void grpUyxUhEolUtaRBX5ry(object e) { DisposeObject(e); }
+        }
+    }
+}
