@@ -37,7 +37,7 @@ namespace Startup
 				}
 			});
 
-			// 007: the part's windows
+			AddWindow("Paint", () => new EVSARA.VODM785422());
 
 			// Chat: the chat service, on the address and port of the settings
 			var chatServer = new Transport.Chat.Server.ChatServerHost();
