@@ -135,6 +135,49 @@ namespace Security.Tests
 			}
 		}
 
+		[Fact]
+		public void WebFormsPagesRunThroughAspNetHosting()
+		{
+			File.WriteAllText(Path.Combine(root, "sum.aspx"), "<%@ Page Language=\"C#\" %><%= 2 + 3 %>:<%= Request.QueryString[\"x\"] %>");
+			var server = new Hosting.Forms.WebServer.Server(FreePort(), "pw", root, IPAddress.Loopback, Hosting.Forms.WebServer.Utilities.AppType.WebForms);
+			server.Start();
+			try
+			{
+				var page = Get(server.RootUrl + "sum.aspx?x=7", "pw");
+				Assert.Equal(HttpStatusCode.OK, page.Status);
+				Assert.Equal("5:7", page.Body);
+			}
+			finally
+			{
+				server.Stop();
+			}
+		}
+
+		[Fact]
+		public void ServerControllerStartsReconfiguresAndStops()
+		{
+			Directory.CreateDirectory(Path.Combine(root, "sub"));
+			int port = FreePort();
+			string url = "http://127.0.0.1:" + port;
+			var controller = new VODM217913.VODM180172.ServerController();
+			controller.Start2(root, port, "127.0.0.1");
+			Assert.Equal("<p>home</p>", Get(url + "/", null).Body);
+
+			// Reconfigure leaves the running server to the caller.
+			controller._server.Dispose();
+			controller.Reconfigure(new VODM217913.VODM180172.Models.CommandModel("127.0.0.1") { VODM062100 = port, VODM211545 = "/app", VODM276757 = root, VODM030841 = "" });
+			Assert.Equal(HttpStatusCode.OK, Get(url + "/app/index.html", null).Status);
+			Assert.Equal(HttpStatusCode.NotFound, Get(url + "/index.html", null).Status);
+			var listing = Get(url + "/app/sub/", null);
+			Assert.Equal(HttpStatusCode.OK, listing.Status);
+			Assert.StartsWith("text/html", listing.ContentType);
+
+			controller.Stop();
+			var other = new TcpListener(IPAddress.Loopback, port);
+			other.Start();
+			other.Stop();
+		}
+
 		private MainForm NewForm(int port)
 		{
 			var form = new MainForm();
