@@ -704,6 +704,7 @@ namespace Hosting.Forms
 			Controls.Add(lblRoot);
 			Controls.Add(statusStrip);
 			Controls.Add(picLogo);
+			ContextMenuStrip = contextMenuStrip;
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 			Icon = (Icon)resources.GetObject("$this.Icon");
 			MaximizeBox = false;
