@@ -172,7 +172,7 @@ namespace Hosting.Forms.WebServer
 					read += count;
 			}
 
-			return new Request(new Connection(remoteIP), parts[0], parts.Length > 1 ? parts[1] : "/", parts.Length > 2 ? parts[2] : "HTTP/1.0", headers, body);
+			return new Request(new Connection(remoteIP), parts[0], parts.Length > 1 ? parts[1] : "/", headers, body);
 		}
 
 		private static string ReadLine(Stream stream)
@@ -195,15 +195,7 @@ namespace Hosting.Forms.WebServer
 				return SendError(request, stream, 401, "WWW-Authenticate: Basic realm=\"" + Version.Product + "\"\r\n");
 			}
 
-			string path = request.Url.Split('?')[0];
-			try
-			{
-				path = HttpUtility.UrlDecode(path);
-			}
-			catch (ArgumentException)
-			{
-				return SendError(request, stream, 400, null);
-			}
+			string path = HttpUtility.UrlDecode(request.Url.Split('?')[0]);
 
 			if (!path.StartsWith(virtualPath, StringComparison.OrdinalIgnoreCase) || (path.Length > virtualPath.Length && virtualPath != "/" && path[virtualPath.Length] != '/'))
 				return SendError(request, stream, 404, null);
@@ -221,7 +213,7 @@ namespace Hosting.Forms.WebServer
 			if (Directory.Exists(physical))
 			{
 				if (!path.EndsWith("/"))
-					return Send(request, stream, 301, "Location: " + path + "/\r\n", "text/html", new byte[0]);
+					return Send(request, stream, 301, "Location: " + request.Url.Split('?')[0] + "/\r\n", "text/html", new byte[0]);
 
 				var page = DefaultPage(physical);
 				if (page != null)

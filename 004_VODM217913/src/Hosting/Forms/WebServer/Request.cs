@@ -16,12 +16,11 @@ namespace Hosting.Forms.WebServer
 	/// <summary>One HTTP request as the server read it, and the status it was answered with.</summary>
 	public class Request
 	{
-		internal Request(Connection connection, string verb, string url, string protocol, Dictionary<string, string> headers, byte[] body)
+		internal Request(Connection connection, string verb, string url, Dictionary<string, string> headers, byte[] body)
 		{
 			Connection = connection;
 			Verb = verb;
 			Url = url;
-			Protocol = protocol;
 			Headers = headers;
 			Body = body;
 		}
@@ -34,8 +33,6 @@ namespace Hosting.Forms.WebServer
 		public string Url { get; }
 
 		public int ResponseStatus { get; internal set; }
-
-		internal string Protocol { get; }
 
 		/// <summary>Header values by name, names compared without case.</summary>
 		internal Dictionary<string, string> Headers { get; }
