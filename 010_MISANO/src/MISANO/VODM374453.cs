@@ -197,10 +197,11 @@ public partial class VODM374453 : Form
             countdownLabel.Text = remaining.ToString();
             return;
         }
-        // The timer is disposed so no further tick runs once the wait is over.
+        // The timer is disposed so no further tick runs once the wait is over. Closing is
+        // allowed before the result is set: Mono closes a modal form as soon as its result is set.
         countdownTimer.Dispose();
-        DialogResult = DialogResult.OK;
         allowClose = true;
+        DialogResult = DialogResult.OK;
         Close();
     }
 
