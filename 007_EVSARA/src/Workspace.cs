@@ -164,7 +164,7 @@ namespace EVSARA
     }
 
     /// <summary>The view options strip: grid, rulers, units and zoom.</summary>
-    public class VODM213054 : ToolStripEx
+    public class VODM213054
     {
         private int suspendCount;
 
@@ -227,7 +227,7 @@ namespace EVSARA
     }
 
     /// <summary>The status bar.</summary>
-    public class VODM809600 : StatusStrip
+    public class VODM809600
     {
         public ImageResource ContextStatusImage { get; set; }
         public string ContextStatusText { get; set; }
@@ -257,7 +257,7 @@ namespace EVSARA
     }
 
     /// <summary>The common actions strip (new, open, save…).</summary>
-    public class VODM353915 : ToolStripEx
+    public class VODM353915
     {
         public void SetButtonEnabled(CommonAction action, bool enabled)
         {
@@ -265,7 +265,7 @@ namespace EVSARA
     }
 
     /// <summary>The top tool bar: main menu and document strip.</summary>
-    public class VODM521167 : Control
+    public class VODM521167
     {
         public Menus.VODM137132 MainMenu { get; set; }
         public VODM392041 DocumentStrip { get; set; }
@@ -280,7 +280,7 @@ namespace EVSARA
     }
 
     /// <summary>The tools panel.</summary>
-    public class VODM755193 : Control
+    public class VODM755193
     {
         public void SelectTool(Type toolType)
         {
@@ -293,7 +293,7 @@ namespace EVSARA
     }
 
     /// <summary>The tool chooser.</summary>
-    public class VODM357796 : ToolStripEx
+    public class VODM357796
     {
         public void SelectTool(Type toolType, bool raiseEvent)
         {
@@ -307,7 +307,7 @@ namespace EVSARA
     }
 
     /// <summary>A tool chooser item.</summary>
-    public class VODM251283 : ToolStripButton
+    public class VODM251283
     {
         public Type ToolType { get; set; }
     }
