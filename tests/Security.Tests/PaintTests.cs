@@ -194,5 +194,16 @@ namespace Security.Tests
 			Assert.Equal("2,3", tool.Do("MoveDown").Caret);
 			Assert.Equal("abcdef|abc|abcdef", tool.Text);
 		}
+
+		[Fact]
+		public void CursorToolActivatesWithItsHiddenCursor()
+		{
+			var tool = new VODM593034();
+			MethodInfo activate = typeof(VODM593034).GetMethod("OnActivate", BindingFlags.Instance | BindingFlags.NonPublic);
+			MethodInfo deactivate = typeof(VODM593034).GetMethod("OnDeactivate", BindingFlags.Instance | BindingFlags.NonPublic);
+			activate.Invoke(tool, null);
+			Assert.NotNull(tool.Cursor);
+			deactivate.Invoke(tool, null);
+		}
 	}
 }

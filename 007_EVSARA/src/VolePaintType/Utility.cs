@@ -139,7 +139,7 @@ namespace VolePaintType
         }
     }
 
-    /// <summary>The library's resources; none ship with 007, so names resolve to nothing.</summary>
+    /// <summary>The library's resources; none ship with 007 and their names are hidden.</summary>
     public static class PdnResources
     {
         public static string GetString(string name)
@@ -147,9 +147,22 @@ namespace VolePaintType
             return string.Empty;
         }
 
+        /// <summary>The resource streams are cursors; each gives a blank (fully transparent) 32×32 placeholder cursor.</summary>
         public static Stream GetResourceStream(string name)
         {
-            return null;
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            w.Write((short)0); w.Write((short)2); w.Write((short)1);            // cursor file, one image
+            w.Write((byte)32); w.Write((byte)32); w.Write((short)0);             // 32×32, hot spot 0,0 below
+            w.Write((short)0); w.Write((short)0); w.Write(40 + 8 + 128 + 128); w.Write(22);
+            w.Write(40); w.Write(32); w.Write(64); w.Write((short)1); w.Write((short)1); // 1-bit DIB, XOR+AND height
+            w.Write(0); w.Write(0); w.Write(0); w.Write(0); w.Write(0); w.Write(0);
+            w.Write(0); w.Write(0xFFFFFF);                                       // palette: black, white
+            w.Write(new byte[128]);                                              // colour mask
+            for (int i = 0; i < 128; ++i)
+                w.Write((byte)0xFF);                                             // AND mask: all transparent
+            stream.Position = 0;
+            return stream;
         }
     }
 
