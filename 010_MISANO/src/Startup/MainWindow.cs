@@ -22,11 +22,29 @@ namespace Startup
 
 			// 004: the part's windows
 
-			// 006: the part's windows
+			WindowsMenu.DropDownItems.Add("Packager…", null, (s, e) =>
+			{
+				using (var pick = new OpenFileDialog())
+				{
+					if (pick.ShowDialog(this) != DialogResult.OK)
+						return;
+					var node = new Controls2.VODM269400.FileNode(pick.FileName);
+					var packager = new Explorer.PackagerForm(node) { Text = node.Name };
+					packager.textBoxPath.Text = node.Path;
+					packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(node.Size);
+					packager.textBoxGuid.Text = Guid.NewGuid().ToString();
+					packager.Show(this);
+				}
+			});
 
 			AddWindow("Paint", () => new EVSARA.VODM785422());
 
-			// Chat: the part's windows
+			// Chat: the chat service, on the address and port of the settings
+			var chatServer = new Transport.Chat.Server.ChatServerHost();
+			var chatServiceItem = new ToolStripMenuItem("Chat service") { CheckOnClick = true };
+			chatServiceItem.CheckedChanged += (s, e) => { if (chatServiceItem.Checked) chatServer.Start(); else chatServer.Stop(); };
+			Disposed += (s, e) => chatServer.Stop();
+			WindowsMenu.DropDownItems.Add(chatServiceItem);
 
 			// Other: the part's windows
 		}
