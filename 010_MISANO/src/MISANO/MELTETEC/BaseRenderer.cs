@@ -1544,9 +1544,11 @@ namespace MISANO.MELTETEC {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DrawMenuDropDownItemBackground(ToolStripItemRenderEventArgs e) {
             // Overload per item: fills only the clip area the item is being painted into, with the
-            // same lightened colours as the strip version.
-            LinearGradientBrush LB = new LinearGradientBrush(e.Graphics.VisibleClipBounds, ControlPaint.Light(MenuDropDown_Color1Field), ControlPaint.Light(MenuDropDown_Color2Field), MenuDropDown_ColorAngle);
-            e.Graphics.FillRectangle(LB, e.Graphics.VisibleClipBounds);
+            // same lightened colours as the strip version. Mono does not clip an item's paint to the
+            // item, so the item's own bounds are filled.
+            RectangleF area = new RectangleF(PointF.Empty, e.Item.Size);
+            LinearGradientBrush LB = new LinearGradientBrush(area, ControlPaint.Light(MenuDropDown_Color1Field), ControlPaint.Light(MenuDropDown_Color2Field), MenuDropDown_ColorAngle);
+            e.Graphics.FillRectangle(LB, area);
             LB.Dispose();
         }
         /// <summary>
