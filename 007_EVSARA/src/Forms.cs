@@ -90,12 +90,8 @@ namespace EVSARA
     {
         public VODM358506()
         {
-            Workspace = new VODM123057();
-            Workspace.Dock = DockStyle.Fill;
-            Controls.Add(Workspace);
+            Controls.Add(new VODM123057 { Dock = DockStyle.Fill });
         }
-
-        public VODM123057 Workspace { get; private set; }
 
         /// <summary>The host is closing: raise this form's own FormClosing.</summary>
         public void VODM222518()
