@@ -205,6 +205,7 @@ namespace Explorer
 		{
 			if (folderBrowserDialog.ShowDialog(this) == DialogResult.OK)
 			{
+				this.textBoxOutput.Text = folderBrowserDialog.SelectedPath;
 				// The output path gets a ".wcs" suffix unless it already ends with one in any
 				// case, so it is added only once.
 				if (!this.textBoxOutput.Text.EndsWith(".wcs", StringComparison.OrdinalIgnoreCase))
@@ -437,8 +438,6 @@ namespace Explorer
 			textBoxPublisher.Size = new System.Drawing.Size(75, 25);
 			textBoxPublisher.TabIndex = 35;
 			groupBoxPackage.Controls.Add(labelGuid);
-			groupBoxPackage.Controls.Add(labelKeyCaption);
-			groupBoxPackage.Controls.Add(labelKey);
 			groupBoxPackage.Controls.Add(textBoxGuid);
 			groupBoxPackage.Controls.Add(textBoxUac);
 			groupBoxPackage.Controls.Add(textBoxPac);
@@ -453,10 +452,10 @@ namespace Explorer
 			groupBoxPackage.Controls.Add(textBoxPage);
 			groupBoxPackage.Controls.Add(labelEstimate);
 			groupBoxPackage.Controls.Add(labelFiles);
+			groupBoxPackage.Controls.Add(buttonBrowseSource);
 			groupBoxPackage.Controls.Add(buttonPack);
 			groupBoxPackage.Controls.Add(labelFileName);
 			groupBoxPackage.Controls.Add(labelFile);
-			groupBoxPackage.Controls.Add(buttonBrowseSource);
 			groupBoxPackage.Controls.Add(textBoxPublisher);
 			groupBoxPackage.Controls.Add(textBoxLanguage);
 			groupBoxPackage.Controls.Add(textBoxOutput);
@@ -464,6 +463,8 @@ namespace Explorer
 			groupBoxPackage.Controls.Add(textBoxPath);
 			groupBoxPackage.Controls.Add(labelInfo);
 			groupBoxPackage.Controls.Add(buttonBrowseOutput);
+			groupBoxPackage.Controls.Add(labelKeyCaption);
+			groupBoxPackage.Controls.Add(labelKey);
 			groupBoxPackage.Dock = System.Windows.Forms.DockStyle.Fill;
 			groupBoxPackage.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			groupBoxPackage.Location = new System.Drawing.Point(0, 0);
@@ -645,6 +646,10 @@ namespace Explorer
 			backgroundWorker.DoWork += backgroundWorker_DoWork;
 			backgroundWorker.ProgressChanged += backgroundWorker_ProgressChanged;
 			backgroundWorker.RunWorkerCompleted += backgroundWorker_RunWorkerCompleted;
+			buttonBrowseOutput.Click += buttonBrowseOutput_Click;
+			buttonBrowseSource.Click += buttonBrowseSource_Click;
+			buttonPack.Click += buttonPack_Click;
+			base.Load += PackagerForm_Load;
 			pictureBoxBanner.BackColor = System.Drawing.Color.FromArgb(50, 50, 50);
 			pictureBoxBanner.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			pictureBoxBanner.Dock = System.Windows.Forms.DockStyle.Bottom;

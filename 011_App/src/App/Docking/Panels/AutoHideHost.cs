@@ -6,11 +6,12 @@ using App.Visuals.Palettes;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Diagnostics;
+using ButtonMode = App.Visuals.Palettes.ButtonMode;
 
 namespace App.Docking.Panels
 {
     [ToolboxItem( false )]
-    public class AutoHideHost : ResizablePanel, IMessageFilter
+    public partial class AutoHideHost : ResizablePanel, IMessageFilter
     {
         private AutoHideStrip autoHideStrip;
         private FloatingWindow floatingWindow;
@@ -80,7 +81,7 @@ namespace App.Docking.Panels
             if (previousAll != null && previousAll.Owner != this.buttonMode)
                 previousAll = null;
 
-            this.manager.SetNeighbors(this.buttonMode as ResizablePanel, next, previous, nextAll, previousAll);
+            this.manager.SetNeighbors(this, next, previous, nextAll, previousAll);
         }
 
         public void InsertContent(DockContent content, DockTab ts, int index, bool currentContent)
@@ -463,7 +464,7 @@ namespace App.Docking.Panels
             {
                 // The new style is stored on the host and passed to the strip and the floating
                 // window before the repaint and re-layout.
-                this.PanelStyle = value as VisualStyle;
+                this.PanelStyle = (VisualStyle)value;
                 this.autoHideStrip.SetPropertyValue(name, value);
                 this.floatingWindow.SetProperty(name, value);
                 this.NeedsRepaint = true;
@@ -579,7 +580,7 @@ namespace App.Docking.Panels
 
         #region Nested Types
         [ToolboxItem(false)]
-        public class AutoHideStrip : System.Windows.Forms.Panel, IAutoHideStrip
+        public partial class AutoHideStrip : System.Windows.Forms.Panel, IAutoHideStrip
         {
             private AutoHideHost host;
             private DockEdge borderEdge;
