@@ -56,6 +56,8 @@ namespace Security.Tests
 			timer.Start();
 		}
 
+		static System.Collections.Generic.IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
 		static Button MessageBoxButton(Form form, string text) => form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == text);
 
 		static void Execute(RichEditControl editor, RichEditCommandId id) => editor.GetService<IRichEditCommandFactoryService>().CreateCommand(id).Execute();
@@ -164,6 +166,30 @@ namespace Security.Tests
 				Field<DevExpress.XtraBars.BarItem>(workspace, "duiXVsf5bV").PerformClick();
 				Assert.True(countdownShown);
 				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Modal);
+			}
+		}
+
+		[Fact]
+		public void AtRoleThreePdfExportWritesTheDocumentsText()
+		{
+			using (var form = new VODM297853())
+			{
+				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 3, ""));
+				form.Show();
+				Application.DoEvents();
+				var workspace = form.VODM504293.VODM651653;
+				workspace.VODM951429("").Text = "Printed (text)";
+				string pdf = Path.Combine(_dir, "e.pdf");
+				AnswerNextDialog(f =>
+				{
+					var name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+					if (name == null)
+						return null;
+					name.Text = pdf;
+					return All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
+				});
+				Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").PerformClick();
+				Assert.Contains("(Printed \\(text\\)) Tj", File.ReadAllText(pdf));
 			}
 		}
 
