@@ -415,11 +415,12 @@ namespace TORVINIX
         private VODM291307 Gu8D5y8NVB;
         private VODM383616 wqJDTp0kaP;
 
-        // Bar items the logic sets up that the designer part does not create: two feature buttons,
-        // the close button and the format painter.
+        // Bar items the logic sets up that the designer part does not create: the PDF export and
+        // print buttons, the close button (captions from their handlers' own texts and glyph name)
+        // and the check item of VODM908720_ItemClick, named as a designer names its items.
         private BarItem jfDXXs4alB = new BarButtonItem { Caption = "PDF" };
         private BarItem duiXVsf5bV = new BarButtonItem { Caption = "Print" };
         private BarItem OAkX1PoQ7A = new BarButtonItem { Caption = "Close" };
-        private BarCheckItem S8mXkQjKaI = new BarCheckItem { Caption = "Format painter" };
+        private BarCheckItem S8mXkQjKaI = new BarCheckItem { Name = "S8mXkQjKaI" };
     }
 }

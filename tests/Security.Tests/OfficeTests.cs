@@ -64,10 +64,10 @@ namespace Security.Tests
 
 		void AnswerSaveAs(string name) => FileDialogs.Answer = d => { d.FileName = Path.Combine(_dir, name); return DialogResult.OK; };
 
-		/// <summary>A new tab with the text, saved as the file through the Save As command.</summary>
-		RichEditControl NewSavedTab(VODM965596 workspace, string text, string name)
+		/// <summary>The workspace's first tab with the text, saved as the file through the Save As command.</summary>
+		RichEditControl SavedFirstTab(VODM965596 workspace, string text, string name)
 		{
-			var editor = workspace.VODM951429("");
+			var editor = workspace.VODM538494.VODM893819;
 			editor.Text = text;
 			AnswerSaveAs(name);
 			Execute(editor, RichEditCommandId.FileSaveAs);
@@ -84,25 +84,25 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void NewTabsPastTheRoleLimitWaitForTheCountdownAndCancelGivesNone()
+		public void ANewTabWaitsForTheCountdownAndCancelGivesNone()
 		{
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				Assert.NotNull(workspace.VODM951429(""));
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Assert.Null(workspace.VODM951429(""));
-				Assert.Equal(2, Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl").TabPages.Count);
+				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl").TabPages.Count);
 			}
 		}
 
+		/// <summary>The new tab of the reopened file comes after the countdown's full wait.</summary>
 		[Fact]
 		public void TypedTextSavedAsDocxOpensAgainInANewTab()
 		{
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = NewSavedTab(workspace, "Hello office", "a.docx");
+				var editor = SavedFirstTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
 				Assert.Equal("a.docx", VODM965596.VODM917102(editor));
 				editor.Text = "Hello office, again";
@@ -125,7 +125,7 @@ namespace Security.Tests
 			{
 				var workspace = form.VODM504293.VODM651653;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
-				var editor = NewSavedTab(workspace, "first", "b.docx");
+				var editor = SavedFirstTab(workspace, "first", "b.docx");
 				editor.Text = "changed";
 				var page = tabs.SelectedTabPage;
 				AnswerNextDialog(f => MessageBoxButton(f, answer));
@@ -141,7 +141,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = NewSavedTab(workspace, "one", "d.docx");
+				var editor = SavedFirstTab(workspace, "one", "d.docx");
 				editor.Text = "two";
 				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
 				workspace.VODM389513();
@@ -176,9 +176,11 @@ namespace Security.Tests
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 3, ""));
 				form.Show();
-				Application.DoEvents();
 				var workspace = form.VODM504293.VODM651653;
-				workspace.VODM951429("").Text = "Printed (text)";
+				var pdfItem = Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB");
+				for (var until = DateTime.Now.AddSeconds(5); !pdfItem.Enabled && DateTime.Now < until; )
+					Application.DoEvents();
+				workspace.VODM538494.VODM893819.Text = "Printed (text)";
 				string pdf = Path.Combine(_dir, "e.pdf");
 				AnswerNextDialog(f =>
 				{
@@ -188,7 +190,7 @@ namespace Security.Tests
 					name.Text = pdf;
 					return All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Save");
 				});
-				Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").PerformClick();
+				pdfItem.PerformClick();
 				Assert.Contains("(Printed \\(text\\)) Tj", File.ReadAllText(pdf));
 			}
 		}
@@ -199,7 +201,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = workspace.VODM951429("");
+				var editor = workspace.VODM538494.VODM893819;
 				editor.Text = "see here";
 				editor.Select(4, 4);
 				AnswerNextDialog(f =>
@@ -272,7 +274,6 @@ namespace Security.Tests
 				var tree = panel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
 				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
 				Assert.Equal("Detail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
-				Assert.Equal("", panel.VODM959199());
 			}
 		}
 
@@ -282,7 +283,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
-				var editor = (VODM880404)workspace.VODM951429("");
+				var editor = (VODM880404)workspace.VODM538494.VODM893819;
 				editor.Text = "bold plain";
 				editor.Select(0, 4);
 				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);

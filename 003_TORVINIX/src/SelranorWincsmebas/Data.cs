@@ -14,6 +14,11 @@ namespace SelranorWincsmebas
             MeNoAnyStylePageTop
         }
 
+        /// <summary>
+        /// The two style keys are what the outline matches: the lower-case name of the heading styles
+        /// before their level digits, and the name of the first level, as documents name them. The
+        /// message texts are not in the repository and stay empty.
+        /// </summary>
         public static string CsMeText(CsMeLang id)
         {
             switch (id)
@@ -22,16 +27,6 @@ namespace SelranorWincsmebas
                     return "heading ";
                 case CsMeLang.MeRootNodeStyle:
                     return "heading 1";
-                case CsMeLang.MeChangedHere:
-                    return "The document has unsaved changes.";
-                case CsMeLang.MeRootNodeStyleWrong:
-                    return "The first heading \"{0}\" has the style {1} instead of Heading 1.";
-                case CsMeLang.MeHaveDupPageName:
-                    return "The heading \"{0}\" occurs more than once.";
-                case CsMeLang.MeLevelJumpWrong:
-                    return "The heading \"{0}\" ({1}) skips a level after level {2}.";
-                case CsMeLang.MeNoAnyStylePageTop:
-                    return "The document has no heading.";
                 default:
                     return string.Empty;
             }

@@ -13,7 +13,7 @@ namespace VODM841384
         {
             VODM088885 = new VODM721560Role(role);
             VODM822003 = new VODM721560Folders(name);
-            VODM769748 = new MELLEVO.VODM269400.VODM055456(this);
+            VODM769748 = new MELLEVO.VODM269400.VODM055456();
         }
 
         /// <summary>The edition level in force; 0 or less until computed from the role.</summary>
