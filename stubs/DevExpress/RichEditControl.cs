@@ -279,7 +279,7 @@ namespace DevExpress.XtraRichEdit
 		}
 	}
 
-	/// <summary>Shows the file dialogs of the stand-in; a host or test may answer them instead (set Answer).</summary>
+	/// <summary>Shows the file dialogs of the stand-in; a test may answer them instead (its own call sets Answer).</summary>
 	public static class FileDialogs
 	{
 		public static Func<FileDialog, DialogResult> Answer { get; set; }
