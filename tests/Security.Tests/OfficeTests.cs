@@ -157,11 +157,13 @@ namespace Security.Tests
 			{
 				var workspace = form.VODM504293.VODM651653;
 				Assert.False(Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").Enabled);
+				// Modified, so that past the countdown the handler would stop at its one message box.
+				workspace.VODM538494.VODM893819.Text = "unsaved";
 				bool countdownShown = false;
 				AnswerNextDialog(f =>
 				{
 					countdownShown |= f is MISANO.VODM374453;
-					return f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null;
+					return f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : f.Controls.OfType<Button>().FirstOrDefault();
 				});
 				Field<DevExpress.XtraBars.BarItem>(workspace, "duiXVsf5bV").PerformClick();
 				Assert.True(countdownShown);
@@ -306,7 +308,7 @@ namespace Security.Tests
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
 				form.Show();
 				Application.DoEvents();
-				var sheet = form.VODM110473.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
+				var sheet = form.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
 				sheet.ActiveWorksheet.Cells[0, 0].Value = "42";
 				AnswerSaveAs("s.xlsx");
 				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSave).Execute();
