@@ -300,6 +300,7 @@ namespace Security.Tests
 			}
 		}
 
+		/// <summary>Its new sheet waits behind the countdown too: cancelled, no sheet is added.</summary>
 		[Fact]
 		public void SpreadsheetOpensWithASheetAndSavesIt()
 		{
@@ -317,6 +318,10 @@ namespace Security.Tests
 					check.LoadDocument(Path.Combine(_dir, "s.xlsx"));
 					Assert.Equal("42", check.ActiveWorksheet.Cells[0, 0].Value);
 				}
+				var panel = form.VODM110473.VODM266926;
+				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
+				Field<DevExpress.XtraBars.BarItem>(panel, "spreadsheetCommandBarButtonItem1").PerformClick();
+				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1").TabPages.Count);
 			}
 		}
 	}
