@@ -54,7 +54,6 @@ namespace App.Controls.Resizing
     public class ContextToolController : CancelEventArgs
     {
         public Control CurrentPage;
-        public ContextMenuStrip ContextMenu;
     }
 
     /// <summary>
@@ -63,7 +62,6 @@ namespace App.Controls.Resizing
     public class XmlPageReader : EventArgs
     {
         public Control TargetPage;
-        public System.Xml.XmlTextReader Reader;
     }
 
     /// <summary>
@@ -72,7 +70,6 @@ namespace App.Controls.Resizing
     public class XmlPageWriter : EventArgs
     {
         public Control TargetPage;
-        public System.Xml.XmlTextWriter Writer;
     }
 
     /// <summary>

@@ -101,7 +101,6 @@ namespace App.Docking.Panels
 
         public bool HasCaption() { return !string.IsNullOrEmpty(Caption); }
         public bool IsPinned() { return pinned; }
-        public void SetPinned(bool value) { pinned = value; }
         private PanelBandRenderer GetCaptionRenderer() { return captionRenderer; }
         private PanelBandRenderer GetBodyRenderer() { return bodyRenderer; }
 
@@ -204,12 +203,6 @@ namespace App.Docking.Panels
             {
                 itemStates[index] = state;
                 Invalidate();
-            }
-
-            public bool GetItemState(int index)
-            {
-                bool state;
-                return itemStates.TryGetValue(index, out state) && state;
             }
 
             public void SelectItem(DockContent content)

@@ -69,12 +69,6 @@ namespace App.Visuals.Palettes
 		public class ColorsChanged
 		{
 			public event EventHandler NeedPaint;
-
-			public void RaiseNeedPaint()
-			{
-				if (NeedPaint != null)
-					NeedPaint(this, EventArgs.Empty);
-			}
 		}
 
 		public class FormColors
