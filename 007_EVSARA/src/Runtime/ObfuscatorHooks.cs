@@ -1,5 +1,5 @@
 // Hooks the obfuscator placed in 007's code: init calls are no-ops, hidden strings stay hidden
-// (string.Empty), and the token resolver hands back a type of this assembly.
+// (string.Empty), and the token resolver gives the type a metadata token names in this module.
 using System;
 
 namespace AvOMOKYq839rFkvIWB
@@ -39,7 +39,7 @@ namespace SHFXRm03342BMUDHEl
     {
         internal static RuntimeTypeHandle EuCamflOK7ChO(int token)
         {
-            return typeof(EVSARA.VODM123057).TypeHandle;
+            return typeof(dMlF4W2BsDR0Hpy1mH).Module.ResolveType(token).TypeHandle;
         }
     }
 }
