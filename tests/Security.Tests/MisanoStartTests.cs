@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,6 +35,18 @@ namespace Security.Tests
 					window.Show();
 					window.WindowsMenu.ShowDropDown();
 					Application.DoEvents();
+					ToolStripDropDown drop = window.WindowsMenu.DropDown;
+					using (Bitmap plain = Draw(drop))
+					{
+						// Every item's text shows: no item's paint covers the others.
+						Color text = ((BaseRenderer)ToolStripManager.Renderer).Universal_TextColor;
+						foreach (ToolStripItem item in drop.Items)
+							Assert.Contains(Pixels(plain, item.Bounds), p => p.ToArgb() == text.ToArgb());
+						// Highlighting an item changes its own area only.
+						drop.Items[1].Select();
+						using (Bitmap selected = Draw(drop))
+							Assert.Equal(Pixels(plain, Rectangle.Empty, drop.Items[1].Bounds), Pixels(selected, Rectangle.Empty, drop.Items[1].Bounds));
+					}
 					window.WindowsMenu.DropDown.Refresh();
 					window.Menu.Refresh();
 					window.WindowsMenu.HideDropDown();
@@ -46,6 +60,24 @@ namespace Security.Tests
 				VODM049981.VODM075914("start test");
 				Assert.Contains("start test", File.ReadAllText(VODM049981.LogPath));
 			}
+		}
+
+		private static Bitmap Draw(Control control)
+		{
+			var bitmap = new Bitmap(control.Width, control.Height);
+			control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+			return bitmap;
+		}
+
+		/// <summary>The bitmap's pixels inside <paramref name="area"/>, or outside <paramref name="except"/> when area is empty.</summary>
+		private static List<Color> Pixels(Bitmap bitmap, Rectangle area, Rectangle except = default(Rectangle))
+		{
+			var pixels = new List<Color>();
+			for (int y = 0; y < bitmap.Height; y++)
+				for (int x = 0; x < bitmap.Width; x++)
+					if (area.IsEmpty ? !except.Contains(x, y) : area.Contains(x, y))
+						pixels.Add(bitmap.GetPixel(x, y));
+			return pixels;
 		}
 
 		[Fact]

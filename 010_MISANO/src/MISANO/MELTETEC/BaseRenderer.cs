@@ -1336,6 +1336,15 @@ namespace MISANO.MELTETEC {
                 // about 78% opaque, including its text.
                 NativeMethods.SetLayeredWindowAttributes(handle, 0, Menu_TransparencyField, LWA_ALPHA);
                 }
+                // Mono does not clip an item's paint to the item, and the drawing below sizes itself
+                // by the clip: the item's own area is the clip until it is done. Mono also paints
+                // items outside the area being repainted, which have nothing to draw.
+                GraphicsState paintState = e.Graphics.Save();
+                e.Graphics.IntersectClip(new Rectangle(Point.Empty, e.Item.Size));
+                if (e.Graphics.IsVisibleClipEmpty) {
+                    e.Graphics.Restore(paintState);
+                    return;
+                }
                 // Background goes down first so the bar and highlight are painted on top of it.
                 DrawMenuDropDownItemBackground(e);
                 // Items shown in the overflow list get no bitmap bar.
@@ -1346,6 +1355,7 @@ namespace MISANO.MELTETEC {
                 if (e.Item.Selected && e.Item.Enabled) {
                     DrawMenuDropDownItemHighlight(e);
                 }
+                e.Graphics.Restore(paintState);
                 return;
             }
             // Only menu-bar items reach this point, and the cast assumes each one is a
@@ -1388,7 +1398,11 @@ namespace MISANO.MELTETEC {
         /// <param name="e"> содержащий данные события</param>
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void OnRenderOverflowButtonBackground(ToolStripItemRenderEventArgs e) {
+            // Mono does not clip the button's paint to the button, and DrawOverflow fills the clip.
+            GraphicsState paintState = e.Graphics.Save();
+            e.Graphics.IntersectClip(new Rectangle(Point.Empty, e.Item.Size));
             DrawOverflow(e);
+            e.Graphics.Restore(paintState);
         }
         #endregion
         #endregion
@@ -1544,11 +1558,9 @@ namespace MISANO.MELTETEC {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void DrawMenuDropDownItemBackground(ToolStripItemRenderEventArgs e) {
             // Overload per item: fills only the clip area the item is being painted into, with the
-            // same lightened colours as the strip version. Mono does not clip an item's paint to the
-            // item, so the item's own bounds are filled.
-            RectangleF area = new RectangleF(PointF.Empty, e.Item.Size);
-            LinearGradientBrush LB = new LinearGradientBrush(area, ControlPaint.Light(MenuDropDown_Color1Field), ControlPaint.Light(MenuDropDown_Color2Field), MenuDropDown_ColorAngle);
-            e.Graphics.FillRectangle(LB, area);
+            // same lightened colours as the strip version.
+            LinearGradientBrush LB = new LinearGradientBrush(e.Graphics.VisibleClipBounds, ControlPaint.Light(MenuDropDown_Color1Field), ControlPaint.Light(MenuDropDown_Color2Field), MenuDropDown_ColorAngle);
+            e.Graphics.FillRectangle(LB, e.Graphics.VisibleClipBounds);
             LB.Dispose();
         }
         /// <summary>
