@@ -19,7 +19,10 @@ namespace MISANO
                 VODM650195[i] = string.Empty;
         }
 
-        /// <summary>True while the first (default) language column is in use.</summary>
+        /// <summary>
+        /// Picks between two hidden text suffixes in VODM037386; what it tests is not in the first
+        /// commit, so it is taken as "the first (default) language column is in use".
+        /// </summary>
         public bool VODM366874()
         {
             return VODM870977 == 0;

@@ -8,6 +8,8 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 
 using F275V6iU6CcmZ6OXWv0;
+// The themes' own namespaces are not in the first commit: the Renderers shells stand in for them by
+// colour (none sets colours, so the dark and ice themes share the plain one).
 using VS2012DarkRenderer = Renderers.Plain.PlainRenderer;
 using HalloweenColorRenderer = Renderers.Orange.OrangeRenderer;
 using IceColorRenderer = Renderers.Plain.PlainRenderer;
