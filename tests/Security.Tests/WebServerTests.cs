@@ -59,7 +59,10 @@ namespace Security.Tests
 				Assert.Equal("<p>home</p>", page.Body);
 				Assert.Equal(HttpStatusCode.Unauthorized, Get(url + "index.html", null).Status);
 				Assert.Equal(HttpStatusCode.Unauthorized, Get(url + "index.html", "wrong").Status);
-				Assert.Equal(HttpStatusCode.NotFound, Get(url + "missing.html", "pw").Status);
+				// The error page's template is hidden: it carries only what the code computes (the version).
+				var missing = Get(url + "missing.html", "pw");
+				Assert.Equal(HttpStatusCode.NotFound, missing.Status);
+				Assert.Equal(App.Reporting.ReportBuilder.Version, missing.Body);
 
 				Click(form);
 				Assert.True(Field<NumericUpDown>(form, "nudPort").Enabled);
@@ -124,7 +127,7 @@ namespace Security.Tests
 				Get(server.RootUrl + "missing.html", "pw");
 				server.Stop();
 
-				var lines = Directory.GetFiles(logs).SelectMany(File.ReadAllLines).Where(l => !l.StartsWith("#")).ToList();
+				var lines = Directory.GetFiles(logs).OrderBy(f => f).SelectMany(File.ReadAllLines).Where(l => !l.StartsWith("#")).ToList();
 				Assert.Equal(2, lines.Count);
 				Assert.EndsWith(" 127.0.0.1 GET /index.html 200", lines[0]);
 				Assert.EndsWith(" 127.0.0.1 GET /missing.html 404", lines[1]);
@@ -171,6 +174,7 @@ namespace Security.Tests
 			var listing = Get(url + "/app/sub/", null);
 			Assert.Equal(HttpStatusCode.OK, listing.Status);
 			Assert.StartsWith("text/html", listing.ContentType);
+			Assert.Equal(App.Reporting.ReportBuilder.Version, listing.Body);
 
 			controller.Stop();
 			var other = new TcpListener(IPAddress.Loopback, port);

@@ -13,9 +13,6 @@ namespace VODM217913.VODM180172
 	{
 		public ArgumentAttribute(ArgumentType type)
 		{
-			Type = type;
 		}
-
-		public ArgumentType Type { get; }
 	}
 }
