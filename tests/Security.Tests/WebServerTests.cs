@@ -39,7 +39,16 @@ namespace Security.Tests
 
 				var form = Assert.IsType<MainForm>(Assert.Single(window.OwnedForms));
 				Assert.True(form.Visible);
+
+				// Closing the window while its server runs frees the port.
+				int port = FreePort();
+				Fill(form, port);
+				Click(form);
+				Assert.Equal(HttpStatusCode.OK, Get("http://127.0.0.1:" + port + "/", "pw").Status);
 				form.Close();
+				var other = new TcpListener(IPAddress.Loopback, port);
+				other.Start();
+				other.Stop();
 			}
 		}
 
@@ -186,11 +195,16 @@ namespace Security.Tests
 		{
 			var form = new MainForm();
 			form.Show();
+			Fill(form, port);
+			return form;
+		}
+
+		private void Fill(MainForm form, int port)
+		{
 			Field<TextBox>(form, "txtRoot").Text = root;
 			Field<TextBox>(form, "txtPassword").Text = "pw";
 			Field<NumericUpDown>(form, "nudPort").Value = port;
 			Field<RadioButton>(form, "rbListenLoopback").Checked = true;
-			return form;
 		}
 
 		private static void Click(MainForm form)

@@ -32,7 +32,14 @@ namespace Startup
 				return form;
 			});
 
-			AddWindow("&Web server", () => new Hosting.Forms.MainForm());
+			// 004: the web-server window. Alone it was the program, whose end freed its port; here closing it stops
+			// its server through the form's own Stop item (enabled only while the server runs).
+			AddWindow("&Web server", () =>
+			{
+				var form = new Hosting.Forms.MainForm();
+				form.FormClosing += (s, e) => form.ContextMenuStrip.Items["stopToolStripMenuItem"].PerformClick();
+				return form;
+			});
 
 			WindowsMenu.DropDownItems.Add("Packager…", null, (s, e) =>
 			{
