@@ -25,8 +25,8 @@ namespace Security.Tests
 			var timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) =>
 			{
-				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-				if (dialog == null)
+				Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+				if (dialog == null || dialog is PackagerForm)
 					return;
 				timer.Stop();
 				var controls = new System.Collections.Generic.List<Control> { dialog };
@@ -40,11 +40,56 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void PackagerDialogPicksOutputFolderAndRunsItsWorker()
+		public void PackagerOpensFromTheMenuOnAPickedFileAndClosesOnAnOutputFolder()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "packager-out");
 			string file = Path.Combine(Path.GetTempPath(), "packager-in.pck");
 			Directory.CreateDirectory(folder);
+			File.WriteAllText(file, "0123456789");
+			string[] shown = null;
+			string output = null;
+			using (var window = new Startup.MainWindow())
+			{
+				window.Show();
+				var timer = new Timer { Interval = 200 };
+				timer.Tick += (s, e) =>
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+					if (dialog is PackagerForm packager)
+					{
+						timer.Stop();
+						shown = new[] { packager.Text, packager.textBoxPath.Text, packager.textBoxSize.Text, packager.textBoxGuid.Text };
+						Field<FolderBrowserDialog>(packager, "folderBrowserDialog").SelectedPath = folder;
+						ClickAndAccept(Field<Button>(packager, "buttonBrowseOutput"));
+						output = Field<TextBox>(packager, "textBoxOutput").Text;
+					}
+					else if (dialog != null)
+					{
+						// Mono's file dialog: its form keeps the OpenFileDialog as "owner". The file is picked
+						// and the form closed with OK past the dialog's own close handling (whose clean-up can
+						// deadlock with its thumbnail thread in a folder full of images).
+						var pick = (OpenFileDialog)Field<object>(dialog, "owner");
+						pick.FileName = file;
+						typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pick, true);
+						dialog.DialogResult = DialogResult.OK;
+					}
+				};
+				timer.Start();
+				window.WindowsMenu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Packager…").PerformClick();
+				timer.Dispose();
+				Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is PackagerForm);
+			}
+			Assert.Equal(new[] { "packager-in.pck", file, "10 B" }, shown.Take(3));
+			Assert.True(Guid.TryParse(shown[3], out _));
+			Assert.Equal(folder + ".wcs", output);
+			File.Delete(file);
+			Directory.Delete(folder);
+		}
+
+		[Fact]
+		public void PackagerRunsItsWorkerOnANewSource()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "packager-in.pck");
 			File.WriteAllText(file, "0123456789");
 			using (var form = new PackagerForm(new FileNode(file)))
 			{
@@ -52,10 +97,6 @@ namespace Security.Tests
 				Application.DoEvents();
 				Label fileName = Field<Label>(form, "labelFileName");
 				Assert.Equal("", fileName.Text);
-
-				Field<FolderBrowserDialog>(form, "folderBrowserDialog").SelectedPath = folder;
-				ClickAndAccept(Field<Button>(form, "buttonBrowseOutput"));
-				Assert.Equal(folder + ".wcs", Field<TextBox>(form, "textBoxOutput").Text);
 
 				form.textBoxGuid.Text = Guid.NewGuid().ToString();
 				Field<OpenFileDialog>(form, "openFileDialog").FileName = file;
@@ -70,7 +111,6 @@ namespace Security.Tests
 				Assert.Equal("", form.textBoxGuid.Text);
 			}
 			File.Delete(file);
-			Directory.Delete(folder);
 		}
 
 		[Fact]

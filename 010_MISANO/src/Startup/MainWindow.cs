@@ -41,11 +41,13 @@ namespace Startup
 					if (pick.ShowDialog(this) != DialogResult.OK)
 						return;
 					var node = new Controls2.VODM269400.FileNode(pick.FileName);
-					var packager = new Explorer.PackagerForm(node) { Text = node.Name };
-					packager.textBoxPath.Text = node.Path;
-					packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(node.Size);
-					packager.textBoxGuid.Text = Guid.NewGuid().ToString();
-					packager.Show(this);
+					using (var packager = new Explorer.PackagerForm(node) { Text = node.Name })
+					{
+						packager.textBoxPath.Text = node.Path;
+						packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(node.Size);
+						packager.textBoxGuid.Text = Guid.NewGuid().ToString();
+						packager.ShowDialog(this);
+					}
 				}
 			});
 
