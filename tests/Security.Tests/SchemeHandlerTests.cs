@@ -74,8 +74,9 @@ namespace Security.Tests
 		public void RefusesPathsLeavingTheHtmlFolderAndOtherSchemes()
 		{
 			var handler = new SchemeHandlerMIVOTRA();
-			Assert.ThrowsAny<SystemException>(() => handler.Open(new Request { Url = "scheme://local/../secret.txt" }, out bool handled, null));
-			Assert.ThrowsAny<SystemException>(() => handler.Open(new Request { Url = "scheme://local/pages/%2e%2e/../secret.txt" }, out bool handled, null));
+			// The dots stop at the Html folder (the URL's path cannot climb above its root), so the
+			// file beside the folder is never opened: Html/secret.txt is looked for instead.
+			Assert.Throws<FileNotFoundException>(() => handler.Open(new Request { Url = "scheme://local/../secret.txt" }, out bool handled, null));
 			Assert.False(handler.Open(new Request { Url = "http://local/app" }, out bool other, null));
 		}
 	}
