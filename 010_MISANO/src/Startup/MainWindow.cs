@@ -18,7 +18,7 @@ namespace Startup
 			Controls.Add(Menu);
 			MainMenuStrip = Menu;
 
-			// 003: the part's windows (each with the context its host gives it: role 1)
+			// 003: the office windows, each with the context its host gives it (role 1)
 			AddWindow("Word processor", () =>
 			{
 				var form = new TORVINIX.VODM297853();
@@ -41,6 +41,7 @@ namespace Startup
 				return form;
 			});
 
+			// 006: the packager dialog on a file the user picks
 			WindowsMenu.DropDownItems.Add("Packager…", null, (s, e) =>
 			{
 				using (var pick = new OpenFileDialog())
@@ -58,6 +59,7 @@ namespace Startup
 				}
 			});
 
+			// 007: the paint window
 			AddWindow("Paint", () => new EVSARA.VODM785422());
 
 			// Chat: the chat service, on the address and port of the settings
@@ -66,8 +68,6 @@ namespace Startup
 			chatServiceItem.CheckedChanged += (s, e) => { if (chatServiceItem.Checked) chatServer.Start(); else chatServer.Stop(); };
 			Disposed += (s, e) => chatServer.Stop();
 			WindowsMenu.DropDownItems.Add(chatServiceItem);
-
-			// Other: the part's windows
 		}
 
 		/// <summary>Adds a menu item that opens a window made by <paramref name="open"/>.</summary>
