@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Startup;
 using TelsaRel;
 using Transport.Chat.Server;
-using VODM631713.VODM324719;
 using VODM631713.VODM324719.VODM487552;
 using VODM631713.VODM692145;
 using VODM631713.VODM895526.VODM340252;
@@ -123,7 +122,6 @@ namespace Security.Tests
 				using (var client = new ScsServiceClient<ISRV_ChatService>(new ScsTcpEndPoint(ChatServerHost.Address, ChatServerHost.Port), null))
 				{
 					client.Connect();
-					Assert.Equal(CommunicationStates.Connected, client.CommunicationState);
 				}
 				item.PerformClick();
 				Assert.Throws<SocketException>(() => new TcpClient(ChatServerHost.Address, ChatServerHost.Port));

@@ -28,8 +28,6 @@ namespace VODM631713.VODM692145
     {
         public string NickName { get; set; }
 
-        public string NAME { get; set; }
-
         /// <summary>
         /// The client's id on the server; the service sets it at login.
         /// </summary>

@@ -15,11 +15,6 @@ namespace Transport.Chat.Server
 
         public ServerChatService Service { get; private set; }
 
-        public bool IsRunning
-        {
-            get { return _application != null; }
-        }
-
         public static string Address
         {
             get { return ConfigurationManager.AppSettings["ChatServerAddress"] ?? "127.0.0.1"; }

@@ -7,12 +7,6 @@ namespace VODM631713.VODM324719.VODM340252
     /// </summary>
     public interface IConnectableClient : IDisposable
     {
-        event EventHandler Connected;
-
-        event EventHandler Disconnected;
-
-        CommunicationStates CommunicationState { get; }
-
         void Connect();
 
         void Disconnect();

@@ -21,10 +21,5 @@ namespace VODM631713.VODM324719.VODM487552
             IpAddress = ipAddress;
             TcpPort = tcpPort;
         }
-
-        public override string ToString()
-        {
-            return "tcp://" + IpAddress + ":" + TcpPort;
-        }
     }
 }

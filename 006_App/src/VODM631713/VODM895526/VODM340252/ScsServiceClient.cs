@@ -1,4 +1,3 @@
-using System;
 using VODM631713.VODM324719;
 using VODM631713.VODM324719.VODM487552;
 
@@ -14,18 +13,9 @@ namespace VODM631713.VODM895526.VODM340252
         private readonly object _clientObject;
         private ScsMessenger _messenger;
 
-        public event EventHandler Connected;
-
-        public event EventHandler Disconnected;
-
         public T ServiceProxy { get; private set; }
 
         public int Timeout { get; set; }
-
-        public CommunicationStates CommunicationState
-        {
-            get { return _messenger == null ? CommunicationStates.Disconnected : _messenger.State; }
-        }
 
         /// <param name="clientObject">Object that runs the calls back from the service (may be null).</param>
         public ScsServiceClient(ScsEndPoint endPoint, object clientObject)
@@ -39,17 +29,8 @@ namespace VODM631713.VODM895526.VODM340252
         {
             _messenger = ScsMessenger.Connect(_endPoint, call =>
                 ScsMessenger.Invoke(_clientObject, _clientObject == null ? null : _clientObject.GetType().GetInterface(call.ServiceClassName), call));
-            _messenger.Disconnected += (s, e) =>
-            {
-                var handler = Disconnected;
-                if (handler != null)
-                    handler(this, e);
-            };
             ServiceProxy = new RemoteInvokeProxy<T>(_messenger, () => Timeout).Proxy;
             _messenger.Start();
-            var connected = Connected;
-            if (connected != null)
-                connected(this, EventArgs.Empty);
         }
 
         public void Disconnect()

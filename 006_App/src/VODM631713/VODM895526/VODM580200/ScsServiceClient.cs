@@ -26,7 +26,7 @@ namespace VODM631713.VODM895526.VODM580200
         /// <summary>
         /// Timeout of calls made through client proxies, in milliseconds.
         /// </summary>
-        public int Timeout = 60000;
+        private const int Timeout = 60000;
 
         public ScsServiceClient(long clientId, TcpClient tcp, ScsServiceApplication application)
         {
