@@ -167,13 +167,7 @@ namespace VODM631713.VODM324719
                     Receive((ScsMessage)new BinaryFormatter().Deserialize(new MemoryStream(body)));
                 }
             }
-            catch (IOException)
-            {
-            }
-            catch (ObjectDisposedException)
-            {
-            }
-            catch (SerializationException)
+            catch (Exception e) when (e is IOException || e is ObjectDisposedException || e is SerializationException)
             {
             }
             finally

@@ -23,7 +23,7 @@ namespace VODM631713.VODM895526.VODM580200
     /// <summary>
     /// Marks a service contract interface.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Interface | AttributeTargets.Class)]
+    [AttributeUsage(AttributeTargets.Interface)]
     public class ScsServiceAttribute : Attribute
     {
         public string Version { get; set; }

@@ -82,12 +82,9 @@ namespace VODM631713.VODM895526.VODM580200
                     client.Start();
                 }
             }
-            catch (SocketException)
+            catch (Exception e) when (e is SocketException || e is ObjectDisposedException)
             {
                 // Stop() closed the listener.
-            }
-            catch (ObjectDisposedException)
-            {
             }
         }
 
