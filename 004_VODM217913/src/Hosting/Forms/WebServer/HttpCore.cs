@@ -63,9 +63,6 @@ namespace Hosting.Forms.WebServer
 		/// <summary>Binds the port now (throws when it can't) and accepts connections on a background thread.</summary>
 		internal void Start()
 		{
-			if (listener != null)
-				throw new InvalidOperationException("The server is already running.");
-
 			var socket = new TcpListener(address, port);
 			// Lets a restart bind again while closed connections linger; on Linux a port someone listens on
 			// still refuses the bind.
@@ -260,7 +257,7 @@ namespace Hosting.Forms.WebServer
 			return Send(request, stream, 200, null, MimeMapping.GetMimeMapping(file), File.ReadAllBytes(file));
 		}
 
-		internal static int SendError(Request request, Stream stream, int status, string headers)
+		private static int SendError(Request request, Stream stream, int status, string headers)
 		{
 			string page = ReportBuilder.FormatStatusMessage(status, HttpUtility.HtmlEncode(request.Url));
 			return Send(request, stream, status, headers, "text/html; charset=utf-8", Encoding.UTF8.GetBytes(page));

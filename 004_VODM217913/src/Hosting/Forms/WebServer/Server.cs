@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Net;
 using Hosting.Forms.WebServer.Utilities;
@@ -13,8 +12,8 @@ namespace Hosting.Forms.WebServer
 	/// </summary>
 	internal class Server
 	{
-		/// <summary>Folder of the request log: the appSettings value "W3CLogDirectory", else "logs" beside the program.</summary>
-		internal static string LogDirectory = ConfigurationManager.AppSettings["W3CLogDirectory"] ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs");
+		/// <summary>Folder of the request log: "logs" beside the program.</summary>
+		internal static string LogDirectory = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "logs");
 
 		private readonly HttpCore core;
 		private readonly AspNetApplication application;
