@@ -55,7 +55,7 @@ namespace Hosting.Forms.WebServer
 		{
 			get
 			{
-				string host = address.Equals(IPAddress.Any) ? "localhost" : address.AddressFamily == AddressFamily.InterNetworkV6 ? "[" + address + "]" : address.ToString();
+				string host = address.Equals(IPAddress.Any) ? "localhost" : address.ToString();
 				return "http://" + host + ":" + port + virtualPath.TrimEnd('/') + "/";
 			}
 		}
