@@ -114,7 +114,7 @@ namespace Hosting.Forms.WebServer
 	{
 		internal int Status = 200;
 		internal List<string[]> Headers = new List<string[]>();
-		internal byte[] Body = new byte[0];
+		internal byte[] Body;
 	}
 
 	/// <summary>Lives in the application's domain and runs requests through HttpRuntime.</summary>
