@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace EVSARA
 {
@@ -29,19 +28,15 @@ namespace EVSARA
     /// <summary>The undo history.</summary>
     public class VODM186772
     {
-        private readonly List<VODM935785> mementos = new List<VODM935785>();
-
         public event EventHandler Changed;
 
         public void PushNewMemento(VODM935785 memento)
         {
-            mementos.Add(memento);
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
         public void ClearAll()
         {
-            mementos.Clear();
             Changed?.Invoke(this, EventArgs.Empty);
         }
     }

@@ -10,8 +10,6 @@ namespace EVSARA
     /// <summary>Which of the two user colours is being edited.</summary>
     public enum VODM367661
     {
-        Primary,
-        Secondary
     }
 
     public delegate void VODM898012(object sender, EventArgs e);

@@ -22,14 +22,6 @@ namespace EVSARA
         private ToolBarConfigItems sskN2UGJww;
 
         public event EventHandler ResamplingAlgorithmChanged;
-        public event EventHandler BrushInfoChanged;
-        public event EventHandler ShapeDrawTypeChanged;
-        public event EventHandler FontInfoChanged;
-        public event EventHandler PenInfoChanged;
-        public event EventHandler AlphaBlendingChanged;
-        public event EventHandler AntiAliasingChanged;
-        public event EventHandler FontSmoothingChanged;
-        public event EventHandler TextAlignmentChanged;
 
         /// <summary>Names of the installed fonts, filled on a worker thread; null until then.</summary>
         private string[] fontNames;
@@ -53,14 +45,14 @@ namespace EVSARA
         public ColorPickerClickBehavior ColorPickerClickBehavior { get; set; }
         public ResamplingAlgorithm ResamplingAlgorithm { get; set; }
 
-        protected void OnBrushChanged() { BrushInfoChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnShapeDrawTypeChanged() { ShapeDrawTypeChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnFontInfoChanged() { FontInfoChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnPenChanged() { PenInfoChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnAlphaBlendingChanged() { AlphaBlendingChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnAntiAliasingChanged() { AntiAliasingChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnFontSmoothingChanged() { FontSmoothingChanged?.Invoke(this, EventArgs.Empty); }
-        protected void OnTextAlignmentChanged() { TextAlignmentChanged?.Invoke(this, EventArgs.Empty); }
+        protected void OnBrushChanged() { }
+        protected void OnShapeDrawTypeChanged() { }
+        protected void OnFontInfoChanged() { }
+        protected void OnPenChanged() { }
+        protected void OnAlphaBlendingChanged() { }
+        protected void OnAntiAliasingChanged() { }
+        protected void OnFontSmoothingChanged() { }
+        protected void OnTextAlignmentChanged() { }
 
         /// <summary>The text options need the font list, and it is not loaded yet.</summary>
         private bool IsTextSetupReady()

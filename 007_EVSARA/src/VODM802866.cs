@@ -8,7 +8,6 @@ namespace EVSARA
     [Flags]
     public enum ToolBarConfigItems
     {
-        None = 0,
         Text = 1
     }
 

@@ -166,8 +166,6 @@ namespace EVSARA
     /// <summary>The view options strip: grid, rulers, units and zoom.</summary>
     public class VODM213054
     {
-        private int suspendCount;
-
         public bool DrawGrid { get; set; }
         public bool RulersEnabled { get; set; }
         public ScaleFactor ScaleFactor { get; set; }
@@ -176,12 +174,10 @@ namespace EVSARA
 
         public void SuspendEvents()
         {
-            ++suspendCount;
         }
 
         public void ResumeEvents()
         {
-            --suspendCount;
         }
     }
 
@@ -238,21 +234,16 @@ namespace EVSARA
     /// <summary>The status bar's progress display.</summary>
     public class VODM846967
     {
-        public double Percent { get; private set; }
-
         public void SetProgressStatusBar(double percent)
         {
-            Percent = percent;
         }
 
         public void ResetProgressStatusBar()
         {
-            Percent = 0;
         }
 
         public void EraseProgressStatusBar()
         {
-            Percent = -1;
         }
     }
 

@@ -7,7 +7,6 @@ namespace EVSARA.Effects
         }
 
         protected VODM226082(VODM226082 copyMe)
-            : base(copyMe)
         {
             Amount = copyMe.Amount;
         }

@@ -29,9 +29,6 @@ namespace EVSARA.Tools
 
         private Font font = new Font(FontFamily.GenericSansSerif, 12);
 
-        /// <summary>Top left of the first line.</summary>
-        private Point clickPoint;
-
         /// <summary>Joins the caret line onto the end of the previous one, the caret at the join.</summary>
         private void kuIFW7MXLZ()
         {
@@ -66,11 +63,11 @@ namespace EVSARA.Tools
         private PointF x60FVTq0em(v4afJtRjFGjX1FRf0I position)
         {
             EnsureLinesMeasured();
-            float y = clickPoint.Y;
+            float y = 0;
             for (int i = 0; i < position.First; ++i)
                 y += NLj2UqHDK5[i].Height;
             string line = (string)dQfFiDthxN[position.First];
-            return new PointF(clickPoint.X + MeasureWidth(line.Substring(0, position.Second)), y);
+            return new PointF(MeasureWidth(line.Substring(0, position.Second)), y);
         }
 
         /// <summary>The text position nearest a point: the line under it, the column whose left edge is closest.</summary>
@@ -78,7 +75,7 @@ namespace EVSARA.Tools
         {
             EnsureLinesMeasured();
             int line = 0;
-            float y = clickPoint.Y + NLj2UqHDK5[0].Height;
+            float y = NLj2UqHDK5[0].Height;
             while (line < dQfFiDthxN.Count - 1 && point.Y >= y)
                 y += NLj2UqHDK5[++line].Height;
             string text = (string)dQfFiDthxN[line];
@@ -86,7 +83,7 @@ namespace EVSARA.Tools
             float best = float.MaxValue;
             for (int i = 0; i <= text.Length; ++i)
             {
-                float distance = Math.Abs(clickPoint.X + MeasureWidth(text.Substring(0, i)) - point.X);
+                float distance = Math.Abs(MeasureWidth(text.Substring(0, i)) - point.X);
                 if (distance < best)
                 {
                     best = distance;

@@ -18,11 +18,8 @@ namespace VolePaintType
 
     public class SnapObstacleController : SnapObstacle
     {
-        public Rectangle Bounds { get; private set; }
-
         public void SetBounds(Rectangle bounds)
         {
-            Bounds = bounds;
         }
     }
 

@@ -8,20 +8,13 @@ namespace VolePaintType
 {
     public class Document : IDisposable
     {
-        public Document(int width, int height)
-        {
-            Width = width;
-            Height = height;
-            Layers = new ArrayList();
-        }
-
-        public ArrayList Layers { get; private set; }
+        public ArrayList Layers { get; } = new ArrayList();
 
         public Version SavedWithVersion { get; set; }
 
-        public int Width { get; private set; }
+        public int Width { get; }
 
-        public int Height { get; private set; }
+        public int Height { get; }
 
         public bool Dirty { get; set; }
 
@@ -39,16 +32,9 @@ namespace VolePaintType
 
     public class Layer
     {
-        public Layer(Surface surface)
-        {
-            Surface = surface;
-        }
-
-        public Surface Surface { get; private set; }
-
         public static Layer CreateBackgroundLayer(int width, int height)
         {
-            return new Layer(new Surface(width, height));
+            return new Layer();
         }
 
         public void Invalidate(PdnRegion region)
@@ -143,11 +129,8 @@ namespace VolePaintType
 
     public class SurfaceBoxRendererList
     {
-        private readonly ArrayList renderers = new ArrayList();
-
         public void Remove(SurfaceBoxRenderer renderer)
         {
-            renderers.Remove(renderer);
         }
     }
 }

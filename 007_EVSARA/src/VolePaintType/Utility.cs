@@ -168,17 +168,10 @@ namespace VolePaintType
 
     public class ImageResource
     {
-        public ImageResource(Image image)
-        {
-            Image = image;
-        }
-
-        public Image Image { get; private set; }
-
-        /// <summary>The named images are not in the repository; each name gives a blank placeholder.</summary>
+        /// <summary>The named images are not in the repository; each name gives an empty resource.</summary>
         public static ImageResource Get(string name)
         {
-            return new ImageResource(new Bitmap(16, 16));
+            return new ImageResource();
         }
     }
 
