@@ -104,7 +104,7 @@ namespace EVSARA
         }
     }
 
-    /// <summary>The user's palettes, kept under the application data folder.</summary>
+    /// <summary>The user's palettes, held in memory; their folder is under the application data folder.</summary>
     public class VODM660068
     {
         private readonly Dictionary<string, ColorBgra[]> palettes = new Dictionary<string, ColorBgra[]>();
