@@ -136,8 +136,8 @@ namespace Security.Tests
 					Style = new NodeStyle(),
 					LayoutStyle = new NodeLayoutStyle { referlineStyle = 1, imgStyle = 1, imgsrc1 = icon },
 				};
-				var node = new GroupNode("Node text") { Bounds = new Rectangle(0, 0, 100, 20), SelectedNode = true };
-				tree.Nodes.Add(node);
+				var node = new GroupNode { Visual = { Text = "Node text" }, Bounds = new Rectangle(0, 0, 100, 20), SelectedNode = true };
+				((System.Collections.IList)tree.Nodes).Add(node);
 				tree.Appearance.ShowSelectionAlways = true;
 
 				int textWidth = (int)Math.Ceiling(g.MeasureString("Node text", tree.Font).Width);

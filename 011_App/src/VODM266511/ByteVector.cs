@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 
@@ -11,16 +10,14 @@ namespace VODM266511
 	public enum StringType
 	{
 		Latin1 = 0,
-		UTF16 = 1,
-		UTF16BE = 2,
-		UTF8 = 3
+		UTF16 = 1
 	}
 
 	/// <summary>
 	///    A growable run of bytes with the conversions the tag code needs. Numbers are written
 	///    big endian unless the vector was made little endian.
 	/// </summary>
-	public class ByteVector : IEnumerable<byte>, IComparable<ByteVector>
+	public class ByteVector : IComparable<ByteVector>
 	{
 		/// <summary>
 		///    The TIFF data type of undefined bytes.
@@ -177,16 +174,7 @@ namespace VODM266511
 
 		private static Encoding EncodingOf (StringType type)
 		{
-			switch (type) {
-			case StringType.UTF16:
-				return Encoding.Unicode;
-			case StringType.UTF16BE:
-				return Encoding.BigEndianUnicode;
-			case StringType.UTF8:
-				return Encoding.UTF8;
-			default:
-				return Latin1;
-			}
+			return type == StringType.UTF16 ? Encoding.Unicode : Latin1;
 		}
 
 		/// <summary>
@@ -288,20 +276,6 @@ namespace VODM266511
 				if (data [i] != other.data [i])
 					return data [i].CompareTo (other.data [i]);
 			return Count.CompareTo (other.Count);
-		}
-
-		public byte [] Data {
-			get { return data.ToArray (); }
-		}
-
-		public IEnumerator<byte> GetEnumerator ()
-		{
-			return data.GetEnumerator ();
-		}
-
-		IEnumerator IEnumerable.GetEnumerator ()
-		{
-			return GetEnumerator ();
 		}
 	}
 }

@@ -11,15 +11,6 @@ namespace VODM266511
 	{
 		private readonly List<T> data = new List<T> ();
 
-		public int Count {
-			get { return data.Count; }
-		}
-
-		public T this [int index] {
-			get { return data [index]; }
-			set { data [index] = value; }
-		}
-
 		public void Add (T item)
 		{
 			data.Add (item);
@@ -34,11 +25,6 @@ namespace VODM266511
 		public int IndexOf (T item)
 		{
 			return data.IndexOf (item);
-		}
-
-		public void Clear ()
-		{
-			data.Clear ();
 		}
 
 		/// <summary>
@@ -76,10 +62,6 @@ namespace VODM266511
 	/// </summary>
 	public class StringCollection : ListBase<string>
 	{
-		public StringCollection ()
-		{
-		}
-
 		public StringCollection (IEnumerable<string> values)
 		{
 			AddRange (values);

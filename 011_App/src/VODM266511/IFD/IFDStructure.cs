@@ -57,10 +57,7 @@ namespace VODM266511.IFD
 		public UndefinedIFDEntry (ushort tag, ByteVector data)
 			: base (tag, ByteVector.TYPE_UNDEFINED, (uint) data.Count)
 		{
-			Data = data;
 		}
-
-		public ByteVector Data { get; private set; }
 	}
 
 	/// <summary>
@@ -72,13 +69,9 @@ namespace VODM266511.IFD
 			: base (tag, ByteVector.TYPE_UNDEFINED, 1)
 		{
 			StructureOffset = offset;
-			Structure = structure;
-			Directory = directory;
 		}
 
 		public long StructureOffset { get; private set; }
-		public IFDStructure Structure { get; private set; }
-		public IFDDirectory Directory { get; private set; }
 	}
 
 	/// <summary>

@@ -75,7 +75,6 @@ namespace VODM266511.Id3v2 {
     /// A frame with a description before its value.
     /// </summary>
     public interface IUserTextIdentificationFrame {
-        string Description { get; set; }
     }
 
     /// <summary>
@@ -98,8 +97,6 @@ namespace VODM266511.Id3v2 {
         }
 
         public void AddFrame(Frame frame) {
-            if(frame == null)
-                throw new ArgumentNullException("frame");
             frames.Add(frame);
         }
     }

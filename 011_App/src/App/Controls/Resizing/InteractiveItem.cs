@@ -42,19 +42,10 @@ namespace App.Controls.Resizing
     /// </summary>
     public abstract class InteractiveItem
     {
-        protected TabbedGroupControl host;
-        protected Node source;
-        protected Node leaf;
-        protected VisualStyle style;
-        protected PageTabControl control;
         protected Rectangle baseDrawable;
 
         public InteractiveItem(TabbedGroupControl host, Node leaf, VisualStyle style, PageTabControl control)
         {
-            this.host = host;
-            this.leaf = leaf;
-            this.style = style;
-            this.control = control;
             if (leaf != null)
                 baseDrawable = leaf.Bounds;
         }
@@ -62,7 +53,6 @@ namespace App.Controls.Resizing
         public InteractiveItem(bool squares, Node source, Node leaf, VisualStyle style, PageTabControl control)
             : this(null, leaf, style, control)
         {
-            this.source = source;
         }
 
         public abstract Handle FindTarget(Point mousePos, Handle target);

@@ -57,11 +57,10 @@ namespace App.Controls.Resizing
         {
             public bool IncludeImage;
             public bool IncludeState;
-            public int SpacerHeight;
 
             public int GetTotalSpacerHeight(NodeTreeView tc, TreeItem n)
             {
-                return IncludeImage ? SpacerHeight + tc.Appearance.InnerItemHeight : SpacerHeight;
+                return IncludeImage ? tc.Appearance.InnerItemHeight : 0;
             }
         }
 
@@ -106,27 +105,27 @@ namespace App.Controls.Resizing
         public NodeLayoutStyle LayoutStyle;
         public IControlStyleSource TargetAxDockForm;
 
-        public virtual bool CanAutoEdit(NodeTreeView tc, TreeItem n) { return false; }
-        public virtual bool CanCollapseNode(NodeTreeView tc, TreeItem n, bool key, bool mouse) { return true; }
-        public virtual ExpandMode CanExpandOnClick(NodeTreeView tc, TreeItem n) { return ExpandMode.None; }
-        public virtual ExpandMode CanExpandOnDoubleClick(NodeTreeView tc, TreeItem n) { return ExpandMode.Toggle; }
-        public virtual bool CanSelectNode(NodeTreeView tc, TreeItem n) { return true; }
-        public virtual bool ClickPointInNode(NodeTreeView tc, TreeItem n, Rectangle rect, Point pt) { return rect.Contains(pt); }
-        public virtual void Detaching(NodeTreeView tc) { }
-        public virtual void DragDrop(NodeTreeView tc, TreeItem n, DragEventArgs drgevent) { }
-        public virtual void DragEnter(NodeTreeView tc, TreeItem n, DragEventArgs drgevent) { }
-        public virtual void DragHover(NodeTreeView tc, TreeItem n) { }
-        public virtual void DragLeave(NodeTreeView tc, TreeItem n) { }
-        public virtual void DragOver(NodeTreeView tc, TreeItem n, DragEventArgs drgevent) { }
-        public virtual TreeItem DragOverNodeFromPoint(NodeTreeView tc, Point pt) { return null; }
-        public virtual void Draw(NodeTreeView tc, TreeItem n, Graphics g, Rectangle clipRectangle, int leftOffset, int rightOffset) { }
-        public virtual void DrawFocusIndication(NodeTreeView tc, TreeItem n, Graphics g, Rectangle rect) { }
-        public virtual void DrawText(NodeTreeView tc, TreeItem n, Graphics g, Rectangle rect, int hotLeft) { }
-        public virtual Font GetFont(NodeTreeView tc, TreeItem n) { return tc.Font; }
-        public virtual Rectangle GetTextRectangle(NodeTreeView tc, TreeItem n) { return n.Bounds; }
-        public virtual void Initialize(NodeTreeView tc) { }
-        public virtual bool IntersectsWith(NodeTreeView tc, TreeItem n, Rectangle rectangle, bool recurse) { return rectangle.IntersectsWith(n.Bounds); }
-        public virtual void NodeExpandedChanged(NodeTreeView tc, TreeItem n) { }
+        public abstract bool CanAutoEdit(NodeTreeView tc, TreeItem n);
+        public abstract bool CanCollapseNode(NodeTreeView tc, TreeItem n, bool key, bool mouse);
+        public abstract ExpandMode CanExpandOnClick(NodeTreeView tc, TreeItem n);
+        public abstract ExpandMode CanExpandOnDoubleClick(NodeTreeView tc, TreeItem n);
+        public abstract bool CanSelectNode(NodeTreeView tc, TreeItem n);
+        public abstract bool ClickPointInNode(NodeTreeView tc, TreeItem n, Rectangle rect, Point pt);
+        public abstract void Detaching(NodeTreeView tc);
+        public abstract void DragDrop(NodeTreeView tc, TreeItem n, DragEventArgs drgevent);
+        public abstract void DragEnter(NodeTreeView tc, TreeItem n, DragEventArgs drgevent);
+        public abstract void DragHover(NodeTreeView tc, TreeItem n);
+        public abstract void DragLeave(NodeTreeView tc, TreeItem n);
+        public abstract void DragOver(NodeTreeView tc, TreeItem n, DragEventArgs drgevent);
+        public abstract TreeItem DragOverNodeFromPoint(NodeTreeView tc, Point pt);
+        public abstract void Draw(NodeTreeView tc, TreeItem n, Graphics g, Rectangle clipRectangle, int leftOffset, int rightOffset);
+        public abstract void DrawFocusIndication(NodeTreeView tc, TreeItem n, Graphics g, Rectangle rect);
+        public abstract void DrawText(NodeTreeView tc, TreeItem n, Graphics g, Rectangle rect, int hotLeft);
+        public abstract Font GetFont(NodeTreeView tc, TreeItem n);
+        public abstract Rectangle GetTextRectangle(NodeTreeView tc, TreeItem n);
+        public abstract void Initialize(NodeTreeView tc);
+        public abstract bool IntersectsWith(NodeTreeView tc, TreeItem n, Rectangle rectangle, bool recurse);
+        public abstract void NodeExpandedChanged(NodeTreeView tc, TreeItem n);
 
         /// <summary>
         /// The size of the node's text in the node font plus one item height, at least one item
@@ -180,8 +179,6 @@ namespace App.Controls.Resizing
         /// </summary>
         public Rectangle ScaleImageRectangle(Size imageSize, Rectangle box)
         {
-            if (imageSize.Width <= 0 || imageSize.Height <= 0)
-                return new Rectangle(box.Location, Size.Empty);
             float scale = Math.Min(1f, Math.Min((float)box.Width / imageSize.Width, (float)box.Height / imageSize.Height));
             int w = (int)(imageSize.Width * scale);
             int h = (int)(imageSize.Height * scale);
@@ -192,7 +189,7 @@ namespace App.Controls.Resizing
     /// <summary>
     /// The node control a NodeTreeView paints its nodes with by default.
     /// </summary>
-    public class NodeControl : NodeControlBase
+    public abstract class NodeControl : NodeControlBase
     {
     }
 }

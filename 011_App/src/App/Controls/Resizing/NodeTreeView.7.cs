@@ -87,7 +87,7 @@ namespace App.Controls.Resizing
             public bool ShowSelectionAlways;
 
             /// <summary>
-            /// The tree's font underlined, unless set.
+            /// The tree's font underlined.
             /// </summary>
             public Font HotFont
             {
@@ -97,7 +97,6 @@ namespace App.Controls.Resizing
                         hotFont = new Font(owner.Font, owner.Font.Style | FontStyle.Underline);
                     return hotFont;
                 }
-                set { hotFont = value; }
             }
         }
 
@@ -116,7 +115,10 @@ namespace App.Controls.Resizing
         /// <summary>
         /// The node under the mouse, null when none.
         /// </summary>
-        public TreeItem HotNode { get; set; }
+        public TreeItem HotNode
+        {
+            get { return GetHotNode(); }
+        }
 
         /// <summary>
         /// The model of the tree: its Nodes are the top nodes.
@@ -128,7 +130,6 @@ namespace App.Controls.Resizing
 
         private static ImageList Ru9ovjJHex
         {
-            get { return defaultImages; }
             set { defaultImages = value; }
         }
 

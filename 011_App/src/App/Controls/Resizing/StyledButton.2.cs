@@ -29,7 +29,7 @@ namespace App.Controls.Resizing
 		{
 			Color top = state == ButtonState.Pressed ? trackLight1 : state == ButtonState.Tracking ? trackBase1 : baseColor;
 			Color bottom = state == ButtonState.Pressed ? trackLight2 : state == ButtonState.Tracking ? trackBase2 : baseColor;
-			DrawFace(g, direction, drawRect, enabled, edge, image, textColor, formString1, formString2, formStyle, top, bottom, drawBorder ? trackBorder : Color.Empty, hAlign, vAlign);
+			DrawFace(g, drawRect, enabled, edge, image, textColor, formString1, formString2, formStyle, top, bottom, drawBorder ? trackBorder : Color.Empty, hAlign, vAlign);
 		}
 
 		protected void DrawRectangleOffice(Graphics g, App.Visuals.Palettes.Visuals visuals, bool blendFlat, Color textButtonColor, Color textButtonColor2, Color disabledTextColor, bool gradient, Color button1Color1, Color button1Color2, Color button2Color1, Color button2Color2, Color button3Color1, Color button3Color2, bool drawBorder, bool staticButton, Color button1Disabled, Color button2Disabled, Color button3Disabled, Color button1Highlight, Color button2Highlight, Color button3Highlight, Color button1Pressed, Color button2Pressed, Color button3Pressed, ButtonStyle buttonStyle, Rectangle drawRect, ButtonState state, bool enabled, bool drawBackground, EdgeStyle edge, Image image, Color textColor, Color baseColor, string formString1, string formString2, FontStyle formStyle, ref StringAlignment hAlign, ref StringAlignment vAlign)
@@ -50,14 +50,14 @@ namespace App.Controls.Resizing
 				top = bottom = baseColor;
 			if (!drawBackground)
 				top = bottom = Color.Empty;
-			DrawFace(g, ArrowDirection.Horizontal, drawRect, enabled, edge, image, enabled ? textColor : disabledTextColor, formString1, formString2, formStyle, top, bottom, drawBorder ? button1Color2 : Color.Empty, hAlign, vAlign);
+			DrawFace(g, drawRect, enabled, edge, image, enabled ? textColor : disabledTextColor, formString1, formString2, formStyle, top, bottom, drawBorder ? button1Color2 : Color.Empty, hAlign, vAlign);
 		}
 
 		/// <summary>
 		/// Fills the face (a vertical gradient from top to bottom; Color.Empty leaves it), draws
 		/// the border unless Color.Empty, then the image on the edge side and the text.
 		/// </summary>
-		private void DrawFace(Graphics g, ArrowDirection direction, Rectangle rect, bool enabled, EdgeStyle edge, Image image, Color textColor, string formString1, string formString2, FontStyle formStyle, Color top, Color bottom, Color border, StringAlignment hAlign, StringAlignment vAlign)
+		private void DrawFace(Graphics g, Rectangle rect, bool enabled, EdgeStyle edge, Image image, Color textColor, string formString1, string formString2, FontStyle formStyle, Color top, Color bottom, Color border, StringAlignment hAlign, StringAlignment vAlign)
 		{
 			if (!top.IsEmpty)
 			{
@@ -89,8 +89,6 @@ namespace App.Controls.Resizing
 				format.Alignment = hAlign;
 				format.LineAlignment = vAlign;
 				format.HotkeyPrefix = _useMnemonic ? System.Drawing.Text.HotkeyPrefix.Show : System.Drawing.Text.HotkeyPrefix.None;
-				if (direction == ArrowDirection.Vertical)
-					format.FormatFlags |= StringFormatFlags.DirectionVertical;
 				g.DrawString(formString1 + Text + formString2, font, brush, textRect, format);
 			}
 		}

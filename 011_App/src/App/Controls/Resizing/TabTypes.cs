@@ -45,7 +45,6 @@ namespace App.Controls.Resizing
     /// </summary>
     public class ToolController : CancelEventArgs
     {
-        public readonly ArrayList Pages = new ArrayList();
     }
 
     /// <summary>
@@ -77,10 +76,6 @@ namespace App.Controls.Resizing
     /// </summary>
     public class TabPageCollection : CollectionBase
     {
-        public int Add(string text)
-        {
-            return List.Add(text);
-        }
     }
 
     /// <summary>

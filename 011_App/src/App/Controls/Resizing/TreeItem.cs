@@ -25,11 +25,6 @@ namespace App.Controls.Resizing
             nodes = new NodeCollection(this);
         }
 
-        public TreeItem(string text) : this()
-        {
-            Visual.Text = text;
-        }
-
         public Rectangle Bounds;
         public RectangleF FocusRect;
         public bool SelectedNode;
@@ -64,14 +59,6 @@ namespace App.Controls.Resizing
     public class GroupNode : TreeItem
     {
         public GroupNode InitialExtendedParent;
-
-        public GroupNode()
-        {
-        }
-
-        public GroupNode(string text) : base(text)
-        {
-        }
     }
 
     /// <summary>
@@ -104,12 +91,6 @@ namespace App.Controls.Resizing
         public TreeItem this[int index]
         {
             get { return (TreeItem)List[index]; }
-        }
-
-        public TreeItem Add(TreeItem node)
-        {
-            List.Add(node);
-            return node;
         }
 
         public int IndexOf(TreeItem node)

@@ -1,14 +1,11 @@
 using System;
 using System.Collections;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace App.Controls.Resizing
 {
     public enum ScrollGranularity
     {
-        Node,
-        Pixel
+        Node
     }
 
     public enum ViewControllerKind
@@ -18,45 +15,29 @@ namespace App.Controls.Resizing
 
     public enum BackgroundStyle
     {
-        TopToBottom,
-        LeftToRight
+        TopToBottom
     }
 
     public enum GroupBorderStyle
     {
-        None,
         AllEdges
     }
 
     public enum DrawState
     {
-        None,
-        Dot,
-        Solid
+        Dot
     }
 
     public enum BorderSpacing
     {
-        None
     }
 
     public enum MarginStyle
     {
-        None
     }
 
     public class NodeEventArgs : EventArgs
     {
-        public TreeItem Node;
-
-        public NodeEventArgs()
-        {
-        }
-
-        public NodeEventArgs(TreeItem node)
-        {
-            Node = node;
-        }
     }
 
     public delegate void NodeEventHandler(object sender, NodeEventArgs e);
@@ -83,12 +64,11 @@ namespace App.Controls.Resizing
 
     public class HitTestResult
     {
-        public TreeItem Node;
     }
 
     public class FilterProvider
     {
-        public int Index = -1;
+        public int Index;
     }
 
     public class ColumnModel

@@ -5,14 +5,11 @@ namespace App.Controls.Resizing
 {
     public enum WizardButtonState
     {
-        Default,
-        True,
-        False
+        Default
     }
 
     public enum WizardLayout
     {
-        Default
     }
 
     public delegate void WizardPageHandler(WizardPage wp, WizardControl wc);

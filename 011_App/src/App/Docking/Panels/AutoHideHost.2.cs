@@ -9,13 +9,11 @@ using App.Visuals.Palettes;
 namespace App.Docking.Panels
 {
     /// <summary>
-    /// The auto-hide state of a host: its contents, the active one, and whether the content is
-    /// shown, expanded or pressed.
+    /// The auto-hide state of a host: its active content, and whether the content is shown,
+    /// expanded or pressed.
     /// </summary>
     public class AutoHideState
     {
-        private readonly List<DockContent> contents = new List<DockContent>();
-
         public bool IsShowing;
         public bool IsExpanded;
         public bool IsPressed;
@@ -26,8 +24,6 @@ namespace App.Docking.Panels
 
         public void AddContent(DockContent content)
         {
-            if (!contents.Contains(content))
-                contents.Add(content);
             Active = content;
         }
 
@@ -82,7 +78,6 @@ namespace App.Docking.Panels
         private Color baseBackColor = SystemColors.Control;
         private Color lastBaseColor = Color.Empty;
         private Color cachedBackColor;
-        private bool pinned;
         private readonly AutoHideState autoHideState = new AutoHideState();
         private readonly DockPropertyTable propertyTable = new DockPropertyTable();
         private readonly DockTab tabContainer = new DockTab();
@@ -100,7 +95,7 @@ namespace App.Docking.Panels
         public bool IsCollapsed { get { return !autoHideState.IsExpanded; } }
 
         public bool HasCaption() { return !string.IsNullOrEmpty(Caption); }
-        public bool IsPinned() { return pinned; }
+        public bool IsPinned() { return false; }
         private PanelBandRenderer GetCaptionRenderer() { return captionRenderer; }
         private PanelBandRenderer GetBodyRenderer() { return bodyRenderer; }
 
@@ -166,7 +161,6 @@ namespace App.Docking.Panels
         public partial class AutoHideStrip
         {
             private readonly List<DockContent> items = new List<DockContent>();
-            private readonly Dictionary<int, bool> itemStates = new Dictionary<int, bool>();
 
             bool IAutoHideStrip.CanDock(ResizeHandle bar) { return OwnsHandle(bar); }
 
@@ -201,7 +195,6 @@ namespace App.Docking.Panels
 
             public void SetItemState(int index, bool state)
             {
-                itemStates[index] = state;
                 Invalidate();
             }
 

@@ -11,8 +11,6 @@ namespace App.Docking.Panels
         private readonly DockZone root = new DockZone();
         private DockContent activeContent;
 
-        public bool AutoHideEnabled = true;
-
         public Control ActivePanel { get; set; }
 
         public DockZone GetRootControl()
@@ -32,7 +30,7 @@ namespace App.Docking.Panels
 
         public bool IsAutoHideEnabled()
         {
-            return AutoHideEnabled;
+            return true;
         }
 
         /// <summary>

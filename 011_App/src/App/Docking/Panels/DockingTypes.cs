@@ -17,8 +17,7 @@ namespace App.Docking.Panels
 
     public enum AutoHideTrigger
     {
-        Mouse,
-        Keyboard
+        Mouse
     }
 
     /// <summary>
@@ -63,12 +62,11 @@ namespace App.Docking.Panels
         }
 
         /// <summary>
-        /// Where the content sits in this tab, to put it back later; null when it is not here.
+        /// The restore info of a content of this tab; null when it is not here.
         /// </summary>
         public CDnmRestore GetRestoreInfo(DockContent c)
         {
-            int index = Contents.IndexOf(c);
-            return index < 0 ? null : new CDnmRestore(this, index);
+            return Contents.Contains(c) ? new CDnmRestore() : null;
         }
     }
 
@@ -77,14 +75,6 @@ namespace App.Docking.Panels
     /// </summary>
     public class CDnmRestore
     {
-        public CDnmRestore(DockTab tab, int index)
-        {
-            Tab = tab;
-            Index = index;
-        }
-
-        public DockTab Tab { get; private set; }
-        public int Index { get; private set; }
     }
 
     /// <summary>
@@ -158,11 +148,9 @@ namespace App.Docking.Panels
     {
         public DockNotification(DockPropertyTable source, DockNotices.Kind kind)
         {
-            Source = source;
             Kind = kind;
         }
 
-        public DockPropertyTable Source { get; private set; }
         public DockNotices.Kind Kind { get; private set; }
     }
 
@@ -190,7 +178,7 @@ namespace App.Docking.Panels
                     DockPropertyKey key = (DockPropertyKey)keys[index];
                     if (key == null)
                     {
-                        key = new DockPropertyKey(index);
+                        key = new DockPropertyKey();
                         keys[index] = key;
                     }
                     return key;
@@ -206,8 +194,6 @@ namespace App.Docking.Panels
     /// </summary>
     public class FloatingWindow : Control
     {
-        private readonly Hashtable properties = new Hashtable();
-
         public FloatingWindow(DockStyle dockEdge)
         {
             Dock = dockEdge;
@@ -225,7 +211,6 @@ namespace App.Docking.Panels
 
         public void SetProperty(DockPropertyKey name, object value)
         {
-            properties[name] = value;
             Invalidate();
         }
     }
@@ -235,22 +220,17 @@ namespace App.Docking.Panels
     /// </summary>
     public class StripRenderer : Control
     {
-        private readonly Hashtable properties = new Hashtable();
-
         public StripRenderer(DockManager manager, AutoHideHost host, DockEdge edge)
         {
-            Manager = manager;
             Dock = DockStyle.Fill;
             MinimumSize = new Size(4, 4);
             OriginalSize = MinimumSize;
         }
 
-        public DockManager Manager { get; private set; }
         public Size OriginalSize { get; private set; }
 
         public void SetPropertyValue(DockPropertyKey name, object value)
         {
-            properties[name] = value;
             Invalidate();
         }
     }
@@ -271,15 +251,15 @@ namespace App.Docking.Panels
     /// </summary>
     public abstract class DockableControl : UserControl
     {
-        public virtual DockContainerBase LayoutInfo { set { } }
+        public abstract DockContainerBase LayoutInfo { set; }
 
-        public virtual void SetAutoHide(bool autoHidden) { }
+        public abstract void SetAutoHide(bool autoHidden);
 
-        public virtual void SetCaptionVisible(bool show) { }
+        public abstract void SetCaptionVisible(bool show);
 
-        public virtual void SetCloseButtonVisible(bool show) { }
+        public abstract void SetCloseButtonVisible(bool show);
 
-        public virtual void SetPinButtonVisible(bool show) { }
+        public abstract void SetPinButtonVisible(bool show);
     }
 
     /// <summary>

@@ -19,25 +19,17 @@ namespace App.Visuals.Palettes
 
 	public enum ArrowDirection
 	{
-		Horizontal,
-		Vertical
+		Horizontal
 	}
 
 	public enum EdgeStyle
 	{
 		Left,
-		Right,
-		Top,
-		Bottom
+		Right
 	}
 
 	public enum EdgeOmission
 	{
-		None,
-		Left,
-		Right,
-		Top,
-		Bottom
 	}
 
 	/// <summary>
@@ -105,7 +97,7 @@ namespace App.Visuals.Palettes
 			public bool Mode6Blend2003Flat;
 		}
 
-		private readonly ThemePalettes palettes = new ThemePalettes();
+		protected readonly ThemePalettes palettes = new ThemePalettes();
 
 		public readonly ColorsChanged OfficeColors = new ColorsChanged();
 		public readonly FormColors Form = new FormColors();
@@ -125,10 +117,6 @@ namespace App.Visuals.Palettes
 			Form.TextColor = palettes.GetTextColor(style);
 			Form.TrackingTextColor = palettes.GetTextColor(style);
 			Form.PressedTextColor = palettes.GetSelectedTextColor(style);
-			TabParentCaptionActive.BaseColor = SystemColors.ActiveCaption;
-			TabParentCaptionActive.LightColor = SystemColors.GradientActiveCaption;
-			TabParentCaptionInactive.BaseColor = SystemColors.InactiveCaption;
-			TabParentCaptionInactive.LightColor = SystemColors.GradientInactiveCaption;
 			TextButtonColor = TextButtonColor2 = palettes.GetTextColor(style);
 			DisabledTextButtonColor = palettes.GetDisabledColor(style);
 			Button1Color1 = Button2Color1 = Button3Color1 = palettes.GetToolbarColor(style);
@@ -157,12 +145,10 @@ namespace App.Visuals.Palettes
 	{
 		public VisualsIDE2005(VisualStyle style) : base(style)
 		{
-			ThemePalettes palettes = new ThemePalettes();
 			_trackBase1 = _trackBase2 = palettes.GetHoverColor(style);
 			_trackLight1 = _trackLight2 = palettes.GetHighlightColor(style);
 			_trackLightLight1 = _trackLightLight2 = palettes.GetFocusColor(style);
 			_trackBorder = palettes.GetBorderColor(style);
-			palettes.Dispose();
 		}
 	}
 

@@ -78,12 +78,6 @@ namespace App.Visuals.Palettes
 
     public class DockPropertyKey
     {
-        public DockPropertyKey(int index)
-        {
-            Index = index;
-        }
-
-        public int Index { get; private set; }
     }
 
     /// <summary>

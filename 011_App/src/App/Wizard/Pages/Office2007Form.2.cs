@@ -36,20 +36,20 @@ namespace App.Wizard.Pages
 	}
 
 	/// <summary>
-	/// A form drawing its own chrome (caption, frame, size grip); the hooks do nothing unless
-	/// overridden.
+	/// A form drawing its own chrome (caption, frame, size grip) through the hooks a derived
+	/// form gives.
 	/// </summary>
-	public class VODM451465 : Form
+	public abstract class VODM451465 : Form
 	{
-		protected virtual bool IsPointInCaption(Point point) { return false; }
-		protected virtual void UpdateNonClientArea() { }
-		protected virtual IntPtr GetHitTestCode(Point point) { return IntPtr.Zero; }
-		protected virtual bool IsPointOnSizeGrip(Point point) { return false; }
-		protected virtual bool IsPointOnCloseButton(Point point) { return false; }
-		protected virtual void DrawNonClientFrame() { }
-		protected virtual void HandleMouseDown(Point point) { }
-		protected virtual void PaintChrome(Graphics graphics, Rectangle bounds) { }
-		protected virtual void ResetChromeState() { }
+		protected abstract bool IsPointInCaption(Point point);
+		protected abstract void UpdateNonClientArea();
+		protected abstract IntPtr GetHitTestCode(Point point);
+		protected abstract bool IsPointOnSizeGrip(Point point);
+		protected abstract bool IsPointOnCloseButton(Point point);
+		protected abstract void DrawNonClientFrame();
+		protected abstract void HandleMouseDown(Point point);
+		protected abstract void PaintChrome(Graphics graphics, Rectangle bounds);
+		protected abstract void ResetChromeState();
 	}
 
 	internal static class drg8c5rIr9FXivDUnar
@@ -59,7 +59,6 @@ namespace App.Wizard.Pages
 		/// </summary>
 		internal struct uYl8fDr6VEATYCmY3lT
 		{
-			public IntPtr Handle;
 		}
 	}
 }

@@ -12,20 +12,8 @@ namespace MISANO.VODM563239.VODM432521
     {
         public static object GetResource(ImageResourceId id, object context)
         {
-            Size size;
-            switch ((int)id)
-            {
-                case (int)ImageResourceId.MinusIcon:
-                case (int)ImageResourceId.PlusIcon:
-                    size = new Size(9, 9);
-                    break;
-                case 394:
-                    size = new Size(13, 13);
-                    break;
-                default:
-                    size = new Size(16, 16);
-                    break;
-            }
+            // The tree's state strip (394) has 13-pixel cells; the plus and minus icons are 9x9.
+            Size size = (int)id == 394 ? new Size(13, 13) : new Size(9, 9);
             using (Bitmap blank = new Bitmap(size.Width, size.Height, PixelFormat.Format32bppArgb))
             using (MemoryStream stream = new MemoryStream())
             {
