@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Selranor.Winform;
 
 namespace App.Controls.Resizing
 {
@@ -133,7 +134,7 @@ namespace App.Controls.Resizing
         /// </summary>
         public virtual Size MeasureSize(NodeTreeView tc, TreeItem n, Graphics g)
         {
-            Size size = Size.Ceiling(g.MeasureString(GetText(tc, n) ?? string.Empty, GetFont(tc, n)));
+            Size size = CommonHelper.GetStrSize(g, GetText(tc, n) ?? string.Empty, GetFont(tc, n));
             return new Size(size.Width + tc.Appearance.InnerItemHeight, Math.Max(size.Height, tc.Appearance.InnerItemHeight));
         }
 

@@ -62,7 +62,7 @@ namespace App.Docking.Panels
             CaptionHeight = captionHeight;
         }
 
-        public Color Color { get; set; }
+        public Color Color { get; private set; }
         public int CaptionHeight { get; private set; }
 
         public void Draw(Graphics g, Rectangle rect)

@@ -31,11 +31,6 @@ namespace App.Visuals.Palettes
             RaiseChanged();
         }
 
-        protected override void OnClearComplete()
-        {
-            RaiseChanged();
-        }
-
         private void RaiseChanged()
         {
             if (Changed != null)
