@@ -66,10 +66,6 @@ namespace App.Controls.Resizing
     /// </summary>
     public class RootGroupNode : GroupNode
     {
-        public RootGroupNode()
-        {
-            root = true;
-        }
     }
 
     /// <summary>
@@ -102,12 +98,6 @@ namespace App.Controls.Resizing
         {
             ((TreeItem)value).Parent = owner;
             ((TreeItem)value).Collection = this;
-        }
-
-        protected override void OnRemoveComplete(int index, object value)
-        {
-            ((TreeItem)value).Parent = null;
-            ((TreeItem)value).Collection = null;
         }
     }
 }
