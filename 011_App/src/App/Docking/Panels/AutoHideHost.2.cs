@@ -111,7 +111,7 @@ namespace App.Docking.Panels
         }
 
         /// <summary>
-        /// Marks the strip item at the index as the one in view.
+        /// Repaints the strip for the item at the index, the one to bring into view.
         /// </summary>
         private void EnsureVisible(int index)
         {

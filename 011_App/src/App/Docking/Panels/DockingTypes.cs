@@ -71,7 +71,7 @@ namespace App.Docking.Panels
     }
 
     /// <summary>
-    /// Where a content was (its tab and place) before it was moved.
+    /// The restore info of a docked content.
     /// </summary>
     public class CDnmRestore
     {
@@ -142,7 +142,7 @@ namespace App.Docking.Panels
     }
 
     /// <summary>
-    /// A request to the manager about a panel (by its property table).
+    /// A request to the manager about a panel: what it asks for.
     /// </summary>
     public class DockNotification
     {
