@@ -31,11 +31,6 @@ namespace App.Visuals.Palettes
             RaiseChanged();
         }
 
-        protected override void OnClearComplete()
-        {
-            RaiseChanged();
-        }
-
         private void RaiseChanged()
         {
             if (Changed != null)
@@ -78,12 +73,6 @@ namespace App.Visuals.Palettes
 
     public class DockPropertyKey
     {
-        public DockPropertyKey(int index)
-        {
-            Index = index;
-        }
-
-        public int Index { get; private set; }
     }
 
     /// <summary>
