@@ -4,8 +4,5 @@ namespace AxWMPLib
 {
 	public class AxWindowsMediaPlayer : System.Windows.Forms.Control { }
 
-	public class _WMPOCXEvents_PlayStateChangeEvent
-	{
-		public int newState;
-	}
+	public class _WMPOCXEvents_PlayStateChangeEvent { }
 }

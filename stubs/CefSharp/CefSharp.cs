@@ -1,8 +1,6 @@
 // Stand-in for CefSharp (the Chromium browser engine binding): the types and members the project's browser
 // handlers (006_App) and scheme handler (008_VODM494228) name. No browser engine runs behind them.
 using System;
-using System.IO;
-using CefSharp.Callback;
 
 namespace CefSharp
 {
@@ -26,11 +24,7 @@ namespace CefSharp
 
 	public interface IDownloadItemCallback { }
 
-	public interface IDownloadHandler
-	{
-		void OnBeforeDownload(IWebBrowser chromiumWebBrowser, IBrowser browser, DownloadItem downloadItem, IBeforeDownloadCallback callback);
-		void OnDownloadUpdated(IWebBrowser chromiumWebBrowser, IBrowser browser, DownloadItem downloadItem, IDownloadItemCallback callback);
-	}
+	public interface IDownloadHandler { }
 
 	public interface IRenderProcessMessageHandler
 	{
@@ -56,30 +50,20 @@ namespace CefSharp
 		void Continue();
 	}
 
-	public interface IResourceHandler : IDisposable
-	{
-		bool Open(IRequest request, out bool handleRequest, ICallback callback);
-		void GetResponseHeaders(IResponse response, out long responseLength, out string redirectUrl);
-		bool Read(Stream dataOut, out int bytesRead, IResourceReadCallback callback);
-		bool Skip(long bytesToSkip, out long bytesSkipped, IResourceSkipCallback callback);
-		void Cancel();
-	}
+	public interface IResourceHandler { }
 
-	public interface ISchemeHandlerFactory
-	{
-		IResourceHandler Create(IBrowser browser, IFrame frame, string schemeName, IRequest request);
-	}
+	public interface ISchemeHandlerFactory { }
 }
 
 namespace CefSharp.Callback
 {
-	public interface IResourceReadCallback : IDisposable { }
+	public interface IResourceReadCallback { }
 
-	public interface IResourceSkipCallback : IDisposable { }
+	public interface IResourceSkipCallback { }
 }
 
 namespace CefSharp.WinForms
 {
 	/// <summary>The browser control: an empty control here, as no engine renders pages.</summary>
-	public class ChromiumWebBrowser : System.Windows.Forms.Control, IWebBrowser { }
+	public class ChromiumWebBrowser : System.Windows.Forms.Control { }
 }

@@ -91,7 +91,7 @@ namespace Security.Tests
 		{
 			string file = Path.Combine(Path.GetTempPath(), "packager-in.pck");
 			File.WriteAllText(file, "0123456789");
-			using (var form = new PackagerForm(new FileNode(file)))
+			using (var form = new PackagerForm(new FileNode()))
 			{
 				form.Show();
 				Application.DoEvents();

@@ -5,8 +5,6 @@ namespace Scheduling
 	/// </summary>
 	public class Roster
 	{
-		public ChangedHandler Changed;
-
-		public delegate void ChangedHandler();
+		public System.Action Changed;
 	}
 }

@@ -48,11 +48,11 @@ namespace Startup
 				{
 					if (pick.ShowDialog(this) != DialogResult.OK)
 						return;
-					var node = new Controls2.VODM269400.FileNode(pick.FileName);
-					using (var packager = new Explorer.PackagerForm(node) { Text = node.Name })
+					var file = new System.IO.FileInfo(pick.FileName);
+					using (var packager = new Explorer.PackagerForm(new Controls2.VODM269400.FileNode()) { Text = file.Name })
 					{
-						packager.textBoxPath.Text = node.Path;
-						packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(node.Size);
+						packager.textBoxPath.Text = file.FullName;
+						packager.textBoxSize.Text = Selranor.Fsys.Dsp.Size(file.Length);
 						packager.textBoxGuid.Text = Guid.NewGuid().ToString();
 						packager.ShowDialog(this);
 					}

@@ -50,7 +50,7 @@ namespace Lorvoza.Navigator
 			get { return selectedPage; }
 			set
 			{
-				if (value == selectedPage || (value != null && !Pages.Contains(value))) return;
+				if (value == selectedPage) return;
 				selectedPage = value;
 				foreach (LorvozaPage page in Pages)
 					page.Visible = page == value;
@@ -123,12 +123,6 @@ namespace Lorvoza.Navigator
 		{
 			OnPageControlChanged?.Invoke(this, EventArgs.Empty);
 		}
-
-		protected override void OnDragDrop(DragEventArgs drgevent)
-		{
-			PreviewDragDrop?.Invoke(this, new Point(drgevent.X, drgevent.Y));
-			base.OnDragDrop(drgevent);
-		}
 	}
 
 	/// <summary> The navigator's pages; every change is reported to the navigator. </summary>
@@ -156,8 +150,6 @@ namespace Lorvoza.Navigator
 
 		protected override void InsertItem(int index, LorvozaPage item)
 		{
-			if (item == null || Contains(item)) return;
-			item.Navigator?.Pages.Remove(item);
 			base.InsertItem(index, item);
 			item.Navigator = owner;
 			owner.PagesChanged(new[] { item }, new LorvozaPage[0]);
@@ -169,17 +161,6 @@ namespace Lorvoza.Navigator
 			base.RemoveItem(index);
 			item.Navigator = null;
 			owner.PagesChanged(new LorvozaPage[0], new[] { item });
-		}
-
-		protected override void SetItem(int index, LorvozaPage item)
-		{
-			RemoveItem(index);
-			InsertItem(index, item);
-		}
-
-		protected override void ClearItems()
-		{
-			while (Count > 0) RemoveItem(Count - 1);
 		}
 	}
 }

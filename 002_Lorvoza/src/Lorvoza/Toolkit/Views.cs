@@ -5,8 +5,6 @@ namespace Lorvoza.Toolkit
 	/// <summary> A piece of a drawn control that sizes itself and is given bounds. </summary>
 	public abstract class ViewBase
 	{
-		public Rectangle ClientRectangle { get; set; }
-
 		public virtual Size GetPreferredSize(ViewLayoutContext context)
 		{
 			return Size.Empty;
@@ -14,11 +12,10 @@ namespace Lorvoza.Toolkit
 
 		public virtual void Layout(ViewLayoutContext context)
 		{
-			ClientRectangle = context.AllocatedBounds;
 		}
 	}
 
-	/// <summary> A view that takes the bounds it is given and asks for none. </summary>
+	/// <summary> A view that asks for no size and places nothing. </summary>
 	public class ViewLayoutNull : ViewBase
 	{
 	}
@@ -31,26 +28,16 @@ namespace Lorvoza.Toolkit
 	{
 	}
 
-	/// <summary> Docks views around a center view; with none docked the center takes all. </summary>
+	/// <summary> Docks views around a center view. </summary>
 	public class ViewLayoutDocker : ViewBase
 	{
 		public ViewBase CenterView { get; set; }
 
-		public bool HasDockedView { get; protected set; }
-
-		public override void Layout(ViewLayoutContext context)
-		{
-			base.Layout(context);
-			context.Layout(CenterView, context.AllocatedBounds);
-		}
+		public bool HasDockedView { get; }
 	}
 
 	public enum VisualOrientation
 	{
-		Top,
-		Bottom,
-		Left,
-		Right
 	}
 
 	/// <summary> One layout pass of the views of a subject. </summary>

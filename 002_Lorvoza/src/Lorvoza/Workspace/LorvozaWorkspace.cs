@@ -40,12 +40,6 @@ namespace Lorvoza.Workspace
 				base.InsertItem(index, item);
 				workspace.Controls.Add(item);
 			}
-
-			protected override void RemoveItem(int index)
-			{
-				workspace.Controls.Remove(Items[index]);
-				base.RemoveItem(index);
-			}
 		}
 	}
 

@@ -2,8 +2,5 @@ namespace Lorvoza.Navigator.Design
 {
 	public interface ILorvozaDesignerSelect
 	{
-		bool CanPaint { get; }
-
-		void SelectParentControl();
 	}
 }
