@@ -2,9 +2,6 @@
 // 006_App's IHTMLDocument2 extends.
 namespace mshtml
 {
-	using System.Runtime.InteropServices;
-
-	[Guid("626FC520-A41E-11CF-A731-00A0C9082637"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IHTMLDocument
 	{
 	}
