@@ -5,7 +5,6 @@ using System.IO.Compression;
 using System.Runtime.CompilerServices;
 using System.Threading;
 
-
 using System.Xml.Serialization;
 using VODM719542 = Archive.DialogButton;
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace MISANO
 {
@@ -6,18 +7,12 @@ namespace MISANO
     public class VODM273183
     {
         /// <summary>Language names by language column; their text is hidden, so every entry is empty.</summary>
-        public static string[] VODM650195 = new string[22];
+        public static string[] VODM650195 = Enumerable.Repeat(string.Empty, 22).ToArray();
 
         /// <summary>The current language, used as the column index 0..21 of the text tables.</summary>
         public int VODM870977;
 
-        public DateTime VODM732585 = DateTime.MinValue;
-
-        static VODM273183()
-        {
-            for (int i = 0; i < VODM650195.Length; i++)
-                VODM650195[i] = string.Empty;
-        }
+        public DateTime VODM732585;
 
         /// <summary>
         /// Picks between two hidden text suffixes in VODM037386; what it tests is not in the first

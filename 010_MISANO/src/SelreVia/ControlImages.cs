@@ -3,13 +3,12 @@ using System.Drawing;
 
 namespace SelreVia
 {
-    /// <summary>The images controls use, by name; a setting may replace an icon by its number.</summary>
+    /// <summary>The images controls use, by name.</summary>
     public class ControlImages
     {
         public static readonly ControlImages Current = new ControlImages();
 
         private readonly Dictionary<string, Image> images = new Dictionary<string, Image>();
-        private readonly Dictionary<int, Image> settingImages = new Dictionary<int, Image>();
 
         public void SetImage(string name, Image image, bool replace)
         {
@@ -17,11 +16,10 @@ namespace SelreVia
                 images[name] = image;
         }
 
-        /// <summary>The image a setting gave icon <paramref name="index"/>, or null.</summary>
+        /// <summary>The image a setting gave icon <paramref name="index"/>: no setting here gives one, so null.</summary>
         public Image GetSettingImage(int index)
         {
-            Image image;
-            return settingImages.TryGetValue(index, out image) ? image : null;
+            return null;
         }
     }
 }

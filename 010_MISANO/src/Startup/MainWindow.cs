@@ -6,7 +6,7 @@ namespace Startup
 	/// <summary>The program's main window: a menu whose items open the top-level windows of the parts.</summary>
 	public class MainWindow : Form
 	{
-		internal readonly MenuStrip Menu = new MenuStrip();
+		internal new readonly MenuStrip Menu = new MenuStrip();
 		internal readonly ToolStripMenuItem WindowsMenu = new ToolStripMenuItem("&Windows");
 
 		public MainWindow()
@@ -71,12 +71,11 @@ namespace Startup
 		}
 
 		/// <summary>Adds a menu item that opens a window made by <paramref name="open"/>.</summary>
-		internal ToolStripMenuItem AddWindow(string text, Func<Form> open)
+		internal void AddWindow(string text, Func<Form> open)
 		{
 			var item = new ToolStripMenuItem(text);
 			item.Click += (s, e) => open().Show(this);
 			WindowsMenu.DropDownItems.Add(item);
-			return item;
 		}
 	}
 }

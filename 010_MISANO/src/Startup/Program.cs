@@ -9,9 +9,6 @@ namespace Startup
 	/// <summary>The program's start: opens the main window.</summary>
 	internal static class Program
 	{
-		/// <summary>The theme component whose renderer draws the program's menus and tool strips.</summary>
-		internal static VODM803915 Theme;
-
 		[STAThread]
 		private static void Main()
 		{
@@ -36,7 +33,7 @@ namespace Startup
 
 			var window = new MainWindow();
 			VODM133380.VODM538910 = window;
-			Theme = new VODM803915 { CustomRender = Renderer.ColorDarkness };
+			new VODM803915 { CustomRender = Renderer.ColorDarkness };
 			return window;
 		}
 	}
