@@ -5,7 +5,6 @@ namespace S0a69bZ1m7fTIRIWOW;
 
 internal static class C0Vj2N9RsFJjtvfawP
 {
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
     internal struct amH9NmjYswJh75kIijB
     {
     }
