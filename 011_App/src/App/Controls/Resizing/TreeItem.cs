@@ -25,11 +25,6 @@ namespace App.Controls.Resizing
             nodes = new NodeCollection(this);
         }
 
-        public TreeItem(string text) : this()
-        {
-            Visual.Text = text;
-        }
-
         public Rectangle Bounds;
         public RectangleF FocusRect;
         public bool SelectedNode;
@@ -64,14 +59,6 @@ namespace App.Controls.Resizing
     public class GroupNode : TreeItem
     {
         public GroupNode InitialExtendedParent;
-
-        public GroupNode()
-        {
-        }
-
-        public GroupNode(string text) : base(text)
-        {
-        }
     }
 
     /// <summary>
@@ -79,10 +66,6 @@ namespace App.Controls.Resizing
     /// </summary>
     public class RootGroupNode : GroupNode
     {
-        public RootGroupNode()
-        {
-            root = true;
-        }
     }
 
     /// <summary>
@@ -106,12 +89,6 @@ namespace App.Controls.Resizing
             get { return (TreeItem)List[index]; }
         }
 
-        public TreeItem Add(TreeItem node)
-        {
-            List.Add(node);
-            return node;
-        }
-
         public int IndexOf(TreeItem node)
         {
             return List.IndexOf(node);
@@ -121,12 +98,6 @@ namespace App.Controls.Resizing
         {
             ((TreeItem)value).Parent = owner;
             ((TreeItem)value).Collection = this;
-        }
-
-        protected override void OnRemoveComplete(int index, object value)
-        {
-            ((TreeItem)value).Parent = null;
-            ((TreeItem)value).Collection = null;
         }
     }
 }
