@@ -9,7 +9,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit.API.Native;
 
 using System.Resources;
-using DevExpress.XtraPrinting.Native;
 
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;

@@ -15,7 +15,6 @@ namespace TORVINIX
 	using DevExpress.XtraSpreadsheet.Commands;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraTab;
-	using DevExpress.Utils.Menu;
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraSpreadsheet; 
 

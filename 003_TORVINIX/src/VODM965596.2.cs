@@ -7,7 +7,6 @@ using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpreadsheet.Commands;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

@@ -1,7 +1,6 @@
 namespace TORVINIX
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
     using DevExpress.XtraEditors;
@@ -14,7 +13,6 @@ namespace TORVINIX
     using DevExpress.XtraRichEdit.UI;
     using DevExpress.XtraSpellChecker;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ViewInfo;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,24 +1,16 @@
 namespace TORVINIX
 {
-    using DevExpress.Utils;
-    using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.Ribbon;
-    using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraRichEdit;
     using DevExpress.XtraRichEdit.Design;
     using DevExpress.XtraRichEdit.Forms.Design;
-    using DevExpress.XtraRichEdit.Localization;
     using DevExpress.XtraRichEdit.UI;
     using DevExpress.XtraSpellChecker;
     using DevExpress.XtraTab;
-    using DevExpress.XtraTab.ViewInfo;
     using System;
     using System.ComponentModel;
-    using System.Drawing;
-    using System.Globalization;
     using System.Windows.Forms;
     using System.Collections.Generic;
 

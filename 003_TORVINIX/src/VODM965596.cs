@@ -6,7 +6,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.Export;
-using DevExpress.XtraRichEdit.Export.Html;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpellChecker.Localization;
 using DevExpress.XtraTab;

@@ -39,7 +39,6 @@ namespace DevExpress.XtraBars
 		public RibbonItemStyles RibbonStyle { get; set; }
 		public int LargeWidth { get; set; }
 		public int SmallWithTextWidth { get; set; }
-		public bool AllowTextClipping { get; set; }
 		public RepositoryItem Edit { get; set; }
 		public object EditValue { get; set; }
 		public int EditWidth { get; set; }
@@ -115,10 +114,10 @@ namespace DevExpress.XtraBars
 		public BarItemLink Add(BarItem item, string keyTip) => Add(item);
 	}
 
-	public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
+	public enum BarItemPaintStyle { Standard }
 
 	[Flags]
-	public enum BarLinkUserDefines { None = 0, KeyTip = 1, PaintStyle = 2, Caption = 4 }
+	public enum BarLinkUserDefines { KeyTip = 1 }
 
 	public class LinkPersistInfo
 	{
@@ -135,7 +134,7 @@ namespace DevExpress.XtraBars
 
 	public class BarItems : List<BarItem> { }
 
-	public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+	public enum BarDockStyle { Standalone }
 
 	public class OptionsBar
 	{

@@ -10,13 +10,12 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-	public enum ButtonPredefines { Glyph, Combo, Ellipsis, Close }
+	public enum ButtonPredefines { Combo }
 
 	public class EditorButton
 	{
 		public EditorButton() { }
-		public EditorButton(ButtonPredefines kind) { Kind = kind; }
-		public ButtonPredefines Kind { get; }
+		public EditorButton(ButtonPredefines kind) { }
 	}
 }
 

@@ -11,7 +11,7 @@ using DevExpress.XtraRichEdit;
 
 namespace DevExpress.XtraPrinting
 {
-	public enum ImageExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+	public enum ImageExportMode { SingleFilePageByPage, DifferentFiles }
 
 	public class ImageExportOptions
 	{
@@ -27,8 +27,7 @@ namespace DevExpress.XtraPrinting
 		const int LinesPerPage = 50;
 		List<List<string>> _pages = new List<List<string>>();
 
-		public PrintableComponentLink(PrintingSystem printingSystem) { PrintingSystem = printingSystem; }
-		public PrintingSystem PrintingSystem { get; }
+		public PrintableComponentLink(PrintingSystem printingSystem) { }
 		public object Component { get; set; }
 
 		/// <summary>Lays the component's text out on pages.</summary>
@@ -74,13 +73,5 @@ namespace DevExpress.XtraPrinting
 			}
 			return bitmap;
 		}
-	}
-}
-
-namespace DevExpress.XtraPrinting.Native
-{
-	public static class PrintingSettings
-	{
-		public static bool UseGdiPlusLineBreakAlgorithm { get; set; }
 	}
 }

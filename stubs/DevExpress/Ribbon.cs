@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-	public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+	public enum RibbonItemStyles { Large = 1, SmallWithoutText = 4 }
 
 	public class RibbonPageGroup : Component
 	{
@@ -24,8 +24,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
 	}
 
-	public enum ReduceOperationBehavior { Single, UntilAvailable }
-	public enum ReduceOperationType { LargeButtons, SmallButtonsWithText, ButtonGroups, Gallery, CollapseGroup }
+	public enum ReduceOperationBehavior { UntilAvailable }
+	public enum ReduceOperationType { Gallery }
 
 	public class ReduceOperation
 	{

@@ -16,9 +16,9 @@ using DevExpress.XtraRichEdit.Services;
 
 namespace DevExpress.XtraRichEdit
 {
-	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, Doc, ePub }
+	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
 
-	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum DocumentCapability { Default, Disabled, Enabled }
 
 	public static class RichEditControlCompatibility
 	{
@@ -62,12 +62,7 @@ namespace DevExpress.XtraRichEdit
 	public class PopupMenuShowingEventArgs : EventArgs { }
 	public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-	public class HyperlinkClickEventArgs : EventArgs
-	{
-		public HyperlinkClickEventArgs(Hyperlink hyperlink) { Hyperlink = hyperlink; }
-		public Hyperlink Hyperlink { get; }
-		public bool Handled { get; set; }
-	}
+	public class HyperlinkClickEventArgs : EventArgs { }
 	public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
 	public class TableStyleFormShowingEventArgs : EventArgs { }
@@ -291,7 +286,6 @@ namespace DevExpress.XtraRichEdit
 	public class RichEditDocumentServer : Component
 	{
 		internal readonly RichEditControl Editor = new RichEditControl();
-		public Document Document => Editor.Document;
 		public void LoadDocument(string fileName) => Editor.LoadDocument(fileName);
 		protected override void Dispose(bool disposing)
 		{
@@ -304,7 +298,7 @@ namespace DevExpress.XtraRichEdit
 
 namespace DevExpress.XtraRichEdit.Export
 {
-	public enum CssPropertiesExportType { Style, Link, Inline }
+	public enum CssPropertiesExportType { Inline }
 
 	public class DocumentExporterOptions { }
 
@@ -320,11 +314,6 @@ namespace DevExpress.XtraRichEdit.Export
 	}
 
 	public delegate void BeforeExportEventHandler(object sender, BeforeExportEventArgs e);
-}
-
-namespace DevExpress.XtraRichEdit.Export.Html
-{
-	public enum ExportRootTag { Html, Body }
 }
 
 namespace DevExpress.XtraRichEdit.Commands

@@ -12,11 +12,11 @@ using DevExpress.XtraRichEdit;
 namespace DevExpress.XtraRichEdit.API.Native
 {
 	[Flags]
-	public enum SearchOptions { None = 0, CaseSensitive = 1, WholeWord = 2 }
+	public enum SearchOptions { None = 0, CaseSensitive = 1 }
 
-	public enum InsertOptions { KeepSourceFormatting, MatchDestinationFormatting, KeepTextOnly }
+	public enum InsertOptions { KeepSourceFormatting }
 
-	public class DocumentPosition : IComparable<DocumentPosition>
+	public class DocumentPosition
 	{
 		internal readonly SubDocument Owner;
 		readonly int _offset;
@@ -24,7 +24,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 		public int ToInt() => _offset;
 		public SubDocument BeginUpdateDocument() => Owner;
 		public void EndUpdateDocument(SubDocument document) { }
-		public int CompareTo(DocumentPosition other) => _offset.CompareTo(other._offset);
 		public static bool operator <(DocumentPosition a, DocumentPosition b) => a.ToInt() < b.ToInt();
 		public static bool operator >(DocumentPosition a, DocumentPosition b) => a.ToInt() > b.ToInt();
 		public static bool operator <=(DocumentPosition a, DocumentPosition b) => a.ToInt() <= b.ToInt();

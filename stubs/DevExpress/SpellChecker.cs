@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraSpellChecker
 {
-	public enum SpellCheckMode { OnDemand, AsYouType }
+	public enum SpellCheckMode { AsYouType }
 
 	public class SpellCheckerDictionaryBase
 	{

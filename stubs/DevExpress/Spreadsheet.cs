@@ -50,7 +50,7 @@ namespace DevExpress.Spreadsheet
 
 namespace DevExpress.XtraSpreadsheet
 {
-	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum DocumentCapability { Default, Disabled, Enabled }
 
 	public interface ISpreadsheetControl { }
 
@@ -345,9 +345,4 @@ namespace DevExpress.XtraSpreadsheet.Services
 			}
 		}
 	}
-}
-
-namespace DevExpress.XtraSpreadsheet.Design
-{
-	public class SpreadsheetCommandBarController : SpreadsheetBarController { }
 }

@@ -16,8 +16,7 @@ namespace DevExpress.XtraTab
 
 	public class TabPageChangedEventArgs : EventArgs
 	{
-		public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-		public XtraTabPage PrevPage { get; }
+		public TabPageChangedEventArgs(XtraTabPage page) { Page = page; }
 		public XtraTabPage Page { get; }
 	}
 
@@ -52,7 +51,6 @@ namespace DevExpress.XtraTab
 				_owner.SelectedIndex = _pages.Count - 2;
 			_pages.RemoveAt(index);
 		}
-		public int IndexOf(XtraTabPage page) => _pages.IndexOf(page);
 		public IEnumerator<XtraTabPage> GetEnumerator() => _pages.Cast<XtraTabPage>().ToList().GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 	}
@@ -91,21 +89,11 @@ namespace DevExpress.XtraTab
 			var page = SelectedTabPage;
 			if (page == _shown)
 				return;
-			var previous = _shown;
 			_shown = page;
-			SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, page));
+			SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(page));
 		}
 
 		public void BeginInit() { }
 		public void EndInit() { }
-	}
-}
-
-namespace DevExpress.XtraTab.ViewInfo
-{
-	public class ClosePageButtonEventArgs : EventArgs
-	{
-		public ClosePageButtonEventArgs(XtraTabPage page) { Page = page; }
-		public XtraTabPage Page { get; }
 	}
 }

@@ -22,8 +22,7 @@ namespace DevExpress.XtraTreeList.Nodes
 {
 	public class TreeListNode : TreeNode
 	{
-		internal TreeListNode(object[] values) : base(values.Length > 0 ? Convert.ToString(values[0]) : "") { Values = values; }
-		public object[] Values { get; }
+		internal TreeListNode(object[] values) : base(values.Length > 0 ? Convert.ToString(values[0]) : "") { }
 		public TreeListNode ParentNode => Parent as TreeListNode;
 	}
 }
@@ -32,8 +31,7 @@ namespace DevExpress.XtraTreeList
 {
 	public class FocusedNodeChangedEventArgs : EventArgs
 	{
-		public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-		public TreeListNode OldNode { get; }
+		public FocusedNodeChangedEventArgs(TreeListNode node) { Node = node; }
 		public TreeListNode Node { get; }
 	}
 
@@ -43,8 +41,6 @@ namespace DevExpress.XtraTreeList
 
 	public class TreeList : TreeView, ISupportInitialize
 	{
-		TreeListNode _focused;
-
 		public TreeList() { HideSelection = false; }
 
 		public List<TreeListColumn> Columns { get; } = new List<TreeListColumn>();
@@ -69,9 +65,7 @@ namespace DevExpress.XtraTreeList
 		protected override void OnAfterSelect(TreeViewEventArgs e)
 		{
 			base.OnAfterSelect(e);
-			var old = _focused;
-			_focused = e.Node as TreeListNode;
-			FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, _focused));
+			FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(e.Node as TreeListNode));
 			SelectionChanged?.Invoke(this, EventArgs.Empty);
 		}
 

@@ -5,9 +5,9 @@ using System.Collections.Generic;
 
 namespace DevExpress.Utils
 {
-	public enum DefaultBoolean { True, False, Default }
+	public enum DefaultBoolean { True, False }
 
-	public enum CheckBoxVisibility { None, BeforeText, AfterText }
+	public enum CheckBoxVisibility { BeforeText }
 
 	public class BaseToolTipItem
 	{
@@ -26,25 +26,16 @@ namespace DevExpress.Utils
 
 }
 
-namespace DevExpress.Utils.Menu
-{
-	public interface IDXMenuManager { }
-}
-
 namespace DevExpress.Utils.Commands
 {
 	public interface ICommandUIState
 	{
 		bool Enabled { get; set; }
-		bool Visible { get; set; }
-		bool Checked { get; set; }
 	}
 
 	public class DefaultCommandUIState : ICommandUIState
 	{
 		public bool Enabled { get; set; } = true;
-		public bool Visible { get; set; } = true;
-		public bool Checked { get; set; }
 	}
 }
 
@@ -62,7 +53,7 @@ namespace DevExpress.Utils.Localization
 
 namespace DevExpress.LookAndFeel
 {
-	public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+	public enum LookAndFeelStyle { Skin }
 
 	public class UserLookAndFeel
 	{
@@ -79,10 +70,5 @@ namespace DevExpress.Skins
 	{
 		public static DpiProvider Default { get; } = new DpiProvider();
 		public float DpiScaleFactor { get; } = 1f;
-	}
-
-	public static class SkinManager
-	{
-		public static void EnableFormSkins() { }
 	}
 }
