@@ -87,7 +87,7 @@ namespace DevExpress.XtraEditors
 	public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
 	/// <summary>Two panels with a splitter; hiding one collapses it.</summary>
-	public class SplitContainerControl : SplitContainer, ISupportInitialize
+	public class SplitContainerControl : SplitContainer
 	{
 		public int SplitterPosition { get => SplitterDistance; set => SplitterDistance = value; }
 
@@ -100,8 +100,5 @@ namespace DevExpress.XtraEditors
 				Panel2Collapsed = value == SplitPanelVisibility.Panel1;
 			}
 		}
-
-		public void BeginInit() { }
-		public void EndInit() { }
 	}
 }
