@@ -24,10 +24,5 @@ namespace TORVINIX.Properties
         {
             return string.Empty;
         }
-
-        public override string GetString(string name, CultureInfo culture)
-        {
-            return string.Empty;
-        }
     }
 }
