@@ -131,9 +131,7 @@ namespace DevExpress.XtraRichEdit
 		/// <summary>A PDF of the text: Helvetica 11 pt on A4 pages, 60 lines a page.</summary>
 		public static void WritePdf(string path, IEnumerable<string> lines)
 		{
-			var pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / 60, x => x.l).Select(g => g.ToList()).ToList();
-			if (pages.Count == 0)
-				pages.Add(new List<string>());
+			var pages = Pages(lines, 60);
 			var objects = new List<string> { "<< /Type /Catalog /Pages 2 0 R >>", null, "<< /Type /Font /Subtype /Type1 /BaseFont /Helvetica /Encoding /WinAnsiEncoding >>" };
 			var kids = new List<int>();
 			foreach (var page in pages)
@@ -160,6 +158,15 @@ namespace DevExpress.XtraRichEdit
 				pdf.Append(o.ToString("D10")).Append(" 00000 n \n");
 			pdf.Append("trailer\n<< /Size ").Append(objects.Count + 1).Append(" /Root 1 0 R >>\nstartxref\n").Append(xref).Append("\n%%EOF\n");
 			File.WriteAllBytes(path, Encoding.GetEncoding(28591).GetBytes(pdf.ToString()));
+		}
+
+		/// <summary>The lines cut into pages of <paramref name="linesPerPage"/>; no lines make one empty page.</summary>
+		internal static List<List<string>> Pages(IEnumerable<string> lines, int linesPerPage)
+		{
+			var pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / linesPerPage, x => x.l).Select(g => g.ToList()).ToList();
+			if (pages.Count == 0)
+				pages.Add(new List<string>());
+			return pages;
 		}
 
 		static string PdfString(string line)

@@ -33,10 +33,8 @@ namespace DevExpress.XtraPrinting
 		/// <summary>Lays the component's text out on pages.</summary>
 		public void CreateDocument(bool buildPagesInBackground)
 		{
-			var lines = (Component as RichEditDocumentServer)?.Editor.Paragraphs().Select(p => p.Text).ToList() ?? new List<string>();
-			_pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / LinesPerPage, x => x.l).Select(g => g.ToList()).ToList();
-			if (_pages.Count == 0)
-				_pages.Add(new List<string>());
+			var lines = (Component as RichEditDocumentServer)?.Editor.Paragraphs().Select(p => p.Text) ?? Enumerable.Empty<string>();
+			_pages = DocumentFiles.Pages(lines, LinesPerPage);
 		}
 
 		public void ExportToImage(string filePath, ImageExportOptions options)

@@ -40,7 +40,6 @@ namespace DevExpress.XtraBars.Ribbon
 	{
 		public string Name { get; set; }
 		public string Text { get; set; }
-		public bool Visible { get; set; } = true;
 		public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
 		public List<ReduceOperation> ReduceOperations { get; } = new List<ReduceOperation>();
 	}
@@ -57,7 +56,6 @@ namespace DevExpress.XtraBars.Ribbon
 	{
 		public string Name { get; set; }
 		public string Text { get; set; }
-		public bool Visible { get; set; }
 		public Control Control { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
@@ -109,7 +107,7 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 			base.OnCreateControl();
 			base.Items.Clear();
-			var onPages = Pages.Where(p => p.Visible).SelectMany(p => p.Groups).Where(g => g.Visible).SelectMany(g => g.ItemLinks).Select(l => l.Item).ToList();
+			var onPages = Pages.SelectMany(p => p.Groups).Where(g => g.Visible).SelectMany(g => g.ItemLinks).Select(l => l.Item).ToList();
 			var shown = new HashSet<BarItem>();
 			foreach (var item in Items.Except(onPages).Concat(onPages))
 				AddButton(item, shown);

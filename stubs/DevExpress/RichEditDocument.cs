@@ -24,10 +24,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 		public int ToInt() => _offset;
 		public SubDocument BeginUpdateDocument() => Owner;
 		public void EndUpdateDocument(SubDocument document) { }
-		public static bool operator <(DocumentPosition a, DocumentPosition b) => a.ToInt() < b.ToInt();
-		public static bool operator >(DocumentPosition a, DocumentPosition b) => a.ToInt() > b.ToInt();
-		public static bool operator <=(DocumentPosition a, DocumentPosition b) => a.ToInt() <= b.ToInt();
-		public static bool operator >=(DocumentPosition a, DocumentPosition b) => a.ToInt() >= b.ToInt();
 		public override string ToString() => _offset.ToString();
 	}
 
@@ -110,7 +106,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 			}
 		}
 
-		public int Count => Items().Count;
 		public Paragraph this[int index] => Items()[index];
 		public Paragraph Append()
 		{
