@@ -13,11 +13,7 @@ namespace DevExpress.XtraBars
 {
 	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-	public class ItemClickEventArgs : EventArgs
-	{
-		public ItemClickEventArgs(BarItem item) { Item = item; }
-		public BarItem Item { get; }
-	}
+	public class ItemClickEventArgs : EventArgs { }
 
 	public class BarItemImageOptions
 	{
@@ -61,7 +57,7 @@ namespace DevExpress.XtraBars
 				OnClick();
 		}
 
-		protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+		protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs());
 	}
 
 	public class BarButtonItem : BarItem { }
@@ -76,7 +72,7 @@ namespace DevExpress.XtraBars
 		public bool Checked
 		{
 			get => _checked;
-			set { if (_checked == value) return; _checked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this)); }
+			set { if (_checked == value) return; _checked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs()); }
 		}
 		public bool BindableChecked { get => Checked; set => Checked = value; }
 		public event ItemClickEventHandler CheckedChanged;
@@ -121,13 +117,9 @@ namespace DevExpress.XtraBars
 
 	public class LinkPersistInfo
 	{
-		public LinkPersistInfo(BarItem item) { Item = item; }
-		public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; }
-		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle, string keyTip, string dropDownKeyTip)
-		{
-			Item = item;
-		}
-		public BarItem Item { get; }
+		public LinkPersistInfo(BarItem item) { }
+		public LinkPersistInfo(BarItem item, bool beginGroup) { }
+		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle, string keyTip, string dropDownKeyTip) { }
 	}
 
 	public class LinkPersistInfoCollection : List<LinkPersistInfo> { }
@@ -159,7 +151,6 @@ namespace DevExpress.XtraBars
 
 	public class BarManager : Component, ISupportInitialize
 	{
-		public BarManager() { }
 		public BarManager(IContainer container) { container?.Add(this); }
 		public List<Bar> Bars { get; } = new List<Bar>();
 		public List<Control> DockControls { get; } = new List<Control>();

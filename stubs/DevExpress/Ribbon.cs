@@ -55,7 +55,6 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonPageCategory : Component
 	{
 		public string Name { get; set; }
-		public string Text { get; set; }
 		public Control Control { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public List<RibbonPage> Pages { get; } = new List<RibbonPage>();

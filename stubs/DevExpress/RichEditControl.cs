@@ -148,8 +148,6 @@ namespace DevExpress.XtraRichEdit
 			_styles[index] = name;
 		}
 
-		public void CreateNewDocument() => CreateNewDocument(true);
-
 		public bool CreateNewDocument(bool raiseEvents)
 		{
 			_styles.Clear();

@@ -31,7 +31,6 @@ namespace DevExpress.XtraRichEdit.UI
 	public class RichEditBarController : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
 	{
 		DevExpress.XtraRichEdit.RichEditControl _control;
-		public RichEditBarController() { }
 		public RichEditBarController(System.ComponentModel.IContainer container) { container?.Add(this); }
 		public BarItems BarItems { get; } = new BarItems();
 		public DevExpress.XtraRichEdit.RichEditControl Control

@@ -32,7 +32,6 @@ namespace DevExpress.XtraSpellChecker
 
 	public class SpellChecker : Component
 	{
-		public SpellChecker() { }
 		public SpellChecker(IContainer container) { container?.Add(this); }
 		public CheckAsYouTypeOptions CheckAsYouTypeOptions { get; } = new CheckAsYouTypeOptions();
 		public CultureInfo Culture { get; set; }

@@ -241,10 +241,8 @@ namespace DevExpress.XtraSpreadsheet
 
 	public class SpreadsheetBarController : Component, ISupportInitialize
 	{
-		public SpreadsheetBarController() { }
 		public SpreadsheetBarController(IContainer container) { container?.Add(this); }
 		public SpreadsheetControl SpreadsheetControl { get; set; }
-		public DevExpress.XtraBars.BarItems BarItems { get; } = new DevExpress.XtraBars.BarItems();
 		public void BeginInit() { }
 		public void EndInit() { }
 	}

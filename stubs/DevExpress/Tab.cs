@@ -35,7 +35,6 @@ namespace DevExpress.XtraTab
 			_pages.Add(page);
 			return page;
 		}
-		public void Add(XtraTabPage page) => _pages.Add(page);
 		public void AddRange(XtraTabPage[] pages) => _pages.AddRange(pages);
 		public void Remove(XtraTabPage page)
 		{
