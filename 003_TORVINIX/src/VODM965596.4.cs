@@ -34,9 +34,8 @@ namespace TORVINIX
             // one is constructed with it. Disposing the container disposes all three, so they must
             // not be disposed again on their own.
             this.components = new Container();
-            // Supplies the images and texts stored in this control's resource file. The keys
-            // passed to GetObject and GetString must match the names in that file. If a key is
-            // missing, GetObject returns null and that group simply has no image.
+            // Supplies the images and texts of this control's resource file. The repository holds
+            // no such file, so every image is a blank placeholder and every text is empty.
             ComponentResourceManager resources = new TORVINIX.Properties.BlankResourceManager();
             // This gallery group has no items here. The style gallery appears to fill it from the
             // editor's document styles when it runs.
@@ -847,7 +846,7 @@ namespace TORVINIX
             this.ribbonControl.Size = new Size(1242, 150);
             this.ribbonControl.Toolbar.ShowCustomizeItem = false;
             // Replaces the ribbon's right-click customization menu. What ends up in that menu
-            // depends on RibbonControl_ShowCustomizationMenu.
+            // depends on VODM891713_CustomizationMenuShowing.
             this.ribbonControl.ShowCustomizationMenu += new RibbonCustomizationMenuEventHandler(this.VODM891713_CustomizationMenuShowing);
             // 
             // undoItem1
@@ -2322,7 +2321,7 @@ namespace TORVINIX
             toolTipTitleItem1.Text = "Show/Hide";
             superToolTip1.Items.Add(toolTipTitleItem1);
             this.SP.SuperTip = superToolTip1;
-            // Only the checked state matters here. ShowMarks_CheckedChanged runs each time the
+            // Only the checked state matters here. VODM126243_ItemClick runs each time the
             // state flips, in either direction.
             this.SP.CheckedChanged += new ItemClickEventHandler(this.VODM126243_ItemClick);
             // 
