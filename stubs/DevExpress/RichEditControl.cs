@@ -318,22 +318,13 @@ namespace DevExpress.XtraRichEdit.Commands
 {
 	public enum RichEditCommandId { None, FileNew, FileOpen, FileSave, FileSaveAs }
 
-	public abstract class RichEditCommand
+	public abstract class RichEditCommand : Command
 	{
 		protected RichEditCommand(IRichEditControl control) { Control = control; }
 		public IRichEditControl Control { get; }
 		protected RichEditControl Editor => Control as RichEditControl;
-
-		public void Execute()
-		{
-			var state = new DefaultCommandUIState();
-			UpdateUIStateCore(state);
-			if (state.Enabled)
-				ExecuteCore();
-		}
-
+		internal override void Run(ICommandUIState state) => ExecuteCore();
 		protected abstract void ExecuteCore();
-		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 
 	public class CreateEmptyDocumentCommand : RichEditCommand

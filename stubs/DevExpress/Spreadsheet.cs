@@ -271,22 +271,11 @@ namespace DevExpress.XtraSpreadsheet.Commands
 {
 	public enum SpreadsheetCommandId { None, FileNew, FileOpen, FileSave, FileSaveAs }
 
-	public abstract class SpreadsheetCommand
+	public abstract class SpreadsheetCommand : Command
 	{
 		protected SpreadsheetCommand(ISpreadsheetControl control) { Control = control; }
 		public ISpreadsheetControl Control { get; }
 		protected SpreadsheetControl Sheet => Control as SpreadsheetControl;
-
-		public void Execute()
-		{
-			var state = new DefaultCommandUIState();
-			UpdateUIStateCore(state);
-			if (state.Enabled)
-				Run(state);
-		}
-
-		internal abstract void Run(ICommandUIState state);
-		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 
 	public class CreateEmptyDocumentCommand : SpreadsheetCommand

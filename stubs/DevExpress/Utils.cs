@@ -1,4 +1,4 @@
-// Stands in for DevExpress.Utils (tool tips, DefaultBoolean), DevExpress.Utils.Commands (ICommandUIState),
+// Stands in for DevExpress.Utils (tool tips, DefaultBoolean), DevExpress.Utils.Commands (command base and UI state),
 // DevExpress.Utils.Localization (XtraLocalizer) and DevExpress.LookAndFeel / DevExpress.Skins (skin name holder).
 using System;
 using System.Collections.Generic;
@@ -36,6 +36,21 @@ namespace DevExpress.Utils.Commands
 	public class DefaultCommandUIState : ICommandUIState
 	{
 		public bool Enabled { get; set; } = true;
+	}
+
+	/// <summary>Base of the editors' commands: a command runs only when its UI state is enabled.</summary>
+	public abstract class Command
+	{
+		public void Execute()
+		{
+			var state = new DefaultCommandUIState();
+			UpdateUIStateCore(state);
+			if (state.Enabled)
+				Run(state);
+		}
+
+		internal abstract void Run(ICommandUIState state);
+		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 }
 
