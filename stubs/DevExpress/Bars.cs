@@ -13,11 +13,7 @@ namespace DevExpress.XtraBars
 {
 	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-	public class ItemClickEventArgs : EventArgs
-	{
-		public ItemClickEventArgs(BarItem item) { Item = item; }
-		public BarItem Item { get; }
-	}
+	public class ItemClickEventArgs : EventArgs { }
 
 	public class BarItemImageOptions
 	{
@@ -39,7 +35,6 @@ namespace DevExpress.XtraBars
 		public RibbonItemStyles RibbonStyle { get; set; }
 		public int LargeWidth { get; set; }
 		public int SmallWithTextWidth { get; set; }
-		public bool AllowTextClipping { get; set; }
 		public RepositoryItem Edit { get; set; }
 		public object EditValue { get; set; }
 		public int EditWidth { get; set; }
@@ -62,7 +57,7 @@ namespace DevExpress.XtraBars
 				OnClick();
 		}
 
-		protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+		protected virtual void OnClick() => ItemClick?.Invoke(this, new ItemClickEventArgs());
 	}
 
 	public class BarButtonItem : BarItem { }
@@ -77,7 +72,7 @@ namespace DevExpress.XtraBars
 		public bool Checked
 		{
 			get => _checked;
-			set { if (_checked == value) return; _checked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this)); }
+			set { if (_checked == value) return; _checked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs()); }
 		}
 		public bool BindableChecked { get => Checked; set => Checked = value; }
 		public event ItemClickEventHandler CheckedChanged;
@@ -115,27 +110,23 @@ namespace DevExpress.XtraBars
 		public BarItemLink Add(BarItem item, string keyTip) => Add(item);
 	}
 
-	public enum BarItemPaintStyle { Standard, Caption, CaptionGlyph, CaptionInMenu }
+	public enum BarItemPaintStyle { Standard }
 
 	[Flags]
-	public enum BarLinkUserDefines { None = 0, KeyTip = 1, PaintStyle = 2, Caption = 4 }
+	public enum BarLinkUserDefines { KeyTip = 1 }
 
 	public class LinkPersistInfo
 	{
-		public LinkPersistInfo(BarItem item) { Item = item; }
-		public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; }
-		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle, string keyTip, string dropDownKeyTip)
-		{
-			Item = item;
-		}
-		public BarItem Item { get; }
+		public LinkPersistInfo(BarItem item) { }
+		public LinkPersistInfo(BarItem item, bool beginGroup) { }
+		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle, string keyTip, string dropDownKeyTip) { }
 	}
 
 	public class LinkPersistInfoCollection : List<LinkPersistInfo> { }
 
 	public class BarItems : List<BarItem> { }
 
-	public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+	public enum BarDockStyle { Standalone }
 
 	public class OptionsBar
 	{
@@ -160,7 +151,6 @@ namespace DevExpress.XtraBars
 
 	public class BarManager : Component, ISupportInitialize
 	{
-		public BarManager() { }
 		public BarManager(IContainer container) { container?.Add(this); }
 		public List<Bar> Bars { get; } = new List<Bar>();
 		public List<Control> DockControls { get; } = new List<Control>();

@@ -11,7 +11,7 @@ using DevExpress.XtraRichEdit;
 
 namespace DevExpress.XtraPrinting
 {
-	public enum ImageExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+	public enum ImageExportMode { SingleFilePageByPage, DifferentFiles }
 
 	public class ImageExportOptions
 	{
@@ -27,17 +27,14 @@ namespace DevExpress.XtraPrinting
 		const int LinesPerPage = 50;
 		List<List<string>> _pages = new List<List<string>>();
 
-		public PrintableComponentLink(PrintingSystem printingSystem) { PrintingSystem = printingSystem; }
-		public PrintingSystem PrintingSystem { get; }
+		public PrintableComponentLink(PrintingSystem printingSystem) { }
 		public object Component { get; set; }
 
 		/// <summary>Lays the component's text out on pages.</summary>
 		public void CreateDocument(bool buildPagesInBackground)
 		{
-			var lines = (Component as RichEditDocumentServer)?.Editor.Paragraphs().Select(p => p.Text).ToList() ?? new List<string>();
-			_pages = lines.Select((l, i) => new { l, i }).GroupBy(x => x.i / LinesPerPage, x => x.l).Select(g => g.ToList()).ToList();
-			if (_pages.Count == 0)
-				_pages.Add(new List<string>());
+			var lines = (Component as RichEditDocumentServer)?.Editor.Paragraphs().Select(p => p.Text) ?? Enumerable.Empty<string>();
+			_pages = DocumentFiles.Pages(lines, LinesPerPage);
 		}
 
 		public void ExportToImage(string filePath, ImageExportOptions options)
@@ -74,13 +71,5 @@ namespace DevExpress.XtraPrinting
 			}
 			return bitmap;
 		}
-	}
-}
-
-namespace DevExpress.XtraPrinting.Native
-{
-	public static class PrintingSettings
-	{
-		public static bool UseGdiPlusLineBreakAlgorithm { get; set; }
 	}
 }

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-	public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+	public enum RibbonItemStyles { Large = 1, SmallWithoutText = 4 }
 
 	public class RibbonPageGroup : Component
 	{
@@ -24,8 +24,8 @@ namespace DevExpress.XtraBars.Ribbon
 		public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
 	}
 
-	public enum ReduceOperationBehavior { Single, UntilAvailable }
-	public enum ReduceOperationType { LargeButtons, SmallButtonsWithText, ButtonGroups, Gallery, CollapseGroup }
+	public enum ReduceOperationBehavior { UntilAvailable }
+	public enum ReduceOperationType { Gallery }
 
 	public class ReduceOperation
 	{
@@ -40,7 +40,6 @@ namespace DevExpress.XtraBars.Ribbon
 	{
 		public string Name { get; set; }
 		public string Text { get; set; }
-		public bool Visible { get; set; } = true;
 		public List<RibbonPageGroup> Groups { get; } = new List<RibbonPageGroup>();
 		public List<ReduceOperation> ReduceOperations { get; } = new List<ReduceOperation>();
 	}
@@ -56,8 +55,6 @@ namespace DevExpress.XtraBars.Ribbon
 	public class RibbonPageCategory : Component
 	{
 		public string Name { get; set; }
-		public string Text { get; set; }
-		public bool Visible { get; set; }
 		public Control Control { get; set; }
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public List<RibbonPage> Pages { get; } = new List<RibbonPage>();
@@ -109,7 +106,7 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 			base.OnCreateControl();
 			base.Items.Clear();
-			var onPages = Pages.Where(p => p.Visible).SelectMany(p => p.Groups).Where(g => g.Visible).SelectMany(g => g.ItemLinks).Select(l => l.Item).ToList();
+			var onPages = Pages.SelectMany(p => p.Groups).Where(g => g.Visible).SelectMany(g => g.ItemLinks).Select(l => l.Item).ToList();
 			var shown = new HashSet<BarItem>();
 			foreach (var item in Items.Except(onPages).Concat(onPages))
 				AddButton(item, shown);

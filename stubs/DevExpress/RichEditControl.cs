@@ -16,9 +16,9 @@ using DevExpress.XtraRichEdit.Services;
 
 namespace DevExpress.XtraRichEdit
 {
-	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml, Mht, WordML, OpenDocument, Doc, ePub }
+	public enum DocumentFormat { Undefined, PlainText, Rtf, Html, OpenXml }
 
-	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum DocumentCapability { Default, Disabled, Enabled }
 
 	public static class RichEditControlCompatibility
 	{
@@ -62,12 +62,7 @@ namespace DevExpress.XtraRichEdit
 	public class PopupMenuShowingEventArgs : EventArgs { }
 	public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-	public class HyperlinkClickEventArgs : EventArgs
-	{
-		public HyperlinkClickEventArgs(Hyperlink hyperlink) { Hyperlink = hyperlink; }
-		public Hyperlink Hyperlink { get; }
-		public bool Handled { get; set; }
-	}
+	public class HyperlinkClickEventArgs : EventArgs { }
 	public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
 	public class TableStyleFormShowingEventArgs : EventArgs { }
@@ -152,8 +147,6 @@ namespace DevExpress.XtraRichEdit
 				_styles.Add(null);
 			_styles[index] = name;
 		}
-
-		public void CreateNewDocument() => CreateNewDocument(true);
 
 		public bool CreateNewDocument(bool raiseEvents)
 		{
@@ -291,7 +284,6 @@ namespace DevExpress.XtraRichEdit
 	public class RichEditDocumentServer : Component
 	{
 		internal readonly RichEditControl Editor = new RichEditControl();
-		public Document Document => Editor.Document;
 		public void LoadDocument(string fileName) => Editor.LoadDocument(fileName);
 		protected override void Dispose(bool disposing)
 		{
@@ -304,7 +296,7 @@ namespace DevExpress.XtraRichEdit
 
 namespace DevExpress.XtraRichEdit.Export
 {
-	public enum CssPropertiesExportType { Style, Link, Inline }
+	public enum CssPropertiesExportType { Inline }
 
 	public class DocumentExporterOptions { }
 
@@ -322,31 +314,17 @@ namespace DevExpress.XtraRichEdit.Export
 	public delegate void BeforeExportEventHandler(object sender, BeforeExportEventArgs e);
 }
 
-namespace DevExpress.XtraRichEdit.Export.Html
-{
-	public enum ExportRootTag { Html, Body }
-}
-
 namespace DevExpress.XtraRichEdit.Commands
 {
 	public enum RichEditCommandId { None, FileNew, FileOpen, FileSave, FileSaveAs }
 
-	public abstract class RichEditCommand
+	public abstract class RichEditCommand : Command
 	{
 		protected RichEditCommand(IRichEditControl control) { Control = control; }
 		public IRichEditControl Control { get; }
 		protected RichEditControl Editor => Control as RichEditControl;
-
-		public void Execute()
-		{
-			var state = new DefaultCommandUIState();
-			UpdateUIStateCore(state);
-			if (state.Enabled)
-				ExecuteCore();
-		}
-
+		internal override void Run(ICommandUIState state) => ExecuteCore();
 		protected abstract void ExecuteCore();
-		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 
 	public class CreateEmptyDocumentCommand : RichEditCommand

@@ -50,7 +50,7 @@ namespace DevExpress.Spreadsheet
 
 namespace DevExpress.XtraSpreadsheet
 {
-	public enum DocumentCapability { Default, Disabled, Enabled, Hidden }
+	public enum DocumentCapability { Default, Disabled, Enabled }
 
 	public interface ISpreadsheetControl { }
 
@@ -241,10 +241,8 @@ namespace DevExpress.XtraSpreadsheet
 
 	public class SpreadsheetBarController : Component, ISupportInitialize
 	{
-		public SpreadsheetBarController() { }
 		public SpreadsheetBarController(IContainer container) { container?.Add(this); }
 		public SpreadsheetControl SpreadsheetControl { get; set; }
-		public DevExpress.XtraBars.BarItems BarItems { get; } = new DevExpress.XtraBars.BarItems();
 		public void BeginInit() { }
 		public void EndInit() { }
 	}
@@ -273,22 +271,11 @@ namespace DevExpress.XtraSpreadsheet.Commands
 {
 	public enum SpreadsheetCommandId { None, FileNew, FileOpen, FileSave, FileSaveAs }
 
-	public abstract class SpreadsheetCommand
+	public abstract class SpreadsheetCommand : Command
 	{
 		protected SpreadsheetCommand(ISpreadsheetControl control) { Control = control; }
 		public ISpreadsheetControl Control { get; }
 		protected SpreadsheetControl Sheet => Control as SpreadsheetControl;
-
-		public void Execute()
-		{
-			var state = new DefaultCommandUIState();
-			UpdateUIStateCore(state);
-			if (state.Enabled)
-				Run(state);
-		}
-
-		internal abstract void Run(ICommandUIState state);
-		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 
 	public class CreateEmptyDocumentCommand : SpreadsheetCommand
@@ -345,9 +332,4 @@ namespace DevExpress.XtraSpreadsheet.Services
 			}
 		}
 	}
-}
-
-namespace DevExpress.XtraSpreadsheet.Design
-{
-	public class SpreadsheetCommandBarController : SpreadsheetBarController { }
 }

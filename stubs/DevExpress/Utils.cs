@@ -1,13 +1,13 @@
-// Stands in for DevExpress.Utils (tool tips, DefaultBoolean), DevExpress.Utils.Commands (ICommandUIState),
+// Stands in for DevExpress.Utils (tool tips, DefaultBoolean), DevExpress.Utils.Commands (command base and UI state),
 // DevExpress.Utils.Localization (XtraLocalizer) and DevExpress.LookAndFeel / DevExpress.Skins (skin name holder).
 using System;
 using System.Collections.Generic;
 
 namespace DevExpress.Utils
 {
-	public enum DefaultBoolean { True, False, Default }
+	public enum DefaultBoolean { True, False }
 
-	public enum CheckBoxVisibility { None, BeforeText, AfterText }
+	public enum CheckBoxVisibility { BeforeText }
 
 	public class BaseToolTipItem
 	{
@@ -26,25 +26,31 @@ namespace DevExpress.Utils
 
 }
 
-namespace DevExpress.Utils.Menu
-{
-	public interface IDXMenuManager { }
-}
-
 namespace DevExpress.Utils.Commands
 {
 	public interface ICommandUIState
 	{
 		bool Enabled { get; set; }
-		bool Visible { get; set; }
-		bool Checked { get; set; }
 	}
 
 	public class DefaultCommandUIState : ICommandUIState
 	{
 		public bool Enabled { get; set; } = true;
-		public bool Visible { get; set; } = true;
-		public bool Checked { get; set; }
+	}
+
+	/// <summary>Base of the editors' commands: a command runs only when its UI state is enabled.</summary>
+	public abstract class Command
+	{
+		public void Execute()
+		{
+			var state = new DefaultCommandUIState();
+			UpdateUIStateCore(state);
+			if (state.Enabled)
+				Run(state);
+		}
+
+		internal abstract void Run(ICommandUIState state);
+		protected virtual void UpdateUIStateCore(ICommandUIState state) { }
 	}
 }
 
@@ -62,7 +68,7 @@ namespace DevExpress.Utils.Localization
 
 namespace DevExpress.LookAndFeel
 {
-	public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+	public enum LookAndFeelStyle { Skin }
 
 	public class UserLookAndFeel
 	{
@@ -79,10 +85,5 @@ namespace DevExpress.Skins
 	{
 		public static DpiProvider Default { get; } = new DpiProvider();
 		public float DpiScaleFactor { get; } = 1f;
-	}
-
-	public static class SkinManager
-	{
-		public static void EnableFormSkins() { }
 	}
 }
