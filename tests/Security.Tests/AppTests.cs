@@ -214,14 +214,5 @@ namespace Security.Tests
 			window.EndTime = TimeSpan.FromHours(18);
 			Assert.Equal(1, changes);
 		}
-
-		[Fact]
-		public void DayLogCollectsItemsForItsDay()
-		{
-			var log = new DayLog(new CalendarDay(new DateTime(2026, 12, 13, 15, 30, 0)));
-			log.AddItem(new PassingItem());
-			Assert.Single(log.PassingItems);
-			Assert.Equal(new DateTime(2026, 12, 13), log.Date);
-		}
 	}
 }

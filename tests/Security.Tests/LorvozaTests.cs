@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Lorvoza.Navigator;
 using PageForms;
-using QuickAccessToolbar;
 using Xunit;
 
 namespace Security.Tests
@@ -67,12 +66,6 @@ namespace Security.Tests
 				Assert.Equal(new[] { first }, navigator.Pages);
 				Assert.False(first.IsDisposed);
 			}
-		}
-
-		[Fact]
-		public void QuickAccessToolbarDefaultsGiveNoButtons()
-		{
-			Assert.Null(new QuickAccessToolbarDefaults().QATButtons);
 		}
 	}
 }

@@ -6,12 +6,7 @@ namespace Scheduling
 	{
 		private CalendarDay day;
 
-		private List<PassingItem> passingItems = new List<PassingItem>();
-
-		public DayLog(CalendarDay day)
-		{
-			this.day = day;
-		}
+		private List<PassingItem> passingItems;
 		
 		/// <summary>
 		/// The log's date always comes from its day, so they cannot disagree.
