@@ -40,6 +40,15 @@ namespace Security.Tests
 		}
 
 		[Fact]
+		public void ParsedTextFrameRendersBackItsBytes()
+		{
+			var bytes = Bytes("TIT2") + new ByteVector(0, 0, 0, 12, 0, 0, 0) + Bytes("Hello World");
+			var frame = new TextInformationFrame(Bytes("TIT2"));
+			frame.SetData(bytes.Mid(10), 3);
+			Assert.Equal(bytes, frame.Render(3));
+		}
+
+		[Fact]
 		public void UserTextFrameKeepsItsDescriptionFirst()
 		{
 			var tag = new Tag();

@@ -112,8 +112,7 @@ namespace VODM266511.Id3v2 {
             // bytes. Version 3 writes the body size as a plain uint, other versions through
             // FromSize.
             if(rawData != null && rawData.Count > 0)
-                return ByteVector.FromSize(Size)
-                    .Add(ID)
+                return new ByteVector().Add(ID)
                     .Add(version == 3 ? ByteVector.FromUInt(rawData.Count) :
                     ByteVector.FromSize(rawData.Count))
                     .Add(Header.FlagDataV4(version)).Add(rawData);
