@@ -1,4 +1,6 @@
+using System.Collections;
 using System.ComponentModel.Design;
+using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using Lorvoza.Navigator;
@@ -65,6 +67,22 @@ namespace Security.Tests
 				designer.RemovePage();
 				Assert.Equal(new[] { first }, navigator.Pages);
 				Assert.False(first.IsDisposed);
+			}
+		}
+
+		[Fact]
+		public void NavigatorDroppedOnASurfaceGetsOnePage()
+		{
+			using (var surface = new DesignSurface(typeof(UserControl)))
+			{
+				var host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
+				LorvozaNavigator navigator;
+				using (var drop = host.CreateTransaction())
+				{
+					navigator = (LorvozaNavigator)new ToolboxItem(typeof(LorvozaNavigator)).CreateComponents(host, new Hashtable()).Single();
+					drop.Commit();
+				}
+				Assert.Single(navigator.Pages);
 			}
 		}
 	}

@@ -89,7 +89,7 @@ namespace Lorvoza.Navigator
 		
 		public override void InitializeNewComponent(System.Collections.IDictionary defaultValues)
 		{
-			base.InitializeNewComponent(defaultValues);
+			if (Type.GetType("Mono.Runtime") == null) base.InitializeNewComponent(defaultValues); // not implemented in Mono's System.Design
 			
 			// The first page is not created here but when the enclosing host transaction closes,
 			// in OnHostTransactionClosed.
