@@ -135,10 +135,21 @@ namespace Security.Tests
 			for (int i = 0; i <= 1000; i++)
 				parser.Entries.Add(new App.Configuration.MainView.IisLogEntry
 				{
-					datetime = entry.datetime, cs_username = "", cs_method = "GET", cs_uri_query = "-",
+					datetime = entry.datetime, cs_username = "-", cs_method = "GET", cs_uri_query = "-",
 					cs_uri_stem = entry.cs_uri_stem, c_location = "home"
 				});
 			Assert.Equal(entry.datetime, parser.ToAccessList().Records.Single().DT);
+		}
+
+		[Fact]
+		public void IisLogBurstIsRecordedWithItsClient()
+		{
+			var parser = new App.Configuration.MainView.IisLogParser();
+			parser.ParseLines(new[] { "#Software", "#Version", "#Date", "#Fields" }
+				.Concat(Enumerable.Repeat("2026-12-13T10:00:00 10.0.0.1 GET /example1/wesites/m/a.html - 80 - 10.0.0.9 home Mozilla - 200 0 0 15", 1001))
+				.Concat(Enumerable.Range(0, 3).Select(i => "2026-12-13T10:05:0" + i + " 10.0.0.1 GET /example1/wesites/m/b.html - 80 - 10.0.0.8 work Opera - 200 0 0 15"))
+				.ToArray());
+			Assert.Equal("10.0.0.9", parser.ToAccessList().Records.Single().c_ip);
 		}
 
 		[Fact]

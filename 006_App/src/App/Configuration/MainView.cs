@@ -487,7 +487,7 @@ namespace App.Configuration {
                         // Only anonymous GETs with no query string and a stem that starts with the
                         // 20-character prefix count. The length test comes first so that Substring
                         // never reads past the end of a short stem.
-                        if (Entries[i].cs_username != "" || Entries[i].cs_method != "GET" || Entries[i].cs_uri_query != "-" || Entries[i].cs_uri_stem.Length < 20 || Entries[i].cs_uri_stem.Substring(0, 20) != "/example1/wesites/m/")
+                        if (Entries[i].cs_username != "-" || Entries[i].cs_method != "GET" || Entries[i].cs_uri_query != "-" || Entries[i].cs_uri_stem.Length < 20 || Entries[i].cs_uri_stem.Substring(0, 20) != "/example1/wesites/m/")
                             continue;
                         List<int> nums = new List<int>();
                         // Collects, in log order, every counting entry from the same c_location.
@@ -496,13 +496,17 @@ namespace App.Configuration {
                         for (int j = 0;j < Entries.Count;j++) {
                             if (Entries[j].c_location != Entries[i].c_location)
                                 continue;
-                            if (Entries[j].cs_username != "" || Entries[j].cs_method != "GET" || Entries[j].cs_uri_query != "-" || Entries[j].cs_uri_stem.Length < 20 || Entries[j].cs_uri_stem.Substring(0, 20) != "/example1/wesites/m/")
+                            if (Entries[j].cs_username != "-" || Entries[j].cs_method != "GET" || Entries[j].cs_uri_query != "-" || Entries[j].cs_uri_stem.Length < 20 || Entries[j].cs_uri_stem.Substring(0, 20) != "/example1/wesites/m/")
                                 continue;
                             nums.Add(j);
                         }
                         int LittleNumber = 0;
-                        // The window starts at the time of the first hit for this location.
+                        // The window starts at the time of the first hit for this location, and the
+                        // first run's client details are taken from that hit.
                         datetime = Entries[nums[0]].datetime;
+                        c_ip = Entries[nums[0]].c_ip;
+                        c_location = Entries[nums[0]].c_location;
+                        cs_User_Agent = Entries[nums[0]].cs_User_Agent;
                         for (int k = 1;k < nums.Count;k++) {
                             int prevIndex = nums[k - 1];
                             IisLogEntry record0 = Entries[prevIndex];
