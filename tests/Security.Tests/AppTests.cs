@@ -114,7 +114,7 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void IisLogParserReadsLinesAndFlagsABurstOfHits()
+		public void IisLogParserReadsLinesAndSkipsCommentsAndLongLines()
 		{
 			var parser = new App.Configuration.MainView.IisLogParser();
 			parser.ParseLines(new[]
@@ -130,15 +130,6 @@ namespace Security.Tests
 			Assert.Equal(80, entry.s_port);
 			Assert.Equal("home", entry.c_location);
 			Assert.Equal(15, entry.time_taken);
-
-			parser.Entries.Clear();
-			for (int i = 0; i <= 1000; i++)
-				parser.Entries.Add(new App.Configuration.MainView.IisLogEntry
-				{
-					datetime = entry.datetime, cs_username = "-", cs_method = "GET", cs_uri_query = "-",
-					cs_uri_stem = entry.cs_uri_stem, c_location = "home"
-				});
-			Assert.Equal(entry.datetime, parser.ToAccessList().Records.Single().DT);
 		}
 
 		[Fact]
@@ -149,7 +140,9 @@ namespace Security.Tests
 				.Concat(Enumerable.Repeat("2026-12-13T10:00:00 10.0.0.1 GET /example1/wesites/m/a.html - 80 - 10.0.0.9 home Mozilla - 200 0 0 15", 1001))
 				.Concat(Enumerable.Range(0, 3).Select(i => "2026-12-13T10:05:0" + i + " 10.0.0.1 GET /example1/wesites/m/b.html - 80 - 10.0.0.8 work Opera - 200 0 0 15"))
 				.ToArray());
-			Assert.Equal("10.0.0.9", parser.ToAccessList().Records.Single().c_ip);
+			var record = parser.ToAccessList().Records.Single();
+			Assert.Equal("10.0.0.9", record.c_ip);
+			Assert.Equal(new DateTime(2026, 12, 13, 10, 0, 0), record.DT);
 		}
 
 		[Fact]
