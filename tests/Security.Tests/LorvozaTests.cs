@@ -1,9 +1,10 @@
+using System.Collections;
 using System.ComponentModel.Design;
+using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
 using Lorvoza.Navigator;
 using PageForms;
-using QuickAccessToolbar;
 using Xunit;
 
 namespace Security.Tests
@@ -70,9 +71,19 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void QuickAccessToolbarDefaultsGiveNoButtons()
+		public void NavigatorDroppedOnASurfaceGetsOnePage()
 		{
-			Assert.Null(new QuickAccessToolbarDefaults().QATButtons);
+			using (var surface = new DesignSurface(typeof(UserControl)))
+			{
+				var host = (IDesignerHost)surface.GetService(typeof(IDesignerHost));
+				LorvozaNavigator navigator;
+				using (var drop = host.CreateTransaction())
+				{
+					navigator = (LorvozaNavigator)new ToolboxItem(typeof(LorvozaNavigator)).CreateComponents(host, new Hashtable()).Single();
+					drop.Commit();
+				}
+				Assert.Single(navigator.Pages);
+			}
 		}
 	}
 }
