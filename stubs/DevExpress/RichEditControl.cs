@@ -156,6 +156,7 @@ namespace DevExpress.XtraRichEdit
 			_updates--;
 			Options.DocumentSaveOptions.CurrentFileName = "";
 			Modified = false;
+			ContentChanged?.Invoke(this, EventArgs.Empty);
 			return true;
 		}
 
@@ -163,6 +164,8 @@ namespace DevExpress.XtraRichEdit
 
 		public void LoadDocument(string fileName, DocumentFormat format)
 		{
+			if (format == DocumentFormat.Undefined)
+				format = DocumentFiles.FormatOf(fileName);
 			if (format == DocumentFormat.Rtf)
 			{
 				LoadFile(fileName, RichTextBoxStreamType.RichText);
@@ -182,6 +185,7 @@ namespace DevExpress.XtraRichEdit
 			Options.DocumentSaveOptions.CurrentFileName = fileName;
 			Options.DocumentSaveOptions.CurrentFormat = format == DocumentFormat.Undefined ? DocumentFormat.OpenXml : format;
 			Modified = false;
+			ContentChanged?.Invoke(this, EventArgs.Empty);
 			DocumentLoaded?.Invoke(this, EventArgs.Empty);
 		}
 
@@ -197,6 +201,8 @@ namespace DevExpress.XtraRichEdit
 
 		public void SaveDocument(string fileName, DocumentFormat format)
 		{
+			if (format == DocumentFormat.Undefined)
+				format = DocumentFiles.FormatOf(fileName);
 			if (format == DocumentFormat.Html)
 				BeforeExport?.Invoke(this, new BeforeExportEventArgs(new HtmlDocumentExporterOptions()));
 			if (format == DocumentFormat.Rtf)

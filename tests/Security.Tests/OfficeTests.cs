@@ -256,8 +256,8 @@ namespace Security.Tests
 				Assert.Equal("Fancy", doc.MainDocumentPart.StyleDefinitionsPart.Styles.Elements<W.Style>().Single().StyleId.Value);
 		}
 
-		[Fact]
-		public void OutlineListsTheHeadingsNestedByLevel()
+		/// <summary>A .docx of a Heading 1 "Intro", a Normal paragraph and a Heading 2 "Detail".</summary>
+		string HeadingsDocx()
 		{
 			string docx = Path.Combine(_dir, "h.docx");
 			using (var doc = WordprocessingDocument.Create(docx, global::DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
@@ -269,13 +269,53 @@ namespace Security.Tests
 					new W.Style(new W.StyleName { Val = "heading 1" }) { StyleId = "Heading1", Type = W.StyleValues.Paragraph },
 					new W.Style(new W.StyleName { Val = "heading 2" }) { StyleId = "Heading2", Type = W.StyleValues.Paragraph });
 			}
+			return docx;
+		}
+
+		[Fact]
+		public void OutlineListsTheHeadingsNestedByLevel()
+		{
 			using (var panel = new VODM787920())
 			{
-				panel.VODM893819.LoadDocument(docx);
+				panel.VODM893819.LoadDocument(HeadingsDocx());
 				panel.VODM616192();
 				var tree = panel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
 				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
 				Assert.Equal("Detail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
+			}
+		}
+
+		/// <summary>Opened as 003 opens it (format left to the editor), the hand-made RTF shows its text and is saved back as RTF.</summary>
+		[Fact]
+		public void AnRtfFileOpensAsItsTextAndIsSavedBackAsRtf()
+		{
+			string rtf = Path.Combine(_dir, "r.rtf");
+			File.WriteAllText(rtf, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Made by hand}");
+			using (var form = OpenWordProcessor())
+			{
+				var editor = form.VODM504293.VODM651653.VODM951429(rtf);
+				Assert.Equal("Made by hand", editor.Text);
+				editor.AppendText(" and edited");
+				Execute(editor, RichEditCommandId.FileSave);
+			}
+			string saved = File.ReadAllText(rtf);
+			Assert.StartsWith(@"{\rtf", saved);
+			Assert.Contains("and edited", saved);
+		}
+
+		/// <summary>The outline fills on its own timer, with no edit after the load.</summary>
+		[Fact]
+		public void OpeningADocxWithHeadingsFillsTheOutline()
+		{
+			string docx = HeadingsDocx();
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				workspace.VODM951429(docx);
+				var tree = workspace.VODM538494.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
+				for (var until = DateTime.Now.AddSeconds(5); tree.Nodes.Count == 0 && DateTime.Now < until; )
+					Application.DoEvents();
+				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
 			}
 		}
 
