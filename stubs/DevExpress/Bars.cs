@@ -27,7 +27,9 @@ namespace DevExpress.XtraBars
 		public string Caption { get; set; }
 		public int Id { get; set; }
 		public string Name { get; set; }
-		public bool Enabled { get; set; } = true;
+		bool _enabled = true;
+		public bool Enabled { get => _enabled; set { _enabled = value; EnabledChanged?.Invoke(); } }
+		internal event Action EnabledChanged;
 		public Image Glyph { get; set; }
 		public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
 		public SuperToolTip SuperTip { get; set; }

@@ -1,5 +1,6 @@
 // Stands in for the DevExpress WinForms ribbon (DevExpress.XtraBars.Ribbon): a ToolStrip showing one button per item
-// that has a click handler, grouped by page; pages, groups, categories and galleries are plain holders.
+// that has a click or check handler, enabled as its item, grouped by page; pages, groups, categories and galleries
+// are plain holders.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -122,15 +123,17 @@ namespace DevExpress.XtraBars.Ribbon
 			}
 			if (!shown.Add(item) || !HasClickHandler(item))
 				return;
-			var button = new ToolStripButton(string.IsNullOrEmpty(item.Caption) ? item.Name : item.Caption) { Name = item.Name };
+			var button = new ToolStripButton(string.IsNullOrEmpty(item.Caption) ? item.Name : item.Caption) { Name = item.Name, Enabled = item.Enabled };
+			item.EnabledChanged += () => button.Enabled = item.Enabled;
 			button.Click += (s, e) => item.PerformClick();
 			base.Items.Add(button);
 		}
 
 		static bool HasClickHandler(BarItem item)
 		{
-			var field = typeof(BarItem).GetField("ItemClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-			return field?.GetValue(item) != null;
+			var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+			return typeof(BarItem).GetField("ItemClick", flags)?.GetValue(item) != null
+				|| item is BarCheckItem && typeof(BarCheckItem).GetField("CheckedChanged", flags)?.GetValue(item) != null;
 		}
 	}
 }
