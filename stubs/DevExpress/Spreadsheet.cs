@@ -124,7 +124,8 @@ namespace DevExpress.XtraSpreadsheet
 
 		List<List<string>> Values()
 		{
-			var rows = Enumerable.Range(0, Rows).Select(r => Enumerable.Range(0, Columns).Select(c => Convert.ToString(base.Rows[r].Cells[c].Value)).ToList()).ToList();
+			var rows = Enumerable.Range(0, Rows).Select(r => Enumerable.Range(0, Columns).Select(c => Convert.ToString(base.Rows[r].Cells[c].Value))
+				.Reverse().SkipWhile(v => v.Length == 0).Reverse().ToList()).ToList();
 			while (rows.Count > 0 && rows.Last().All(v => v.Length == 0))
 				rows.RemoveAt(rows.Count - 1);
 			return rows;
