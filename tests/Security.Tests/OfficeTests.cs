@@ -256,35 +256,6 @@ namespace Security.Tests
 				Assert.Equal("Fancy", doc.MainDocumentPart.StyleDefinitionsPart.Styles.Elements<W.Style>().Single().StyleId.Value);
 		}
 
-		/// <summary>A .docx of a Heading 1 "Intro", a Normal paragraph and a Heading 2 "Detail".</summary>
-		string HeadingsDocx()
-		{
-			string docx = Path.Combine(_dir, "h.docx");
-			using (var doc = WordprocessingDocument.Create(docx, global::DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
-			{
-				var main = doc.AddMainDocumentPart();
-				W.Paragraph Para(string text, string style) => new W.Paragraph(new W.ParagraphProperties(new W.ParagraphStyleId { Val = style }), new W.Run(new W.Text(text)));
-				main.Document = new W.Document(new W.Body(Para("Intro", "Heading1"), Para("text", "Normal"), Para("Detail", "Heading2")));
-				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(
-					new W.Style(new W.StyleName { Val = "heading 1" }) { StyleId = "Heading1", Type = W.StyleValues.Paragraph },
-					new W.Style(new W.StyleName { Val = "heading 2" }) { StyleId = "Heading2", Type = W.StyleValues.Paragraph });
-			}
-			return docx;
-		}
-
-		[Fact]
-		public void OutlineListsTheHeadingsNestedByLevel()
-		{
-			using (var panel = new VODM787920())
-			{
-				panel.VODM893819.LoadDocument(HeadingsDocx());
-				panel.VODM616192();
-				var tree = panel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
-				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
-				Assert.Equal("Detail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
-			}
-		}
-
 		/// <summary>Opened as 003 opens it (format left to the editor), the hand-made RTF shows its text and is saved back as RTF.</summary>
 		[Fact]
 		public void AnRtfFileOpensAsItsTextAndIsSavedBackAsRtf()
@@ -305,9 +276,18 @@ namespace Security.Tests
 
 		/// <summary>The outline fills on its own timer, with no edit after the load.</summary>
 		[Fact]
-		public void OpeningADocxWithHeadingsFillsTheOutline()
+		public void OpeningADocxWithHeadingsFillsTheOutlineNestedByLevel()
 		{
-			string docx = HeadingsDocx();
+			string docx = Path.Combine(_dir, "h.docx");
+			using (var doc = WordprocessingDocument.Create(docx, global::DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+			{
+				var main = doc.AddMainDocumentPart();
+				W.Paragraph Para(string text, string style) => new W.Paragraph(new W.ParagraphProperties(new W.ParagraphStyleId { Val = style }), new W.Run(new W.Text(text)));
+				main.Document = new W.Document(new W.Body(Para("Intro", "Heading1"), Para("text", "Normal"), Para("Detail", "Heading2")));
+				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(
+					new W.Style(new W.StyleName { Val = "heading 1" }) { StyleId = "Heading1", Type = W.StyleValues.Paragraph },
+					new W.Style(new W.StyleName { Val = "heading 2" }) { StyleId = "Heading2", Type = W.StyleValues.Paragraph });
+			}
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.VODM504293.VODM651653;
@@ -316,6 +296,7 @@ namespace Security.Tests
 				for (var until = DateTime.Now.AddSeconds(5); tree.Nodes.Count == 0 && DateTime.Now < until; )
 					Application.DoEvents();
 				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
+				Assert.Equal("Detail", tree.Nodes[0].Nodes.Cast<TreeNode>().Single().Text);
 			}
 		}
 
