@@ -86,10 +86,13 @@ namespace Hosting.Forms.WebServer
 					{
 						ApplicationBase = appPath,
 						ApplicationName = id,
+						DynamicBase = Path.Combine(Path.GetTempPath(), id),
 						ConfigurationFile = Path.Combine(appPath, "web.config"),
 						PrivateBinPath = "bin",
 						DisallowCodeDownload = true
 					};
+					// ASP.NET compiles the site's App_Code and pages into this folder (the base plus a hash of the name).
+					Directory.CreateDirectory(setup.DynamicBase);
 					domain = AppDomain.CreateDomain(id, null, setup);
 					domain.SetData(".appDomain", "*");
 					domain.SetData(".appPath", appPath);
