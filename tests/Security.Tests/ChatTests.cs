@@ -85,14 +85,13 @@ namespace Security.Tests
 				Assert.Contains("user bob OffLine", alice.Calls);
 
 				alice.Service.MSRV_Logout(0);
-				Assert.Equal(new[] { "bob" }, Nicks(host));
 				Assert.Contains("user alice OffLine", bob.Calls);
 
 				var changed = new ManualResetEventSlim();
 				host.Service.UserListChanged += (s, e) => changed.Set();
 				bob.Connection.Disconnect();
 				Assert.True(changed.Wait(5000));
-				Assert.Empty(host.Service.UserList);
+				Assert.Equal(new[] { "alice" }, Nicks(host));
 			});
 		}
 
@@ -109,6 +108,18 @@ namespace Security.Tests
 				Assert.Throws<NullReferenceException>(() =>
 					alice.Service.MSRV_SendMessageToRoom(0, "nowhere", new ChatMessage(1, null, "hi", 0, 0, "alice", "nowhere")));
 				Assert.DoesNotContain(other.Calls, c => c.StartsWith("message"));
+			});
+		}
+
+		[Fact]
+		public void AUserLogsInAgainAfterLoggingOut()
+		{
+			WithTwoClients((host, alice, bob) =>
+			{
+				alice.Service.MSRV_Login(0, new CSRL_UserInfo { NickName = "alice" });
+				alice.Service.MSRV_Logout(0);
+				alice.Service.MSRV_Login(0, new CSRL_UserInfo { NickName = "alice" });
+				Assert.Equal(UserStatus.OnLine, Assert.Single(host.Service.UserList).Status);
 			});
 		}
 

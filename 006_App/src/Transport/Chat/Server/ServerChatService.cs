@@ -128,7 +128,7 @@ namespace Transport.Chat.Server
         {
             // The channel is the caller's ClientId, which no client is told: take it from the call.
             channel = (int)CurrentClient.ClientId;
-            if (UserList.Any(a => a.NickName == userInfo.NickName))
+            if (UserList.Any(a => a.NickName == userInfo.NickName && a.ChannelID != channel))
                 throw new NickInUseException(userInfo.NickName);
             var chatClient = _clients[channel];
             userInfo.ChannelID = channel;
@@ -176,7 +176,7 @@ namespace Transport.Chat.Server
                         .FirstOrDefault(a => a.User != null && (a.User.NickName.CompareTo
                             (_clients[channel].User.NickName) == 0));
             realEnv.User.Status = UserStatus.OffLine;
-            OnLogout(realEnv.Client, EventArgs.Empty);
+            UserChangeStatus(61, realEnv.User);
         }
 
         public void MSRV_ChangeStatus(int channel, UserStatus newStatus)
