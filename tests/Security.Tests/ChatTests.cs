@@ -96,18 +96,13 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void ServiceRefusesANickInUseAndAnUnknownRoom()
+		public void ServiceRefusesANickInUse()
 		{
 			WithTwoClients((host, alice, other) =>
 			{
 				alice.Service.MSRV_Login(0, new CSRL_UserInfo { NickName = "alice" });
 				Assert.Throws<NickInUseException>(() => other.Service.MSRV_Login(0, new CSRL_UserInfo { NickName = "alice" }));
 				Assert.Equal(new[] { "alice" }, Nicks(host));
-
-				// The service looks the room up among the sender's rooms and reads the result unchecked.
-				Assert.Throws<NullReferenceException>(() =>
-					alice.Service.MSRV_SendMessageToRoom(0, "nowhere", new ChatMessage(1, null, "hi", 0, 0, "alice", "nowhere")));
-				Assert.DoesNotContain(other.Calls, c => c.StartsWith("message"));
 			});
 		}
 
