@@ -65,7 +65,15 @@ namespace Startup
 			// Chat: the chat service, on the address and port of the settings
 			var chatServer = new Transport.Chat.Server.ChatServerHost();
 			var chatServiceItem = new ToolStripMenuItem("Chat service") { CheckOnClick = true };
-			chatServiceItem.CheckedChanged += (s, e) => { if (chatServiceItem.Checked) chatServer.Start(); else chatServer.Stop(); };
+			chatServiceItem.CheckedChanged += (s, e) =>
+			{
+				try { if (chatServiceItem.Checked) chatServer.Start(); else chatServer.Stop(); }
+				catch (System.Net.Sockets.SocketException x)
+				{
+					chatServiceItem.Checked = false;
+					MessageBox.Show("The chat service could not start.\n\n" + x.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+			};
 			Disposed += (s, e) => chatServer.Stop();
 			WindowsMenu.DropDownItems.Add(chatServiceItem);
 		}
