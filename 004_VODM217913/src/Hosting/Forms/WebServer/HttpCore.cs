@@ -64,10 +64,6 @@ namespace Hosting.Forms.WebServer
 		internal void Start()
 		{
 			var socket = new TcpListener(address, port);
-			// Lets a restart bind again while closed connections linger; on Linux a port someone listens on
-			// still refuses the bind.
-			if (Environment.OSVersion.Platform == PlatformID.Unix)
-				socket.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
 			try
 			{
 				socket.Start();

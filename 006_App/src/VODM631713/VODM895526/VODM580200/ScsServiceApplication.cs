@@ -32,7 +32,6 @@ namespace VODM631713.VODM895526.VODM580200
         public void Start()
         {
             _listener = new TcpListener(IPAddress.Parse(_endPoint.IpAddress), _endPoint.TcpPort);
-            _listener.Server.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
             _listener.Start();
             new Thread(AcceptLoop) { IsBackground = true, Name = "Scs accept loop" }.Start(_listener);
         }
