@@ -148,36 +148,18 @@ namespace Security.Tests
 		}
 
 		[Fact]
-		public void WebFormsPagesRunThroughAspNetHosting()
+		public void WebFormsPagesRunThroughAspNetHostingWithTheSitesAppCode()
 		{
-			File.WriteAllText(Path.Combine(root, "sum.aspx"), "<%@ Page Language=\"C#\" %><%= 2 + 3 %>:<%= Request.QueryString[\"x\"] %>");
+			Directory.CreateDirectory(Path.Combine(root, "App_Code"));
+			File.WriteAllText(Path.Combine(root, "App_Code", "Util.cs"), "public static class Util { public static int Twice(int x) { return 2 * x; } }");
+			File.WriteAllText(Path.Combine(root, "sum.aspx"), "<%@ Page Language=\"C#\" %><%= 2 + 3 %>:<%= Request.QueryString[\"x\"] %>:<%= Util.Twice(21) %>");
 			var server = new Hosting.Forms.WebServer.Server(FreePort(), "pw", root, IPAddress.Loopback, Hosting.Forms.WebServer.Utilities.AppType.WebForms);
 			server.Start();
 			try
 			{
 				var page = Get(server.RootUrl + "sum.aspx?x=7", "pw");
 				Assert.Equal(HttpStatusCode.OK, page.Status);
-				Assert.Equal("5:7", page.Body);
-			}
-			finally
-			{
-				server.Stop();
-			}
-		}
-
-		[Fact]
-		public void PagesUseTheSitesAppCode()
-		{
-			Directory.CreateDirectory(Path.Combine(root, "App_Code"));
-			File.WriteAllText(Path.Combine(root, "App_Code", "Util.cs"), "public static class Util { public static int Twice(int x) { return 2 * x; } }");
-			File.WriteAllText(Path.Combine(root, "twice.aspx"), "<%@ Page Language=\"C#\" %><%= Util.Twice(21) %>");
-			var server = new Hosting.Forms.WebServer.Server(FreePort(), "pw", root, IPAddress.Loopback, Hosting.Forms.WebServer.Utilities.AppType.WebForms);
-			server.Start();
-			try
-			{
-				var page = Get(server.RootUrl + "twice.aspx", "pw");
-				Assert.Equal(HttpStatusCode.OK, page.Status);
-				Assert.Equal("42", page.Body);
+				Assert.Equal("5:7:42", page.Body);
 			}
 			finally
 			{
