@@ -60,8 +60,9 @@ namespace PageDesigners {
 			get {
 				DesignerActionListCollection actionLists = new DesignerActionListCollection();
 				
-				// Assumes the page is in a navigator; a page with no Navigator throws here.
-				actionLists.Add(new LorvozaNavigatorActionList(page.Navigator.Designer));
+				// A page with no Navigator gets no navigator action list.
+				if (page.Navigator != null)
+					actionLists.Add(new LorvozaNavigatorActionList(page.Navigator.Designer));
 				
 				return actionLists;
 			}
