@@ -116,9 +116,9 @@ namespace TORVINIX
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override bool ExecuteCore(ICommandUIState state)
         {
-            // The base result is ignored and true is always returned, even if the dialog was
-            // cancelled; reload still follows when a file name is already set.
-            base.ExecuteCore(state);
+            // When the base save does not complete, for example because the dialog was cancelled,
+            // nothing is reloaded and false is returned.
+            if (!base.ExecuteCore(state)) return false;
             SpreadsheetControl m_control=this.Control as SpreadsheetControl;
             string m_filename=m_control.Options.Save.CurrentFileName;
             if (m_filename.Length>0)
