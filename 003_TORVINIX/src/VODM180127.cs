@@ -412,9 +412,9 @@ namespace TORVINIX
                     default:
                         break;
                 }
-                // Ids outside the switch yield an empty string rather than the base text, so every
-                // other editor text comes out blank while this localizer is active.
-                return "";
+                // Ids outside the switch fall back to the base text, so every other editor text
+                // keeps its standard wording while this localizer is active.
+                return base.GetLocalizedString(id);
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -553,7 +553,7 @@ namespace HyperlinkForms
             this.btnUrlFromMemo.Size = new System.Drawing.Size(86, 23);
             this.btnUrlFromMemo.TabIndex = 17;
             this.btnUrlFromMemo.Text = "Url aus Memo";
-            this.btnUrlFromMemo.Click += new System.EventHandler(OnAddressToMemoClick);
+            this.btnUrlFromMemo.Click += new System.EventHandler(OnMemoToAddressClick);
             // 
             // simpleButton2
             // 
@@ -564,7 +564,7 @@ namespace HyperlinkForms
             this.btnMemoFromUrl.Size = new System.Drawing.Size(86, 23);
             this.btnMemoFromUrl.TabIndex = 18;
             this.btnMemoFromUrl.Text = "Memo aus Url";
-            this.btnMemoFromUrl.Click += new System.EventHandler(OnMemoToAddressClick);
+            this.btnMemoFromUrl.Click += new System.EventHandler(OnAddressToMemoClick);
             // 
             // labelControl1
             // 
