@@ -25,13 +25,13 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         protected override void ExecuteCore()
         {
-            // The base save-as shows the dialog and writes the file; CurrentFileName is empty when
-            // nothing was saved.
+            // The base save-as shows the dialog and writes the file; the document stays modified
+            // when the dialog is cancelled.
             base.ExecuteCore();
             RichEditControl editor = this.Control as RichEditControl;
             string currentFileName = editor.Options.DocumentSaveOptions.CurrentFileName;
 
-            if ( currentFileName.Length > 0 )
+            if ( currentFileName.Length > 0 && !editor.Modified )
             {
                 // Reloading from disk makes the editor show exactly what was written under the new
                 // name.
