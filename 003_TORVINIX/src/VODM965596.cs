@@ -179,13 +179,14 @@ namespace TORVINIX
 				{
 					try
 					{
-						// A failed save is only logged, and Yes is still returned, so the caller
-						// carries on as if the save succeeded.
+						// A failed save is logged and Cancel is returned, so the caller does not
+						// carry on as if the save succeeded.
 						e.SaveDocument();
 					}
 					catch (Exception ex)
 					{
 						MISANO.VODM049981.VODM075914(string.Format("Save document failed with exception {0}", ex.Message));
+						dialogResult = DialogResult.Cancel;
 					}
 				}
 			}
