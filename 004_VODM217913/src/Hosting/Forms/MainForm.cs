@@ -52,6 +52,7 @@ namespace Hosting.Forms
 		private GroupBox grpAppType;
 		private RadioButton rbMvc;
 		private RadioButton rbAspNet;
+		private NotifyIcon notifyIcon;
 
 		#endregion
 
@@ -206,10 +207,12 @@ namespace Hosting.Forms
 			switch (WindowState)
 			{
 				case FormWindowState.Minimized:
+					notifyIcon.Visible = true;
 					ShowInTaskbar = false;
 					break;
 				default:
 					ShowInTaskbar = true;
+					notifyIcon.Visible = false;
 					break;
 			}
 		}
@@ -366,6 +369,7 @@ namespace Hosting.Forms
 			btnBrowse = new Button();
 			lblSecurity = new Label();
 			contextMenuStrip = new ContextMenuStrip(components);
+			notifyIcon = new NotifyIcon(components);
 			startToolStripMenuItem = new ToolStripMenuItem();
 			stopToolStripMenuItem = new ToolStripMenuItem();
 			exitToolStripMenuItem = new ToolStripMenuItem();
@@ -449,6 +453,14 @@ namespace Hosting.Forms
 			exitToolStripMenuItem});
 			contextMenuStrip.Name = "contextMenuStrip";
 			contextMenuStrip.Size = new Size(99, 70);
+			// 
+			// notifyIcon
+			// 
+			notifyIcon.ContextMenuStrip = contextMenuStrip;
+			notifyIcon.Icon = (Icon)resources.GetObject("$this.Icon");
+			notifyIcon.Text = "Web server";
+			notifyIcon.Visible = false;
+			notifyIcon.DoubleClick += new EventHandler(eventNotifyClick);
 			// 
 			// startToolStripMenuItem
 			// 
