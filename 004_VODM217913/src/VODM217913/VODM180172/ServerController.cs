@@ -59,15 +59,16 @@ namespace VODM217913.VODM180172
                 HostsFile.AddHostEntry(_server.IPAddress.ToString(), _server.HostName);
             }
 
-            // A failed start is swallowed here: the server is disposed but _server still refers to
-            // it and nothing is logged or rethrown.
+            // A failed start is logged here: the server is disposed but _server still refers to
+            // it and the exception is not rethrown.
             try
             {
                 _server.Start();
             }
             // Dispose
-            catch (Exception)
+            catch (Exception ex)
             {
+                LogMessage(FormatWithArg(GetString(5912), GetExceptionMessage(ex)));
                 _server.Dispose();
             }
         }
