@@ -60,8 +60,9 @@ namespace VODM217913.VODM180172.ServerLog
 					try
 					{
 						using (MemoryStream b = new MemoryStream(bytes))
+						using (Image loaded = Image.FromStream(b))
 						{
-							pictureBox.Image = Image.FromStream(b);
+							pictureBox.Image = new Bitmap(loaded);
 						}
 						pictureBox.Visible = true;
 					}
