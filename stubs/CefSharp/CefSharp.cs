@@ -18,9 +18,16 @@ namespace CefSharp
 
 	public class Cookie { }
 
-	public class DownloadItem { }
+	public class DownloadItem
+	{
+		public string SuggestedFileName { get; set; }
+	}
 
-	public interface IBeforeDownloadCallback { }
+	public interface IBeforeDownloadCallback : IDisposable
+	{
+		bool IsDisposed { get; }
+		void Continue(string downloadPath, bool showDialog);
+	}
 
 	public interface IDownloadItemCallback { }
 

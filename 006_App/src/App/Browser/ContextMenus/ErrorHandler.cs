@@ -27,6 +27,14 @@ namespace App.Browser.ContextMenus
             {
                 OnBeforeDownloadFired(this, downloadItem);
             }
+
+            if (!callback.IsDisposed)
+            {
+                using (callback)
+                {
+                    callback.Continue(downloadItem.SuggestedFileName, true);
+                }
+            }
         }
 
         public void OnDownloadUpdated(IWebBrowser chromiumWebBrowser, IBrowser browser, DownloadItem downloadItem, IDownloadItemCallback callback)
