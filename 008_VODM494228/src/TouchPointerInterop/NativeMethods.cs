@@ -189,8 +189,8 @@ namespace TouchPointerInterop
         {
             [MarshalAs(UnmanagedType.Struct)]
             public NativeMethods.PointerInfo PointerInfo;
-            public NativeMethods.TouchMaskKinds TouchMask;
             public NativeMethods.TouchFlagKinds TouchFlags;
+            public NativeMethods.TouchMaskKinds TouchMask;
             [MarshalAs(UnmanagedType.Struct)]
             public NativeMethods.BoundsRect ContactArea;
             [MarshalAs(UnmanagedType.Struct)]
@@ -546,7 +546,7 @@ namespace TouchPointerInterop
         /// thrown. Callers must check it themselves.
         /// </summary>
         [DllImport("ninput.dll", EntryPoint = "ProcessPointerFramesInteractionContext", CallingConvention = CallingConvention.StdCall)]
-        internal static extern nint ProcessPointerFramesInteractionContext(
+        internal static extern int ProcessPointerFramesInteractionContext(
             nint p0, int p1, int p2, [In, MarshalAs(UnmanagedType.LPArray)] PointerInfo[] p3);
 
         /// <summary>
@@ -561,7 +561,7 @@ namespace TouchPointerInterop
         /// Like ProcessPointerFrames, this returns the HRESULT instead of throwing.
         /// </summary>
         [DllImport("ninput.dll", EntryPoint = "ProcessBufferedPacketsInteractionContext", CallingConvention = CallingConvention.StdCall)]
-        internal static extern nint ProcessBufferedPacketsInteractionContext(nint p0);
+        internal static extern int ProcessBufferedPacketsInteractionContext(nint p0);
 
         [DllImport("ninput.dll", EntryPoint = "ProcessInertiaInteractionContext", PreserveSig = false, CallingConvention = CallingConvention.StdCall)]
         internal static extern void ProcessInertiaInteractionContext(nint p0);
