@@ -99,9 +99,9 @@ namespace Security.Tests
 		[Fact]
 		public void HtmlContentWithItsHiddenTagsEmpty()
 		{
-			// The tag strings are hidden (string.Empty), so the title search matches at the start:
-			// the title with its tags is the page's first character.
-			Assert.Equal("<", HtmlContentHelper.ExtractContent("<html><title>T</title><body>B</body></html>", true, false));
+			// The tag strings are hidden (string.Empty), so the title search matches at the start
+			// and the title with its (empty) tags is empty.
+			Assert.Equal("", HtmlContentHelper.ExtractContent("<html><title>T</title><body>B</body></html>", true, false));
 		}
 
 		[Fact]

@@ -80,7 +80,7 @@ namespace HtmlTools.Content
                     iRetVal = strHtml.Substring(titleStart + titleOpen.Length,
                         titleEnd - titleStart - titleOpen.Length).Trim();
                 else
-                    iRetVal = strHtml.Substring(titleStart, titleEnd - titleStart + 1).Trim();
+                    iRetVal = strHtml.Substring(titleStart, titleEnd + titleClose.Length - titleStart).Trim();
                 return iRetVal;
             }
 
@@ -142,10 +142,10 @@ namespace HtmlTools.Content
                 // text is replaced.
                 if (bText)
                     v = string.Format(GetText(7982440), strHtml.Substring(0, titleStart + titleOpen.Length),
-                        strBody, strHtml.Substring(titleEnd + titleClose.Length));
+                        strBody, strHtml.Substring(titleEnd));
                 else
                     v = string.Format(GetText(7982440), strHtml.Substring(0, titleStart),
-                        strBody, strHtml.Substring(titleEnd + 1));
+                        strBody, strHtml.Substring(titleEnd + titleClose.Length));
                 return v;
             }
 
