@@ -161,7 +161,7 @@ namespace MISANO
             // Only the two flags and VODM350039 go into this short line; the other ten text fields
             // are left out. A tab inside VODM350039 would split it into extra fields when the line
             // is read back.
-            return string.Format("0\t{0}\t{1}\t{2}\t{3}", "0\t", VODM450184 ? 1 : 0, VODM039675 ? 1 : 0, VODM350039);
+            return string.Format("0\t{0}\t{1}\t{2}", VODM450184 ? 1 : 0, VODM039675 ? 1 : 0, VODM350039);
         }
 
         public void VODM088607(string value)
