@@ -30,6 +30,7 @@ namespace MISANO
             }
             catch (Exception)
             {
+                throw;
             }
         }
     }
