@@ -405,6 +405,7 @@ namespace MISANO
 			try {
 				MemoryStream ms = new MemoryStream ();
 				ms .Write (imageData, 0, imageData .Length);
+				ms .Position = 0;
 				image = new Bitmap (ms);
 			}
 			catch {
@@ -567,12 +568,14 @@ namespace MISANO
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
 		public static string VODM378442 (string strImageFullName, int nWidth = 120)
 		{
-			Image image = Image .FromFile (strImageFullName);
-			int nHeight = (int) ((double) nWidth / (double) image .Width * image .Height);
-			Image thumb = image .GetThumbnailImage (nWidth, nHeight, () => false, IntPtr .Zero);
-			string strThumbName = String .Format ("", Path .GetDirectoryName (strImageFullName), Path .GetFileNameWithoutExtension (strImageFullName), Path .GetExtension (strImageFullName));
-			thumb .Save (strThumbName);
-			return strThumbName;
+			using (Image image = Image .FromFile (strImageFullName)) {
+				int nHeight = (int) ((double) nWidth / (double) image .Width * image .Height);
+				using (Image thumb = image .GetThumbnailImage (nWidth, nHeight, () => false, IntPtr .Zero)) {
+					string strThumbName = String .Format ("", Path .GetDirectoryName (strImageFullName), Path .GetFileNameWithoutExtension (strImageFullName), Path .GetExtension (strImageFullName));
+					thumb .Save (strThumbName);
+					return strThumbName;
+				}
+			}
 		}
 
 		/// <summary>
@@ -1072,7 +1075,9 @@ namespace MISANO
 		public static int VODM523024 (String strValue, int nDefValue = 0)
 		{
 			int nOutValue = nDefValue;
-			int .TryParse (strValue, out nOutValue);
+			if (!int .TryParse (strValue, out nOutValue)) {
+				nOutValue = nDefValue;
+			}
 			return nOutValue;
 		}
 
