@@ -544,7 +544,7 @@ namespace MISANO
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string VODM765539(string value)
         {
-            return VODM644605(VODM703230(value));
+            return BitConverter.ToString(VODM703230(value)).Replace("-", string.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
