@@ -31,6 +31,22 @@ namespace MISANO
             return (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(id);
         }
 
+        private static RegistryKey OpenMachineKeyForWrite(string path)
+        {
+            try
+            {
+                return Registry.LocalMachine.OpenSubKey(path, true);
+            }
+            catch (System.Security.SecurityException)
+            {
+                return null;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return null;
+            }
+        }
+
         public static int VODM940856()
         {
             int majorVersion = 0;
@@ -59,9 +75,9 @@ namespace MISANO
 
             try
             {
-                // Opening with write access needs rights to the machine hive. Without them this
-                // throws and is caught, just like a missing key or value.
-                version = Registry.LocalMachine.OpenSubKey(GetText(2594), true).GetValue(GetText(2176)).ToString();
+                // The key is opened read-only, so no write rights to the machine hive are needed.
+                // A missing key or value throws and is caught.
+                version = Registry.LocalMachine.OpenSubKey(GetText(2594), false).GetValue(GetText(2176)).ToString();
             }
             catch (Exception ex)
             {
@@ -73,7 +89,7 @@ namespace MISANO
                 // When this second read succeeds it overwrites the first, so the first read only
                 // matters if this one fails. If both fail, version stays empty, IndexOf gives -1,
                 // and the method returns 0.
-                version = Registry.LocalMachine.OpenSubKey(GetText(2594), true).GetValue(GetText(2678)).ToString();
+                version = Registry.LocalMachine.OpenSubKey(GetText(2594), false).GetValue(GetText(2678)).ToString();
             }
             catch (Exception ex)
             {
@@ -135,7 +151,7 @@ namespace MISANO
             {
                 object value;
 
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(primaryKeyPath, true);
+                RegistryKey key = Registry.LocalMachine.OpenSubKey(primaryKeyPath, false);
                 if (key != null)
                 {
                     value = key.GetValue(strProcessName);
@@ -148,7 +164,7 @@ namespace MISANO
                 }
                 slot++;
 
-                key = Registry.LocalMachine.OpenSubKey(secondaryKeyPath, true);
+                key = Registry.LocalMachine.OpenSubKey(secondaryKeyPath, false);
                 if (key != null)
                 {
                     value = key.GetValue(strProcessName);
@@ -374,9 +390,9 @@ namespace MISANO
 
             try
             {
-                // Machine keys are tried first. If the machine hive denies write access, the outer
-                // catch skips both user keys too.
-                RegistryKey key = Registry.LocalMachine.OpenSubKey(primaryKeyPath, true);
+                // Machine keys are tried first. If the machine hive denies write access, those keys
+                // are skipped and the user keys are still processed.
+                RegistryKey key = OpenMachineKeyForWrite(primaryKeyPath);
                 if (key != null)
                 {
                     if (key.GetValue(valueName) != null)
@@ -388,7 +404,7 @@ namespace MISANO
                     handled = true;
                 }
 
-                key = Registry.LocalMachine.OpenSubKey(secondaryKeyPath, true);
+                key = OpenMachineKeyForWrite(secondaryKeyPath);
                 if (key != null)
                 {
                     if (key.GetValue(valueName) != null)
