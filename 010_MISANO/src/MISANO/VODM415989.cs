@@ -36,8 +36,8 @@ namespace MISANO
         {
             lock (_Items)
             {
-                // Hands out the live list, so the caller reads it outside the lock.
-                return _Items;
+                // Hands out a snapshot taken under the lock, so the caller can read it freely.
+                return new List<CVdcLogItem>(_Items);
             }
         }
 
