@@ -382,8 +382,8 @@ namespace MISANO
       set
       {
         // Without "(" the whole text is read as hexadecimal, so "1A" gives number 26 and an empty
-        // name. With "(" the part before it is read as decimal, and everything after it becomes
-        // the name.
+        // name. With "(" the part before it is read as decimal, and everything after it, less one
+        // closing ")", becomes the name.
         string strTemp = value.Trim();
         int nLen = strTemp.IndexOf("(");
         if (nLen == -1)
@@ -396,7 +396,8 @@ namespace MISANO
           // int.Parse accepts the trailing space that the getter puts before "(", so "12 (x" gives
           // number 12.
           VODM630145 = int.Parse(strTemp.Substring(0, nLen));
-          VODM916790 = strTemp.Substring(nLen + 1);
+          string strName = strTemp.Substring(nLen + 1);
+          VODM916790 = strName.EndsWith(")") ? strName.Substring(0, strName.Length - 1) : strName;
         }
       }
     }
