@@ -105,11 +105,10 @@ namespace MISANO.VODM870574 {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int VODM779089(string strKey, System.Drawing.Icon icon16) {
-            // When the key is already present this returns the index of the last image in the
-            // list, not the index of the matching entry; only a caller that just added the key
-            // gets its own position back.
+            // When the key is already present this returns the index of the matching entry;
+            // otherwise it returns the position of the newly added entry.
             if (s_smallImageList.Images.ContainsKey(strKey.ToUpper()))
-                return s_smallImageList.Images.Count - 1;
+                return s_smallImageList.Images.IndexOfKey(strKey.ToUpper());
 
             s_smallImageList.Images.Add(strKey.ToUpper(), icon16);
             return s_smallImageList.Images.Count - 1;
@@ -122,28 +121,28 @@ namespace MISANO.VODM870574 {
 
             // With bNoCheck set, the duplicate test is skipped and the key is added again.
             if (!bNoCheck && s_smallImageList.Images.ContainsKey(strKey.ToUpper()))
-                return s_smallImageList.Images.Count - 1;
+                return s_smallImageList.Images.IndexOfKey(strKey.ToUpper());
 
             s_smallImageList.Images.Add(strKey.ToUpper(), image16);
             return s_smallImageList.Images.Count - 1;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int VODM457498(string strKey, System.Drawing.Icon icon32) {
-            // The key is checked against the large list, but the returned index is counted from
-            // the small list, so it reflects the small list's size whatever the large list holds.
+            // The key is checked against the large list, and the returned index is the entry's
+            // position in the large list.
             if (s_largeImageList.Images.ContainsKey(strKey.ToUpper()))
-                return s_smallImageList.Images.Count - 1;
+                return s_largeImageList.Images.IndexOfKey(strKey.ToUpper());
             else
                 s_largeImageList.Images.Add(strKey.ToUpper(), icon32);
-            return s_smallImageList.Images.Count - 1;
+            return s_largeImageList.Images.Count - 1;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static int VODM639931(string strKey, System.Drawing.Image image32) {
             if (s_largeImageList.Images.ContainsKey(strKey.ToUpper()))
-                return s_smallImageList.Images.Count - 1;
+                return s_largeImageList.Images.IndexOfKey(strKey.ToUpper());
             else
                 s_largeImageList.Images.Add(strKey.ToUpper(), image32);
-            return s_smallImageList.Images.Count - 1;
+            return s_largeImageList.Images.Count - 1;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static System.Drawing.Image VODM114534(string strKey) {
