@@ -21,9 +21,9 @@ namespace MISANO
             string[] files = Directory.GetFiles(folder, "*.*", SearchOption.AllDirectories);
             foreach (string f in files)
             {
-                // Assumes every path starts with folder; the remainder keeps a leading separator
-                // unless folder ends with one.
-                string name = f.Substring(folder.Length);
+                // Assumes every path starts with folder; a leading separator left on the remainder
+                // is trimmed.
+                string name = f.Substring(folder.Length).TrimStart('\\', '/');
                 name = name.Replace('\\', '/');
 
                 string[] names = name.Split('/');
@@ -37,8 +37,6 @@ namespace MISANO
 
                 name = string.Join("/", names);
 
-                // A name starting with a separator makes Path.Combine return name alone, dropping
-                // root.
                 string file = Path.Combine(root, name);
 
                 csList.Add("");
