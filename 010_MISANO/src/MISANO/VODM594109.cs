@@ -98,9 +98,8 @@ namespace MISANO
                     if (key == null)
                         return string.Empty;
                 }
-                // A value that is absent gives null here, not string.Empty; the caller then calls
-                // IndexOf on it, which throws.
-                return (string)key.GetValue("<value name>");
+                // A value that is absent gives string.Empty here, like the other failure paths.
+                return (string)key.GetValue("<value name>", string.Empty);
             }
             catch
             {
@@ -427,7 +426,7 @@ namespace MISANO
         // Desc : return 64 or 32 bit
         public static string VODM803076()
         {
-            return VODM378108() == false ? "32비트" : "64비트";
+            return VODM378108() == false ? "64비트" : "32비트";
 
         }
 
@@ -596,10 +595,12 @@ namespace MISANO
             int nVersionNum = 0;
 
             // The number is taken from the text before "Excel"; when "Excel" is absent or at index
-            // 0, the whole string is parsed. If parsing fails, TryParse leaves the result at 0.
+            // 0, the whole string is parsed. If parsing fails, the file's major version is used
+            // when the file exists.
             if (idx > 0)
                 strNum = strPathName.Substring(0, idx);
-            int.TryParse(strNum, out nVersionNum);
+            if (!int.TryParse(strNum, out nVersionNum) && File.Exists(strPathName))
+                nVersionNum = FileVersionInfo.GetVersionInfo(strPathName).FileMajorPart;
 
             return nVersionNum;
         }
@@ -705,7 +706,7 @@ namespace MISANO
                     comObject = Activator.CreateInstance(type);
 
                     // Invoke a method on the instantiated com object and retrieve the result.
-                    strAns = comObject.GetType().InvokeMember("Name", BindingFlags.InvokeMethod, null, comObject, new object[] { "Recent.pst" }) as string;
+                    strAns = comObject.GetType().InvokeMember("Name", BindingFlags.GetProperty, null, comObject, null) as string;
                 }
             }
             finally
@@ -757,7 +758,7 @@ namespace MISANO
         // Desc : PowerPoint's Installation Path
         public static String VODM900793()
         {
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\POWERPNT.EXE" }.VODM771412("") + "POWERPNT.EXE";
+            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\POWERPNT.EXE" }.VODM771412("") ?? string.Empty;
         }
 
         //////////////////////////////////////////////////
