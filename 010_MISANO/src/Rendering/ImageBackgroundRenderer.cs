@@ -31,7 +31,9 @@ namespace Rendering
             {
                 // Doubling happens once. A 100x40 picture over a 150x30 area becomes 200x80,
                 // because the width alone is short.
-                image = new Bitmap(image, new Size(image.Width * 2, image.Height * 2));
+                Image scaled = new Bitmap(image, new Size(image.Width * 2, image.Height * 2));
+                image.Dispose();
+                image = scaled;
             }
             a.Graphics.DrawImage(image, 0, 0);
             if (a.ToolStrip.IsDropDown)
@@ -65,7 +67,9 @@ namespace Rendering
             // The size check uses the panel's bounds rather than affected bounds.
             if (backgroundImage.Height < a.ToolStripPanel.Bounds.Height || backgroundImage.Width < a.ToolStripPanel.Bounds.Width)
             {
-                image = new Bitmap(image, new Size(image.Width * 2, image.Height * 2));
+                Image scaled = new Bitmap(image, new Size(image.Width * 2, image.Height * 2));
+                image.Dispose();
+                image = scaled;
             }
             a.Graphics.DrawImage(image, 0, 0);
             image.Dispose();
