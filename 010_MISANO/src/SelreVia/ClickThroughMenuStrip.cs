@@ -25,6 +25,7 @@ namespace SelreVia
             }
             catch (Exception)
             {
+                throw;
             }
         }
         public ClickThroughMenuStrip()
