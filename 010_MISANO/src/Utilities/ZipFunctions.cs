@@ -72,7 +72,7 @@ namespace Utilities
 				string item = Path.Combine(folderPath, current);
 				if (list.Contains(item, StringComparer.OrdinalIgnoreCase))
 				{
-					list.Remove(item);
+					list.RemoveAll(x => string.Equals(x, item, StringComparison.OrdinalIgnoreCase));
 				}
 			}
 			foreach (string current2 in excludedFolders)
@@ -80,7 +80,7 @@ namespace Utilities
 				string item2 = Path.Combine(folderPath, current2);
 				if (list2.Contains(item2, StringComparer.OrdinalIgnoreCase))
 				{
-					list2.Remove(item2);
+					list2.RemoveAll(x => string.Equals(x, item2, StringComparison.OrdinalIgnoreCase));
 				}
 			}
 			using (ZipFile zipFile = new ZipFile())
