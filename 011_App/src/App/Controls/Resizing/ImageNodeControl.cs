@@ -300,8 +300,8 @@ namespace App.Controls.Resizing
                 g.DrawString(str, font, tc.Appearance.Brushes.TextForeground(foreColor), layoutRectangle, StringFormat.GenericTypographic);
             }
             // Substring needs the start index plus the length to stay within str. A hot range on
-            // an empty or shorter string throws ArgumentOutOfRangeException.
-            if ((length > 0) && (num >= 0))
+            // an empty or shorter string is not underlined.
+            if ((length > 0) && (num >= 0) && (str != null) && ((num + length) <= str.Length))
             {
                 using (Pen pen = new Pen(tc.Appearance.Colors.HotText))
                 {
@@ -666,8 +666,10 @@ namespace App.Controls.Resizing
                     {
                         imgRec = rect;
                     }
-                    System.Drawing.Image img = Image.FromFile(layoutStyle.imgsrc2);
-                    g.DrawImage(img, imgRec);
+                    using (System.Drawing.Image img = Image.FromFile(layoutStyle.imgsrc2))
+                    {
+                        g.DrawImage(img, imgRec);
+                    }
                 }
                 else if ((layoutStyle.imgStyle == 1) && (layoutStyle.imgsrc1 != null))
                 {
