@@ -32,7 +32,7 @@ namespace App.Controls.Resizing {
 
       sourceControl = source;
 
-      showSquares = true;
+      showSquares = squares;
     }
 
     public virtual void Exit() {
