@@ -541,11 +541,8 @@ namespace App.Controls.Resizing
                                     // At the centre of the tab?
                                     if (this.IsTabCentre((Rectangle)this.tabsAreaRect, page.Index))
                                     {
-                                        // Get the offset of the tab from which we started dragging
-                                        int nOffset = this.dropPoint.X - this.contentAreaRect.Left;
-
                                         // Move the drag item to come directly after this
-                                        this.MovePage(this.draggedPage, i - nOffset);
+                                        this.MovePage(this.draggedPage, i);
 
                                         // Show drag
                                         this.leftScrollLimit = this.draggedPage.Index;
@@ -631,9 +628,11 @@ namespace App.Controls.Resizing
                     }
                     else
                     {
-                        // The page is already listed, so no control is removed.
-                        // HandleShowingTabPage below still runs, which adds the focus handlers to
-                        // this page's control again.
+                        // The page is already listed. The current page's control and this page's
+                        // control are removed and unhooked before HandleShowingTabPage adds this
+                        // page's control again.
+                        this.DeselectPage(this.selectedPage);
+                        this.DeselectPage(page);
                         this.pressedTab = this.originTab;
                         this.selectedPage = page;
                     }
@@ -677,24 +676,25 @@ namespace App.Controls.Resizing
         }
 
         /// <summary>
-        /// The horizontal range comes from hitRect. Top, Left and Height are the control's own
-        /// bounds within its parent.
+        /// The horizontal range comes from hitRect. The top starts at the client origin and the
+        /// height is the control's own height.
         /// </summary>
         protected virtual Rectangle ClippingRectangle()
         {
             if (this.Placement == TabPlacement.IDEDocumentBottom)
             {
-                return new Rectangle(this.hitRect.Left, Top, this.hitRect.Width, Height);
+                return new Rectangle(this.hitRect.Left, 0, this.hitRect.Width, Height);
             }
             else if (this.Placement == TabPlacement.IDEDocumentTop)
             {
                 // For top placement the clip starts one pixel lower than for bottom placement.
-                return new Rectangle(this.hitRect.Left, Top + 1, this.hitRect.Width, Height);
+                return new Rectangle(this.hitRect.Left, 1, this.hitRect.Width, Height);
             }
             else
             {
-                // For every other placement the clip runs from Left to the right edge of hitRect.
-                return new Rectangle(Left, Top + 1, this.hitRect.Right - Left, Height);
+                // For every other placement the clip runs from the client's left edge to the right
+                // edge of hitRect.
+                return new Rectangle(0, 1, this.hitRect.Right, Height);
             }
         }
 
@@ -1209,7 +1209,7 @@ namespace App.Controls.Resizing
                     if ((this.Placement == TabPlacement.IDEDocumentTop) ||
                         (this.Placement == TabPlacement.IDEDocumentLeftBottom) ||
                         (this.Placement == TabPlacement.IDEDocumentRightBottom))
-                        ytab = rectTab.Bottom;
+                        ytab = rectTab.Bottom - PageTabControl.tabImages.ImageSize.Height;
                     else
                         ytab = rectTab.Top;
 
@@ -1652,9 +1652,6 @@ namespace App.Controls.Resizing
             if (this.isScrollDirty)
             {
                 this.DragTabTo(new Point(e.X, e.Y));
-                // Runs after DragTabTo and clears isScrollDirty, so the next move goes through
-                // MouseTest instead.
-                this.RecalculateTabs();
             }
             else
                 // Test the new mouse position
@@ -1861,9 +1858,8 @@ namespace App.Controls.Resizing
         }
 
         /// <summary>
-        /// When leftScrollLimit is not -1, draggedPage must not be null. Its Index is read and
-        /// saved before the field is cleared, and is then used as a position in pageHistory, so it
-        /// must lie in that list's range.
+        /// When leftScrollLimit is not -1, draggedPage must not be null. The page is saved before
+        /// the field is cleared.
         /// </summary>
         private void OnCloseButtonMouseClick(object sender, MouseEventArgs e) 
         {
@@ -1881,8 +1877,8 @@ namespace App.Controls.Resizing
                 }
                 else
                 {
-                    // Remember the drag index
-                    int _dragIndex = this.draggedPage.Index;
+                    // Remember the drag page
+                    DockRegion _dragPage = this.draggedPage;
 
                     // We no longer have a valid drag page
                     this.draggedPage = null;
@@ -1897,10 +1893,9 @@ namespace App.Controls.Resizing
                     this.Invalidate();
 
                     // Occurs when a page is moved from one location to another
-                    DockRegion page = (DockRegion)this.pageHistory[_dragIndex];
-                    // The index reported to PageMoved is one past the page's current position in
-                    // the list.
-                    this.OnPageMoved(page, (this.pageHistory.IndexOf(page) + 1));
+                    DockRegion page = _dragPage;
+                    // The index reported to PageMoved is the page's current position in the list.
+                    this.OnPageMoved(page, this.pageHistory.IndexOf(page));
 
                     Shared.ResumeDrawing(this);
                 }
