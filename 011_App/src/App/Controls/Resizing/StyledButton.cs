@@ -235,15 +235,15 @@ namespace App.Controls.Resizing
 			// the paint rectangle then we are left with strange flicker effects on the button edge
 			NativeMethods.WindowRectClientRectMargins m = new NativeMethods.WindowRectClientRectMargins(this);
 
-			// Shrink the clip rectangle by the gap between the window and client rectangles so the
-			// already drawn non-client border is not painted over. For example, a 100x30 clip with
+			// Shrink the client rectangle by the gap between the window and client rectangles so the
+			// already drawn non-client border is not painted over. For example, a 100x30 area with
 			// 2 pixels on each side gives 2,2 and 96x26.
-			Rectangle drawRect = new Rectangle(e.ClipRectangle.Left + m.Left,
-											   e.ClipRectangle.Top + m.Top,
-											   e.ClipRectangle.Width - m.LeftRight,
-											   e.ClipRectangle.Height - m.TopBottom);
+			Rectangle drawRect = new Rectangle(ClientRectangle.Left + m.Left,
+											   ClientRectangle.Top + m.Top,
+											   ClientRectangle.Width - m.LeftRight,
+											   ClientRectangle.Height - m.TopBottom);
 
-			// Nothing is drawn when the margins leave no area. This also covers clip rectangles
+			// Nothing is drawn when the margins leave no area. This also covers client areas
 			// smaller than the non-client border.
 			if ((drawRect.Width > 0) && (drawRect.Height > 0))
 			{
@@ -389,12 +389,12 @@ namespace App.Controls.Resizing
 		{			
 			var visuals = StyleDefaults.GetVisuals(_style);
 
+			base.OnPaintBackground(pevent);
+
 			// The backdrop is painted only for styles that say they draw a background. This
-			// happens before the base background handling runs.
+			// happens after the base background handling runs.
 			if (visuals.BackgroundDrawn())
 				DrawBackdrop(pevent.Graphics, _style, this.ClientRectangle);
-			
-			base.OnPaintBackground(pevent);
 		}
 
 		protected override void OnSystemColorsChanged(EventArgs e)
