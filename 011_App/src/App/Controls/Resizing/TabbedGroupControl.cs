@@ -1319,11 +1319,15 @@ namespace App.Controls.Resizing
         /// </summary>
         public void ActivatePage(DockRegion pageThis)
         {
+            if (null != pageThis)
+            {
+                _activePage = pageThis;
+            }
+
             OnPageChanged(pageThis);
 
             // The page change is reported before the active page is re-evaluated, so PageChanged
-            // handlers see the page that was passed in, whether or not _activePage already holds
-            // it.
+            // handlers see the page that was passed in, which _activePage now holds.
             AddGroupFor(this); 
         }
 
