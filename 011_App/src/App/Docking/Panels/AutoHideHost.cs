@@ -650,8 +650,8 @@ namespace App.Docking.Panels
 
                     // Both rectangles are clipped to the strip's bounds, so a strip narrower than
                     // 3 pixels cannot yield a negative-size fill.
-                    rectPanel.Intersect(this.Bounds);
-                    rectLine.Intersect(this.Bounds);
+                    rectPanel.Intersect(this.ClientRectangle);
+                    rectLine.Intersect(this.ClientRectangle);
                 }
 
                 using (SolidBrush brush = new SolidBrush(BackColor))
