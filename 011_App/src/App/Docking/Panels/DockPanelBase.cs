@@ -61,7 +61,7 @@ namespace App.Docking.Panels
 
         protected virtual void RefreshTabs() { }
 
-        protected override void Dispose(bool disposing) { }
+        protected override void Dispose(bool disposing) { base.Dispose(disposing); }
 
         public override void SetAutoHide(bool autoHidden) { }
 
@@ -106,8 +106,8 @@ namespace App.Docking.Panels
         /// </summary>
         public bool PreFilterMessage(ref Message m)
         {
-            // Unconditional, so no message passes this filter once it is registered.
-            return true;
+            // Messages are passed on so they are dispatched to their targets as usual.
+            return false;
         }
 
         protected virtual void PaintTabs() { }
