@@ -194,7 +194,7 @@ namespace App.Wizard.Pages
         /// </summary>
         [
         Category("Wizard"), Description("Determine how the title is automatically defined"),
-        DefaultValue(typeof(TitleSource), "WizardPageCaptionTitle")
+        DefaultValue(typeof(TitleSource), "None")
         ]
         public TitleSource TitleMode
         {
@@ -205,8 +205,7 @@ namespace App.Wizard.Pages
                 if (base.Owner == null)
                     return TitleSource.Steps;
 
-                // Before any set this is None, even though the designer default attribute names
-                // WizardPageCaptionTitle.
+                // Before any set this is None, matching the designer default attribute.
                 return this.titleMode;
             }
             set { this.titleMode = value; }
