@@ -109,11 +109,12 @@ namespace VODM266511.IFD
 					sub_ifds.Add (structure.GetDirectory (sie.StructureOffset, ref length));
 				}
 
+				var data_count = data.Count;
 				RenderEntryData (e, entry_data, data, offset + start);
 				RenderEntry (entry_data, e.Tag, (ushort)e.DataType,
 					e.Count, offset + start);
 				ifd.Add (entry_data);
-				offset += (uint)entry_data.Count;
+				offset += (uint) (data.Count - data_count);
 
 				// Rounds each running offset up to an even value. For example, 53 becomes 54.
 				if (offset % 2 != 0)
@@ -123,21 +124,24 @@ namespace VODM266511.IFD
 			// Write the data offset (always 0, since we don't link
 			// directories).
 			ifd.Add (new byte [] { 0, 0, 0, 0 });
-			// Accounts for the four zero bytes just added.
-			offset += 4;
+			// The four zero bytes just added are already counted in the starting offset.
 
 			// Copy in the entry data.
 			ifd.Add (data);
 			data.Clear ();
 
 			foreach (var sub in sub_ifds) {
-				offset += (uint) Render (sub, offset, false).Count;
+				var sub_data = Render (sub, start + offset, inverted);
+				ifd.Add (sub_data);
+				offset += (uint) sub_data.Count;
 
 				// Under an MHndIFDDirectory, each sub-directory end is rounded up to a multiple of
 				// 8. For example, 50 becomes 56.
 				if (dir is MHndIFDDirectory) {
-					while (offset % 8 != 0)
+					while (offset % 8 != 0) {
+						ifd.Add (new byte [] { 0 });
 						offset++;
+					}
 				}
 			}
 
