@@ -89,7 +89,10 @@ namespace VODM266511.Id3v2 {
             // The identifier starts owner.Length + 1 bytes in, the extra byte being the zero
             // separator. Latin1 uses one byte per character, so the character count equals the
             // byte count. For example, a 7-byte body with owner "abc" gives identifier Mid(4, 3).
-            owner = data.ToString(StringType.Latin1, 0, data.Count - 1);
+            int end = data.Find(new ByteVector((byte)0x00), 0, 1);
+            if(end < 0)
+                end = data.Count - 1;
+            owner = data.ToString(StringType.Latin1, 0, end);
             identifier = data.Mid(owner.Length + 1,
                 data.Count - owner.Length - 1);
         }
