@@ -112,6 +112,12 @@ namespace Security.Tests
 				var reopened = workspace.VODM951429(path);
 				Assert.Equal("Hello office, again", reopened.Text);
 				Assert.Equal("a.docx", VODM965596.VODM917102(reopened));
+
+				// A cancelled Save As keeps the unsaved edit.
+				reopened.Text = "not saved";
+				FileDialogs.Answer = d => DialogResult.Cancel;
+				Execute(reopened, RichEditCommandId.FileSaveAs);
+				Assert.Equal("not saved", reopened.Text);
 			}
 		}
 
@@ -132,6 +138,26 @@ namespace Security.Tests
 				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
 				Assert.Equal(!closed, tabs.TabPages.Contains(page));
 				Assert.Equal(savedText, SavedText("b.docx"));
+			}
+		}
+
+		[Fact]
+		public void ClosingATabWhoseSaveFailsKeepsIt()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.VODM504293.VODM651653;
+				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
+				var editor = SavedFirstTab(workspace, "first", "c.docx");
+				// A folder now stands where the file was, so saving there fails.
+				File.Delete(Path.Combine(_dir, "c.docx"));
+				Directory.CreateDirectory(Path.Combine(_dir, "c.docx"));
+				editor.Text = "changed";
+				var page = tabs.SelectedTabPage;
+				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
+				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
+				Assert.Contains(page, tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>());
+				Assert.Equal("changed", editor.Text);
 			}
 		}
 
@@ -339,6 +365,11 @@ namespace Security.Tests
 					check.LoadDocument(Path.Combine(_dir, "s.xlsx"));
 					Assert.Equal("42", check.ActiveWorksheet.Cells[0, 0].Value);
 				}
+				// A cancelled Save As keeps the unsaved edit.
+				sheet.ActiveWorksheet.Cells[0, 0].Value = "43";
+				FileDialogs.Answer = d => DialogResult.Cancel;
+				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSaveAs).Execute();
+				Assert.Equal("43", sheet.ActiveWorksheet.Cells[0, 0].Value);
 				var panel = form.VODM110473.VODM266926;
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Field<DevExpress.XtraBars.BarItem>(panel, "spreadsheetCommandBarButtonItem1").PerformClick();

@@ -48,6 +48,8 @@ namespace Security.Tests
 				Assert.Equal(new[] { outer, inner }, host.GetAllGroups());
 				Assert.Same(second, host.FindPageByControl(content));
 				Assert.Same(inner, host.FindGroupOfPage(second));
+				host.ActivatePage(first);
+				Assert.Same(first, host.ActivePage);
 				Assert.True(host.ClosePage(second));
 				Assert.False(host.ClosePage(second));
 				Assert.Empty(inner.Controls);
@@ -93,6 +95,11 @@ namespace Security.Tests
 
 				tabs.MakePageVisible(new DockRegion { Control = new Panel() });
 				Assert.Same(second, tabs.Selected);
+
+				// Showing another listed page takes the shown one's control away.
+				tabs.MakePageVisible(first);
+				Assert.DoesNotContain(second.Control, tabs.Controls.Cast<Control>());
+				tabs.MakePageVisible(second);
 
 				string events = "";
 				tabs.SelectionChanging += sender => events += "changing ";
