@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
-using VODM266511;
-using VODM266511.Exceptions;
-using VODM266511.IFD;
-using VODM266511.Id3v2;
+using TagLib;
+using TagLib.Exceptions;
+using TagLib.IFD;
+using TagLib.Id3v2;
 using Xunit;
 
 namespace Security.Tests

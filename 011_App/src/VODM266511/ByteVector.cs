@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-namespace VODM266511
+namespace TagLib
 {
 	/// <summary>
 	///    Text encodings of the ID3v2 frames, by their marker byte.

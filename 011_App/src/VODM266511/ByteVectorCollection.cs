@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 
-namespace VODM266511
+namespace TagLib
 {
 	/// <summary>
 	///    This class provides a list of <see cref="ByteVector"/> objects with

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-namespace VODM266511
+namespace TagLib
 {
 	/// <summary>
 	///    A list with sorted insertion, base of the typed collections.
@@ -122,7 +122,7 @@ namespace VODM266511
 	}
 }
 
-namespace VODM266511.Exceptions
+namespace TagLib.Exceptions
 {
 	/// <summary>
 	///    A class used the way it must not be.

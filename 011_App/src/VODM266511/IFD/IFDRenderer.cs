@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace VODM266511.IFD
+namespace TagLib.IFD
 {
 	/// <summary>
 	/// Renders the root directory of an IFDStructure to bytes, with data offsets counted from

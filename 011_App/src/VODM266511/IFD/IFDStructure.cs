@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace VODM266511.IFD
+namespace TagLib.IFD
 {
 	/// <summary>
 	///    An image file directory: its entries in order.

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace VODM266511.Id3v2 {
+namespace TagLib.Id3v2 {
     /// <summary>
     /// Frame identifiers the frame classes look up.
     /// </summary>

@@ -1,5 +1,5 @@
 using System;
-namespace VODM266511.Id3v2 {
+namespace TagLib.Id3v2 {
     /// <summary>
     /// Contains the contents an ID3v2 text information frame, including the
     /// actual text field. Text is stored in a simple string array and split

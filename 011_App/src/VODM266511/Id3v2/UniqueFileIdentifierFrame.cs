@@ -1,6 +1,6 @@
 using System;
-using VODM266511.Exceptions;
-namespace VODM266511.Id3v2 {
+using TagLib.Exceptions;
+namespace TagLib.Id3v2 {
     /// <summary>
     /// Contains the contents an ID3v2 unique file identifier frame, including the
     /// a URL owner string and a ByteVector containing the identifier.

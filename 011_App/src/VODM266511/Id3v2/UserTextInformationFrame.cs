@@ -1,5 +1,5 @@
 using System;
-namespace VODM266511.Id3v2 {
+namespace TagLib.Id3v2 {
     /// <summary>
     /// Contains the contents an ID3v2 user text information frame, containing
     /// a single string description, a null seperator, and a single string

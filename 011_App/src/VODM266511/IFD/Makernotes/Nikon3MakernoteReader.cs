@@ -1,4 +1,4 @@
-namespace VODM266511.IFD.Makernotes
+namespace TagLib.IFD.Makernotes
 {
 	public class Nikon3MakernoteReader : IFDReader
 	{
