@@ -47,7 +47,7 @@ namespace EVSARA.Properties {
             return ResourceManager.GetString(DecodeKey(key), S0bbAS5x5T);
         }
 
-        /// <summary>Property accessors; nested because Resources.2.cs holds methods of the same names (other keys).</summary>
+        /// <summary>Property accessors; nested because Resources.TextMethods.cs holds methods of the same names (other keys).</summary>
         internal static class Texts
         {
         internal static string Text01 { [MethodImpl(MethodImplOptions.NoInlining)] get { return GetText(38030); } }
