@@ -4,14 +4,14 @@ using VolePaintType;
 
 namespace EVSARA
 {
-    public delegate bool VODM126781(object sender, ref Message msg, Keys keyData);
+    public delegate bool ProcessCmdKeyEventHandler(object sender, ref Message msg, Keys keyData);
 
     /// <summary>Base of the floating forms (colours, layers, history).</summary>
-    public class VODM118766 : PdnBaseForm
+    public class FloatingForm : PdnBaseForm
     {
         public event EventHandler RelinquishFocus;
 
-        public event VODM126781 ProcessCmdKeyEvent;
+        public event ProcessCmdKeyEventHandler ProcessCmdKeyEvent;
 
         protected internal virtual void OnRelinquishFocus()
         {
@@ -20,7 +20,7 @@ namespace EVSARA
     }
 
     /// <summary>The layers form.</summary>
-    public class VODM086162 : VODM118766
+    public class LayerForm : FloatingForm
     {
         public event EventHandler NewLayerButtonClick;
         public event EventHandler DeleteLayerButtonClick;
@@ -30,17 +30,17 @@ namespace EVSARA
         public event EventHandler MoveLayerDownButtonClick;
         public event EventHandler PropertiesButtonClick;
 
-        public VODM683091 LayerControl { get; } = new VODM683091();
+        public LayerControl LayerControl { get; } = new LayerControl();
     }
 
     /// <summary>The layer list.</summary>
-    public class VODM683091 : UserControl
+    public class LayerControl : UserControl
     {
-        public VODM123057 AppWorkspace { get; set; }
+        public AppWorkspace AppWorkspace { get; set; }
     }
 
     /// <summary>The history form.</summary>
-    public class VODM959830 : VODM118766
+    public class HistoryForm : FloatingForm
     {
         public event EventHandler ClearHistoryButtonClicked;
         public event EventHandler RewindButtonClicked;
@@ -48,13 +48,13 @@ namespace EVSARA
         public event EventHandler RedoButtonClicked;
         public event EventHandler FastForwardButtonClicked;
 
-        public VODM002484 HistoryControl { get; } = new VODM002484();
+        public HistoryControl HistoryControl { get; } = new HistoryControl();
     }
 
     /// <summary>The history list.</summary>
-    public class VODM002484 : UserControl
+    public class HistoryControl : UserControl
     {
-        public VODM186772 HistoryStack { get; set; }
+        public HistoryStack HistoryStack { get; set; }
     }
 
     /// <summary>The primary/secondary colour buttons.</summary>
@@ -67,7 +67,7 @@ namespace EVSARA
     }
 
     /// <summary>The colour wheel.</summary>
-    public class VODM598785 : UserControl
+    public class ColorWheel : UserControl
     {
         public event EventHandler ColorChanged;
 
@@ -90,7 +90,7 @@ namespace EVSARA
     {
         public VODM358506()
         {
-            Controls.Add(new VODM123057 { Dock = DockStyle.Fill });
+            Controls.Add(new AppWorkspace { Dock = DockStyle.Fill });
         }
 
         /// <summary>The host is closing: raise this form's own FormClosing.</summary>

@@ -3,34 +3,34 @@ using System;
 namespace EVSARA
 {
     /// <summary>One undo step.</summary>
-    public class VODM935785
+    public class HistoryMemento
     {
     }
 
     /// <summary>A function run against the document through the history.</summary>
-    public class VODM910744
+    public class HistoryFunction
     {
     }
 
     /// <summary>An action run against a document workspace.</summary>
-    public class VODM817720
+    public class DocumentWorkspaceAction
     {
     }
 
     /// <summary>An action run against the app workspace.</summary>
-    public class VODM573462
+    public class AppWorkspaceAction
     {
-        public virtual void PerformAction(VODM123057 appWorkspace)
+        public virtual void PerformAction(AppWorkspace appWorkspace)
         {
         }
     }
 
     /// <summary>The undo history.</summary>
-    public class VODM186772
+    public class HistoryStack
     {
         public event EventHandler Changed;
 
-        public void PushNewMemento(VODM935785 memento)
+        public void PushNewMemento(HistoryMemento memento)
         {
             Changed?.Invoke(this, EventArgs.Empty);
         }
@@ -46,7 +46,7 @@ namespace EVSARA.HistoryMementos
 {
     public class VODM649080
     {
-        public void PushNewAction(VODM935785 action)
+        public void PushNewAction(HistoryMemento action)
         {
         }
     }

@@ -8,20 +8,20 @@ using VolePaintType;
 namespace EVSARA
 {
     /// <summary>Which of the two user colours is being edited.</summary>
-    public enum VODM367661
+    public enum WhichUserColor
     {
     }
 
     public delegate void VODM898012(object sender, EventArgs e);
 
     /// <summary>Pen settings.</summary>
-    public class VODM017865
+    public class PenInfo
     {
         public float Width { get; set; }
 
         public DashStyle DashStyle { get; set; }
 
-        public static bool operator ==(VODM017865 a, VODM017865 b)
+        public static bool operator ==(PenInfo a, PenInfo b)
         {
             if (ReferenceEquals(a, b))
                 return true;
@@ -30,14 +30,14 @@ namespace EVSARA
             return a.Width == b.Width && a.DashStyle == b.DashStyle;
         }
 
-        public static bool operator !=(VODM017865 a, VODM017865 b)
+        public static bool operator !=(PenInfo a, PenInfo b)
         {
             return !(a == b);
         }
 
         public override bool Equals(object obj)
         {
-            return this == obj as VODM017865;
+            return this == obj as PenInfo;
         }
 
         public override int GetHashCode()
@@ -47,12 +47,12 @@ namespace EVSARA
     }
 
     /// <summary>Brush settings.</summary>
-    public class VODM449165
+    public class BrushInfo
     {
     }
 
     /// <summary>Font settings.</summary>
-    public class VODM550315
+    public class FontInfo
     {
         public FontFamily FontFamily { get; set; }
 
@@ -67,7 +67,7 @@ namespace EVSARA
     }
 
     /// <summary>Gradient settings.</summary>
-    public class VODM396015
+    public class GradientInfo
     {
     }
 
@@ -77,7 +77,7 @@ namespace EVSARA
     }
 
     /// <summary>Event data carrying a colour.</summary>
-    public class VODM583782 : EventArgs
+    public class ColorEventArgs : EventArgs
     {
         public ColorBgra Color { get; set; }
     }
@@ -105,7 +105,7 @@ namespace EVSARA
     }
 
     /// <summary>The user's palettes, held in memory; their folder is under the application data folder.</summary>
-    public class VODM660068
+    public class PaletteCollection
     {
         private readonly Dictionary<string, ColorBgra[]> palettes = new Dictionary<string, ColorBgra[]>();
 

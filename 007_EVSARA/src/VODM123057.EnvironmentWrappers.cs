@@ -7,7 +7,7 @@ using VolePaintType;
 using VolePaintType.SystemLayer;
 
 namespace EVSARA {
-	public partial class VODM123057: UserControl, VolePaintType.ISnapObstacleHost
+	public partial class AppWorkspace: UserControl, VolePaintType.ISnapObstacleHost
 	{
 		/// <summary>
 		/// Every helper here takes its target as object and casts it to the expected type, so a
@@ -17,13 +17,13 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddConfigStripResamplingAlgorithmChanged(object e, object g)
 		{
-			((VODM225043)e).ResamplingAlgorithmChanged += (EventHandler)g;
+			((ToolConfigStrip)e).ResamplingAlgorithmChanged += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddDocumentListChanged(object e, object g)
 		{
-			((VODM392041)e).DocumentListChanged += (EventHandler)g;
+			((DocumentStrip)e).DocumentListChanged += (EventHandler)g;
 		}
 
 		/// <summary>
@@ -33,7 +33,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void EnvironmentPerformAllChanged(object e)
 		{
-			((VODM883656)e).PerformAllChanged();
+			((AppEnvironment)e).PerformAllChanged();
 		}
 
 		/// <summary>
@@ -43,19 +43,19 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripToolBarConfigItems(object e, ToolBarConfigItems value)
 		{
-			((VODM225043)e).ToolBarConfigItems = value;
+			((ToolConfigStrip)e).ToolBarConfigItems = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetLayerControl(object e)
 		{
-			return ((VODM086162)e).LayerControl;
+			return ((LayerForm)e).LayerControl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetLayerControlAppWorkspace(object e, object g)
 		{
-			((VODM683091)e).AppWorkspace = (VODM123057)g;
+			((LayerControl)e).AppWorkspace = (AppWorkspace)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,61 +76,61 @@ namespace EVSARA {
 			// Each drawing setting has a getter and a setter on both the strip and the
 			// environment. Copying in one direction means reading one side and writing the other,
 			// and the pairs must stay matched so the two sides agree.
-			return ((VODM148546)e).ToolConfigStrip;
+			return ((WorkspaceWidgets)e).ToolConfigStrip;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ColorPickerClickBehavior GetConfigStripColorPickerClickBehavior(object e)
 		{
-			return ((VODM225043)e).ColorPickerClickBehavior;
+			return ((ToolConfigStrip)e).ColorPickerClickBehavior;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentColorPickerClickBehavior(object e, ColorPickerClickBehavior value)
 		{
-			((VODM883656)e).ColorPickerClickBehavior = value;
+			((AppEnvironment)e).ColorPickerClickBehavior = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ColorPickerClickBehavior GetEnvironmentColorPickerClickBehavior(object e)
 		{
-			return ((VODM883656)e).ColorPickerClickBehavior;
+			return ((AppEnvironment)e).ColorPickerClickBehavior;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripColorPickerClickBehavior(object e, ColorPickerClickBehavior value)
 		{
-			((VODM225043)e).ColorPickerClickBehavior = value;
+			((ToolConfigStrip)e).ColorPickerClickBehavior = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ResamplingAlgorithm GetConfigStripResamplingAlgorithm(object e)
 		{
-			return ((VODM225043)e).ResamplingAlgorithm;
+			return ((ToolConfigStrip)e).ResamplingAlgorithm;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentResamplingAlgorithm(object e, ResamplingAlgorithm value)
 		{
-			((VODM883656)e).ResamplingAlgorithm = value;
+			((AppEnvironment)e).ResamplingAlgorithm = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ResamplingAlgorithm GetEnvironmentResamplingAlgorithm(object e)
 		{
-			return ((VODM883656)e).ResamplingAlgorithm;
+			return ((AppEnvironment)e).ResamplingAlgorithm;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripResamplingAlgorithm(object e, ResamplingAlgorithm value)
 		{
-			((VODM225043)e).ResamplingAlgorithm = value;
+			((ToolConfigStrip)e).ResamplingAlgorithm = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetDocumentCount(object e)
 		{
-			return ((VODM392041)e).DocumentCount;
+			return ((DocumentStrip)e).DocumentCount;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -172,7 +172,7 @@ namespace EVSARA {
 		{
 			// Returns the default environment, which the preference loading can start from before
 			// stored values are applied.
-			return VODM883656.GetDefaultAppEnvironment();
+			return AppEnvironment.GetDefaultAppEnvironment();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -205,7 +205,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void EnvironmentSetToDefaults(object e)
 		{
-			((VODM883656)e).SetToDefaults();
+			((AppEnvironment)e).SetToDefaults();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -217,7 +217,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ConfigStripLoadFromAppEnvironment(object e, object g)
 		{
-			((VODM225043)e).LoadFromAppEnvironment((VODM883656)g);
+			((ToolConfigStrip)e).LoadFromAppEnvironment((AppEnvironment)g);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -229,109 +229,109 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetToolsControl(object e)
 		{
-			return ((VODM148546)e).ToolsControl;
+			return ((WorkspaceWidgets)e).ToolsControl;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ToolsControlSelectTool(object e, Type toolType)
 		{
-			((VODM755193)e).SelectTool(toolType);
+			((ToolsControl)e).SelectTool(toolType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetConfigStripGradientInfo(object e)
 		{
-			return ((VODM225043)e).GradientInfo;
+			return ((ToolConfigStrip)e).GradientInfo;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetEnvironmentGradientInfo(object e)
 		{
-			return ((VODM883656)e).GradientInfo;
+			return ((AppEnvironment)e).GradientInfo;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripGradientInfo(object e, object g)
 		{
-			((VODM225043)e).GradientInfo = (VODM396015)g;
+			((ToolConfigStrip)e).GradientInfo = (GradientInfo)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentGradientInfo(object e, object g)
 		{
-			((VODM883656)e).GradientInfo = (VODM396015)g;
+			((AppEnvironment)e).GradientInfo = (GradientInfo)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ShapeDrawType GetConfigStripShapeDrawType(object e) {
-			return ((VODM225043)e).ShapeDrawType;
+			return ((ToolConfigStrip)e).ShapeDrawType;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ShapeDrawType GetEnvironmentShapeDrawType(object e) {
-			return ((VODM883656)e).ShapeDrawType;
+			return ((AppEnvironment)e).ShapeDrawType;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripShapeDrawType(object e, ShapeDrawType value) {
-			((VODM225043)e).ShapeDrawType = value;
+			((ToolConfigStrip)e).ShapeDrawType = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool GetConfigStripAlphaBlending(object e)
 		{
-			return ((VODM225043)e).AlphaBlending;
+			return ((ToolConfigStrip)e).AlphaBlending;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool GetEnvironmentAlphaBlending(object e)
 		{
-			return ((VODM883656)e).AlphaBlending;
+			return ((AppEnvironment)e).AlphaBlending;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripAlphaBlending(object e, bool value)
 		{
-			((VODM225043)e).AlphaBlending = value;
+			((ToolConfigStrip)e).AlphaBlending = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static VODM367661 GetColorsWhichUserColor(object e) {
-			return ((VODM891552)e).WhichUserColor;
+		internal static WhichUserColor GetColorsWhichUserColor(object e) {
+			return ((ColorsForm)e).WhichUserColor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ColorsSetColorControlsRedraw(object e, bool enabled) {
-			((VODM891552)e).SetColorControlsRedraw(enabled);
+			((ColorsForm)e).SetColorControlsRedraw(enabled);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static void SetColorsWhichUserColor(object e, VODM367661 value) {
-			((VODM891552)e).WhichUserColor = value;
+		internal static void SetColorsWhichUserColor(object e, WhichUserColor value) {
+			((ColorsForm)e).WhichUserColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ColorBgra GetEnvironmentPrimaryColor(object e)
 		{
-			return ((VODM883656)e).PrimaryColor;
+			return ((AppEnvironment)e).PrimaryColor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetColorsUserPrimaryColor(object e, ColorBgra value)
 		{
-			((VODM891552)e).UserPrimaryColor = value;
+			((ColorsForm)e).UserPrimaryColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static float GetConfigStripTolerance(object e)
 		{
-			return ((VODM225043)e).Tolerance;
+			return ((ToolConfigStrip)e).Tolerance;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentTolerance(object e, float value)
 		{
-			((VODM883656)e).Tolerance = value;
+			((AppEnvironment)e).Tolerance = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -345,43 +345,43 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static float GetEnvironmentTolerance(object e)
 		{
-			return ((VODM883656)e).Tolerance;
+			return ((AppEnvironment)e).Tolerance;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetConfigStripTolerance(object e, float value)
 		{
-			((VODM225043)e).Tolerance = value;
+			((ToolConfigStrip)e).Tolerance = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ColorBgra GetEnvironmentSecondaryColor(object e)
 		{
-			return ((VODM883656)e).SecondaryColor;
+			return ((AppEnvironment)e).SecondaryColor;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetColorsUserSecondaryColor(object e, ColorBgra value)
 		{
-			((VODM891552)e).UserSecondaryColor = value;
+			((ColorsForm)e).UserSecondaryColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static ColorBgra GetColorArgsColor(object e)
 		{
-			return ((VODM583782)e).Color;
+			return ((ColorEventArgs)e).Color;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentPrimaryColor(object e, ColorBgra value)
 		{
-			((VODM883656)e).PrimaryColor = value;
+			((AppEnvironment)e).PrimaryColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentSecondaryColor(object e, ColorBgra value)
 		{
-			((VODM883656)e).SecondaryColor = value;
+			((AppEnvironment)e).SecondaryColor = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -393,13 +393,13 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallSuspendEvents(object e)
 		{
-			((VODM213054)e).SuspendEvents();
+			((ViewConfigStrip)e).SuspendEvents();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallResumeEvents(object e)
 		{
-			((VODM213054)e).ResumeEvents();
+			((ViewConfigStrip)e).ResumeEvents();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -505,103 +505,103 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddRelinquishFocus(object e, object g)
 		{
-			((VODM118766)e).RelinquishFocus += (EventHandler)g;
+			((FloatingForm)e).RelinquishFocus += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddProcessCmdKeyEvent(object e, object g)
 		{
-			((VODM118766)e).ProcessCmdKeyEvent += (VODM126781)g;
+			((FloatingForm)e).ProcessCmdKeyEvent += (ProcessCmdKeyEventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddNewLayerButtonClick(object e, object g)
 		{
-			((VODM086162)e).NewLayerButtonClick += (EventHandler)g;
+			((LayerForm)e).NewLayerButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddDeleteLayerButtonClick(object e, object g)
 		{
-			((VODM086162)e).DeleteLayerButtonClick += (EventHandler)g;
+			((LayerForm)e).DeleteLayerButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddDuplicateLayerButtonClick(object e, object g)
 		{
-			((VODM086162)e).DuplicateLayerButtonClick += (EventHandler)g;
+			((LayerForm)e).DuplicateLayerButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddMergeLayerDownClick(object e, object g)
 		{
-			((VODM086162)e).MergeLayerDownClick += (EventHandler)g;
+			((LayerForm)e).MergeLayerDownClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddMoveLayerUpButtonClick(object e, object g)
 		{
-			((VODM086162)e).MoveLayerUpButtonClick += (EventHandler)g;
+			((LayerForm)e).MoveLayerUpButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddMoveLayerDownButtonClick(object e, object g)
 		{
-			((VODM086162)e).MoveLayerDownButtonClick += (EventHandler)g;
+			((LayerForm)e).MoveLayerDownButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddPropertiesButtonClick(object e, object g)
 		{
-			((VODM086162)e).PropertiesButtonClick += (EventHandler)g;
+			((LayerForm)e).PropertiesButtonClick += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddClearHistoryButtonClicked(object e, object g)
 		{
-			((VODM959830)e).ClearHistoryButtonClicked += (EventHandler)g;
+			((HistoryForm)e).ClearHistoryButtonClicked += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddRewindButtonClicked(object e, object g)
 		{
-			((VODM959830)e).RewindButtonClicked += (EventHandler)g;
+			((HistoryForm)e).RewindButtonClicked += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddUndoButtonClicked(object e, object g)
 		{
-			((VODM959830)e).UndoButtonClicked += (EventHandler)g;
+			((HistoryForm)e).UndoButtonClicked += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddRedoButtonClicked(object e, object g)
 		{
-			((VODM959830)e).RedoButtonClicked += (EventHandler)g;
+			((HistoryForm)e).RedoButtonClicked += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddFastForwardButtonClicked(object e, object g)
 		{
-			((VODM959830)e).FastForwardButtonClicked += (EventHandler)g;
+			((HistoryForm)e).FastForwardButtonClicked += (EventHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetColorsPaletteCollection(object e, object g)
 		{
-			((VODM891552)e).PaletteCollection = (VODM660068)g;
+			((ColorsForm)e).PaletteCollection = (PaletteCollection)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddUserPrimaryColorChanged(object e, object g)
 		{
-			((VODM891552)e).UserPrimaryColorChanged += (VODM898012)g;
+			((ColorsForm)e).UserPrimaryColorChanged += (VODM898012)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddUserSecondaryColorChanged(object e, object g)
 		{
-			((VODM891552)e).UserSecondaryColorChanged += (VODM898012)g;
+			((ColorsForm)e).UserSecondaryColorChanged += (VODM898012)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -621,7 +621,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ActionPerformAction(object e, object g)
 		{
-			((VODM573462)e).PerformAction((VODM123057)g);
+			((AppWorkspaceAction)e).PerformAction((AppWorkspace)g);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -638,7 +638,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ToolsControlSelectTool(object e, Type toolType, bool raiseEvent)
 		{
-			((VODM755193)e).SelectTool(toolType, raiseEvent);
+			((ToolsControl)e).SelectTool(toolType, raiseEvent);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -655,37 +655,37 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool GetConfigStripAntiAliasing(object e)
 		{
-			return ((VODM225043)e).AntiAliasing;
+			return ((ToolConfigStrip)e).AntiAliasing;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentAntiAliasing(object e, bool value)
 		{
-			((VODM883656)e).AntiAliasing = value;
+			((AppEnvironment)e).AntiAliasing = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetConfigStripPenInfo(object e)
 		{
-			return ((VODM225043)e).PenInfo;
+			return ((ToolConfigStrip)e).PenInfo;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentPenInfo(object e, object g)
 		{
-			((VODM883656)e).PenInfo = (VODM017865)g;
+			((AppEnvironment)e).PenInfo = (PenInfo)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetConfigStripBrushInfo(object e)
 		{
-			return ((VODM225043)e).BrushInfo;
+			return ((ToolConfigStrip)e).BrushInfo;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetEnvironmentBrushInfo(object e, object g)
 		{
-			((VODM883656)e).BrushInfo = (VODM449165)g;
+			((AppEnvironment)e).BrushInfo = (BrushInfo)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -693,7 +693,7 @@ namespace EVSARA {
 		{
 			// Runs a function through the history workspace and returns its result so the caller
 			// can check whether it succeeded.
-			return ((VODM997809)e).ExecuteFunction((VODM910744)g);
+			return ((DocumentWorkspace)e).ExecuteFunction((HistoryFunction)g);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -3,7 +3,7 @@ using VolePaintType;
 namespace EVSARA
 {
     /// <summary>The workspace's measurement units and the notification points its helpers call.</summary>
-    public partial class VODM123057
+    public partial class AppWorkspace
     {
         public MeasurementUnit Units { get; set; }
 

@@ -8,7 +8,7 @@ using VolePaintType;
 
 namespace EVSARA
 {
-	public partial class VODM123057 : UserControl, VolePaintType.ISnapObstacleHost
+	public partial class AppWorkspace : UserControl, VolePaintType.ISnapObstacleHost
 	{
 		/// <summary>
 		/// These helpers take untyped objects and cast on entry. A wrong or null argument throws
@@ -22,72 +22,72 @@ namespace EVSARA
 
 		internal static int GetActiveLayerIndex(object i)
 		{
-			return ((VODM997809)i).ActiveLayerIndex;
+			return ((DocumentWorkspace)i).ActiveLayerIndex;
 		}
 
 		internal static void PerformWorkspaceAction(object i, object j)
 		{
-			((VODM997809)i).PerformAction((VODM817720)j);
+			((DocumentWorkspace)i).PerformAction((DocumentWorkspaceAction)j);
 		}
 
 		internal static void SetEnvironmentShapeDrawType(object i, ShapeDrawType new_value)
 		{
-			((VODM883656)i).ShapeDrawType = new_value;
+			((AppEnvironment)i).ShapeDrawType = new_value;
 		}
 
 		internal static bool GetRulersEnabled(object i)
 		{
-			return ((VODM213054)i).RulersEnabled;
+			return ((ViewConfigStrip)i).RulersEnabled;
 		}
 
 		internal static object GetEnvironmentFontInfo(object i)
 		{
-			return ((VODM883656)i).FontInfo;
+			return ((AppEnvironment)i).FontInfo;
 		}
 
 		internal static void SetToolBarFontInfo(object i, object j)
 		{
-			((VODM225043)i).FontInfo = (VODM550315)j;
+			((ToolConfigStrip)i).FontInfo = (FontInfo)j;
 		}
 
 		internal static VolePaintType.SystemLayer.FontSmoothing GetEnvironmentFontSmoothing(object i)
 		{
-			return ((VODM883656)i).FontSmoothing;
+			return ((AppEnvironment)i).FontSmoothing;
 		}
 
 		internal static void SetToolBarFontSmoothing(object i, VolePaintType.SystemLayer.FontSmoothing new_value)
 		{
-			((VODM225043)i).FontSmoothing = new_value;
+			((ToolConfigStrip)i).FontSmoothing = new_value;
 		}
 
 		internal static TextAlignment GetEnvironmentTextAlignment(object i)
 		{
-			return ((VODM883656)i).TextAlignment;
+			return ((AppEnvironment)i).TextAlignment;
 		}
 
 		internal static void SetToolBarFontAlignment(object i, TextAlignment new_value)
 		{
-			((VODM225043)i).FontAlignment = new_value;
+			((ToolConfigStrip)i).FontAlignment = new_value;
 		}
 
 		internal static object GetEnvironmentPenInfo(object i)
 		{
-			return ((VODM883656)i).PenInfo;
+			return ((AppEnvironment)i).PenInfo;
 		}
 
 		internal static void SetToolBarPenInfo(object i, object j)
 		{
-			((VODM225043)i).PenInfo = (VODM017865)j;
+			((ToolConfigStrip)i).PenInfo = (PenInfo)j;
 		}
 
 		internal static VolePaintType.SystemLayer.FontSmoothing GetToolBarFontSmoothing(object i)
 		{
-			return ((VODM225043)i).FontSmoothing;
+			return ((ToolConfigStrip)i).FontSmoothing;
 		}
 
 		internal static void SetEnvironmentFontSmoothing(object i, VolePaintType.SystemLayer.FontSmoothing new_value)
 		{
-			((VODM883656)i).FontSmoothing = new_value;
+			((AppEnvironment)i).FontSmoothing = new_value;
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace EVSARA
 		/// </summary>
 		internal static void CallBaseOnResize(object i, object j)
 		{
-			((VODM123057)i).BaseOnResize((EventArgs)j);
+			((AppWorkspace)i).BaseOnResize((EventArgs)j);
 		}
 
 		/// <summary>
@@ -119,12 +119,12 @@ namespace EVSARA
 
 		internal static void SetEnableToolPulse(object i, bool new_value)
 		{
-			((VODM997809)i).EnableToolPulse = new_value;
+			((DocumentWorkspace)i).EnableToolPulse = new_value;
 		}
 
 		internal static void CallBaseOnScroll(object i, object j)
 		{
-			((VODM123057)i).BaseOnScroll((ScrollEventArgs)j);
+			((AppWorkspace)i).BaseOnScroll((ScrollEventArgs)j);
 		}
 
 		/// <summary>
@@ -138,17 +138,17 @@ namespace EVSARA
 
 		internal static ZoomBasis GetZoomBasis(object i)
 		{
-			return ((VODM213054)i).ZoomBasis;
+			return ((ViewConfigStrip)i).ZoomBasis;
 		}
 
 		internal static void SetZoomBasis(object i, ZoomBasis new_value)
 		{
-			((VODM997809)i).ZoomBasis = new_value;
+			((DocumentWorkspace)i).ZoomBasis = new_value;
 		}
 
 		internal static VolePaintType.ScaleFactor GetScaleFactor(object i)
 		{
-			return ((VODM213054)i).ScaleFactor;
+			return ((ViewConfigStrip)i).ScaleFactor;
 		}
 
 		internal static void SetViewScaleFactor(object i, VolePaintType.ScaleFactor v)
@@ -158,17 +158,17 @@ namespace EVSARA
 
 		internal static void UpdateWorkspaceRulerSelectionTinting(object i)
 		{
-			((VODM997809)i).UpdateRulerSelectionTinting();
+			((DocumentWorkspace)i).UpdateRulerSelectionTinting();
 		}
 
 		internal static bool GetEnvironmentAntiAliasing(object i)
 		{
-			return ((VODM883656)i).AntiAliasing;
+			return ((AppEnvironment)i).AntiAliasing;
 		}
 
 		internal static void SetToolBarAntiAliasing(object i, bool new_value)
 		{
-			((VODM225043)i).AntiAliasing = new_value;
+			((ToolConfigStrip)i).AntiAliasing = new_value;
 		}
 
 		internal static void ViewZoomIn(object i)
@@ -183,17 +183,17 @@ namespace EVSARA
 
 		internal static void CallOnUnitsChanged(object i)
 		{
-			((VODM123057)i).OnUnitsChanged();
+			((AppWorkspace)i).OnUnitsChanged();
 		}
 
 		internal static void SetEnvironmentAlphaBlending(object i, bool new_value)
 		{
-			((VODM883656)i).AlphaBlending = new_value;
+			((AppEnvironment)i).AlphaBlending = new_value;
 		}
 
 		internal static object GetWorkspaceStatusText(object i)
 		{
-			return ((VODM997809)i).StatusText;
+			return ((DocumentWorkspace)i).StatusText;
 		}
 
 		internal static void SetContextStatusText(object i, object j)
@@ -203,7 +203,7 @@ namespace EVSARA
 
 		internal static object GetWorkspaceStatusIcon(object i)
 		{
-			return ((VODM997809)i).StatusIcon;
+			return ((DocumentWorkspace)i).StatusIcon;
 		}
 
 		internal static void SetContextStatusImage(object i, object j)
@@ -262,17 +262,17 @@ namespace EVSARA
 
 		internal static void SetActiveLayer(object i, object j)
 		{
-			((VODM997809)i).ActiveLayer = (Layer)j;
+			((DocumentWorkspace)i).ActiveLayer = (Layer)j;
 		}
 
 		internal static void SetWorkspaceDocumentSaveOptions(object i, object j, object k, object l)
 		{
-			((VODM997809)i).SetDocumentSaveOptions((string)j, (FileType)k, (SaveConfigToken)l);
+			((DocumentWorkspace)i).SetDocumentSaveOptions((string)j, (FileType)k, (SaveConfigToken)l);
 		}
 
 		internal static void ClearHistory(object i)
 		{
-			((VODM186772)i).ClearAll();
+			((HistoryStack)i).ClearAll();
 		}
 
 		/// <summary>
@@ -281,7 +281,7 @@ namespace EVSARA
 		/// </summary>
 		internal static void PushHistoryMemento(object i, object j)
 		{
-			((VODM186772)i).PushNewMemento((VODM935785)j);
+			((HistoryStack)i).PushNewMemento((HistoryMemento)j);
 		}
 
 		internal static void SetDocumentDirty(object i, bool j)
@@ -306,17 +306,17 @@ namespace EVSARA
 
 		internal static object GetStatusBarProgress(object i)
 		{
-			return ((VODM148546)i).StatusBarProgress;
+			return ((WorkspaceWidgets)i).StatusBarProgress;
 		}
 
 		internal static void ResetStatusBarProgress(object i)
 		{
-			((VODM846967)i).ResetProgressStatusBar();
+			((StatusBarProgress)i).ResetProgressStatusBar();
 		}
 
 		internal static void EraseStatusBarProgress(object i)
 		{
-			((VODM846967)i).EraseProgressStatusBar();
+			((StatusBarProgress)i).EraseProgressStatusBar();
 		}
 
 		internal static object GetDefaultCursor()
@@ -331,12 +331,12 @@ namespace EVSARA
 
 		internal static void AddWorkspaceToMruList(object i)
 		{
-			((VODM997809)i).AddToMruList();
+			((DocumentWorkspace)i).AddToMruList();
 		}
 
 		internal static void SyncLayerThumbnails(object i)
 		{
-			((VODM392041)i).SyncThumbnails();
+			((DocumentStrip)i).SyncThumbnails();
 		}
 
 		internal static object GetSavedWithVersion(object i)
@@ -407,7 +407,7 @@ namespace EVSARA
 
 		internal static void SetStatusBarProgress(object i, double percent)
 		{
-			((VODM846967)i).SetProgressStatusBar(percent);
+			((StatusBarProgress)i).SetProgressStatusBar(percent);
 		}
 
 		/// <summary>

@@ -11,7 +11,7 @@ using VolePaintType.SystemLayer;
 
 namespace EVSARA
 {
-	public partial class VODM123057 : UserControl, ISnapObstacleHost
+	public partial class AppWorkspace : UserControl, ISnapObstacleHost
 	{
 		/// <summary>
 		/// Each helper below is a thin typed wrapper taking object arguments and casting them.
@@ -38,7 +38,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetWorkspaceToolFromType(object workspace, Type toolType)
 		{
-			((VODM997809)workspace).SetToolFromType(toolType);
+			((DocumentWorkspace)workspace).SetToolFromType(toolType);
 		}
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RaiseRulersEnabledChanged(object workspace)
 		{
-			((VODM123057)workspace).OnRulersEnabledChanged();
+			((AppWorkspace)workspace).OnRulersEnabledChanged();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,19 +94,19 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static bool GetStripDrawGrid(object strip)
 		{
-			return ((VODM213054)strip).DrawGrid;
+			return ((ViewConfigStrip)strip).DrawGrid;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetViewConfigStrip(object widgets)
 		{
-			return ((VODM148546)widgets).ViewConfigStrip;
+			return ((WorkspaceWidgets)widgets).ViewConfigStrip;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetStripDrawGrid(object strip, bool value)
 		{
-			((VODM213054)strip).DrawGrid = value;
+			((ViewConfigStrip)strip).DrawGrid = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,13 +124,13 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static MeasurementUnit GetStripUnits(object strip)
 		{
-			return ((VODM213054)strip).Units;
+			return ((ViewConfigStrip)strip).Units;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetStripUnits(object strip, MeasurementUnit value)
 		{
-			((VODM213054)strip).Units = value;
+			((ViewConfigStrip)strip).Units = value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -274,31 +274,31 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallBaseOnLayout(object workspace, object args)
 		{
-			((VODM123057)workspace).BaseOnLayout((LayoutEventArgs)args);
+			((AppWorkspace)workspace).BaseOnLayout((LayoutEventArgs)args);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallBaseOnLocationChanged(object workspace, object args)
 		{
-			((VODM123057)workspace).BaseOnLocationChanged((EventArgs)args);
+			((AppWorkspace)workspace).BaseOnLocationChanged((EventArgs)args);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallBaseOnSizeChanged(object workspace, object args)
 		{
-			((VODM123057)workspace).BaseOnSizeChanged((EventArgs)args);
+			((AppWorkspace)workspace).BaseOnSizeChanged((EventArgs)args);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallBaseOnEnabledChanged(object workspace, object args)
 		{
-			((VODM123057)workspace).BaseOnEnabledChanged((EventArgs)args);
+			((AppWorkspace)workspace).BaseOnEnabledChanged((EventArgs)args);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallBaseOnVisibleChanged(object workspace, object args)
 		{
-			((VODM123057)workspace).BaseOnVisibleChanged((EventArgs)args);
+			((AppWorkspace)workspace).BaseOnVisibleChanged((EventArgs)args);
 		}
 
 		/// <summary>
@@ -350,7 +350,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetToolsForm(object widgets)
 		{
-			return ((VODM148546)widgets).ToolsForm;
+			return ((WorkspaceWidgets)widgets).ToolsForm;
 		}
 
 		/// <summary>
@@ -366,19 +366,19 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetHistoryForm(object widgets)
 		{
-			return ((VODM148546)widgets).HistoryForm;
+			return ((WorkspaceWidgets)widgets).HistoryForm;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetLayerForm(object widgets)
 		{
-			return ((VODM148546)widgets).LayerForm;
+			return ((WorkspaceWidgets)widgets).LayerForm;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetColorsForm(object widgets)
 		{
-			return ((VODM148546)widgets).ColorsForm;
+			return ((WorkspaceWidgets)widgets).ColorsForm;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -507,13 +507,13 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RaiseActiveDocumentWorkspaceChanging(object workspace)
 		{
-			((VODM123057)workspace).OnActiveDocumentWorkspaceChanging();
+			((AppWorkspace)workspace).OnActiveDocumentWorkspaceChanging();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RaiseActiveDocumentWorkspaceChanged(object workspace)
 		{
-			((VODM123057)workspace).OnActiveDocumentWorkspaceChanged();
+			((AppWorkspace)workspace).OnActiveDocumentWorkspaceChanged();
 		}
 
 		/// <summary>
@@ -544,7 +544,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetSelectedDocumentIndex(object strip)
 		{
-			return ((VODM392041)strip).SelectedDocumentIndex;
+			return ((DocumentStrip)strip).SelectedDocumentIndex;
 		}
 
 		/// <summary>
@@ -563,7 +563,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object WorkspaceListToArray(object list)
 		{
-			return ((List<VODM997809>)list).ToArray();
+			return ((List<DocumentWorkspace>)list).ToArray();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -575,49 +575,49 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static Type GetWorkspaceToolType(object workspace)
 		{
-			return ((VODM997809)workspace).GetToolType();
+			return ((DocumentWorkspace)workspace).GetToolType();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetWorkspaceAppWorkspace(object workspace, object appWorkspace)
 		{
-			((VODM997809)workspace).AppWorkspace = (VODM123057)appWorkspace;
+			((DocumentWorkspace)workspace).AppWorkspace = (AppWorkspace)appWorkspace;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddStripDocumentWorkspace(object strip, object workspace)
 		{
-			((VODM392041)strip).AddDocumentWorkspace((VODM997809)workspace);
+			((DocumentStrip)strip).AddDocumentWorkspace((DocumentWorkspace)workspace);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDocumentThumbnails(object strip)
 		{
-			return ((VODM392041)strip).DocumentThumbnails;
+			return ((DocumentStrip)strip).DocumentThumbnails;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDocumentList(object strip)
 		{
-			return ((VODM392041)strip).DocumentList;
+			return ((DocumentStrip)strip).DocumentList;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetWorkspaceTool(object workspace, object tool)
 		{
-			((VODM997809)workspace).SetTool((VODM802866)tool);
+			((DocumentWorkspace)workspace).SetTool((VODM802866)tool);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetWorkspaceListCount(object list)
 		{
-			return ((List<VODM997809>)list).Count;
+			return ((List<DocumentWorkspace>)list).Count;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveStripDocumentWorkspace(object strip, object workspace)
 		{
-			((VODM392041)strip).RemoveDocumentWorkspace((VODM997809)workspace);
+			((DocumentStrip)strip).RemoveDocumentWorkspace((DocumentWorkspace)workspace);
 		}
 
 		/// <summary>
@@ -652,7 +652,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetCommonActionsStrip(object widgets)
 		{
-			return ((VODM148546)widgets).CommonActionsStrip;
+			return ((WorkspaceWidgets)widgets).CommonActionsStrip;
 		}
 
 		/// <summary>
@@ -661,13 +661,13 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetCommonActionEnabled(object strip, CommonAction action, bool enabled)
 		{
-			((VODM353915)strip).SetButtonEnabled(action, enabled);
+			((CommonActionsStrip)strip).SetButtonEnabled(action, enabled);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetWorkspaceHistory(object workspace)
 		{
-			return ((VODM997809)workspace).History;
+			return ((DocumentWorkspace)workspace).History;
 		}
 
 		/// <summary>
@@ -676,7 +676,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static int GetHistoryListCount(object list)
 		{
-			return ((List<VODM935785>)list).Count;
+			return ((List<HistoryMemento>)list).Count;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -770,13 +770,13 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveHistoryChangedHandler(object history, object handler)
 		{
-			((VODM186772)history).Changed -= (EventHandler)handler;
+			((HistoryStack)history).Changed -= (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveStatusChangedHandler(object workspace, object handler)
 		{
-			((VODM997809)workspace).StatusChanged -= (EventHandler)handler;
+			((DocumentWorkspace)workspace).StatusChanged -= (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -788,7 +788,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetWorkspaceSelection(object workspace)
 		{
-			return ((VODM997809)workspace).Selection;
+			return ((DocumentWorkspace)workspace).Selection;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -812,7 +812,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RemoveZoomBasisChangedHandler(object workspace, object handler)
 		{
-			((VODM997809)workspace).ZoomBasisChanged -= (EventHandler)handler;
+			((DocumentWorkspace)workspace).ZoomBasisChanged -= (EventHandler)handler;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -824,7 +824,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetHistoryControl(object historyForm)
 		{
-			return ((VODM959830)historyForm).HistoryControl;
+			return ((HistoryForm)historyForm).HistoryControl;
 		}
 
 		/// <summary>
@@ -834,7 +834,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetHistoryStack(object historyControl, object historyStack)
 		{
-			((VODM002484)historyControl).HistoryStack = (VODM186772)historyStack;
+			((HistoryControl)historyControl).HistoryStack = (HistoryStack)historyStack;
 		}
 	}
 }

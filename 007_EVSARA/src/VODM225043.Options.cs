@@ -17,7 +17,7 @@ namespace EVSARA
     public interface VODM904324 { }
 
     /// <summary>The tool options strip's settings, loaded from the app environment.</summary>
-    public partial class VODM225043
+    public partial class ToolConfigStrip
     {
         private ToolBarConfigItems sskN2UGJww;
 
@@ -34,13 +34,13 @@ namespace EVSARA
 
         public bool AlphaBlending { get; set; }
         public bool AntiAliasing { get; set; }
-        public VODM449165 BrushInfo { get; set; }
-        public VODM017865 PenInfo { get; set; }
-        public VODM550315 FontInfo { get; set; }
+        public BrushInfo BrushInfo { get; set; }
+        public PenInfo PenInfo { get; set; }
+        public FontInfo FontInfo { get; set; }
         public FontSmoothing FontSmoothing { get; set; }
         public TextAlignment FontAlignment { get; set; }
         public ShapeDrawType ShapeDrawType { get; set; }
-        public VODM396015 GradientInfo { get; set; }
+        public GradientInfo GradientInfo { get; set; }
         public float Tolerance { get; set; }
         public ColorPickerClickBehavior ColorPickerClickBehavior { get; set; }
         public ResamplingAlgorithm ResamplingAlgorithm { get; set; }
@@ -70,7 +70,7 @@ namespace EVSARA
             }), null);
         }
 
-        public void LoadFromAppEnvironment(VODM883656 environment)
+        public void LoadFromAppEnvironment(AppEnvironment environment)
         {
             AlphaBlending = environment.AlphaBlending;
             AntiAliasing = environment.AntiAliasing;

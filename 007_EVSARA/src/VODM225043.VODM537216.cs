@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using DorbeZaType = VolePaintType;
 
 namespace EVSARA {
-    public partial class VODM225043 : DorbeZaType.SystemLayer.ToolStripEx, VODM947706, VODM176858, VODM858910, VODM712777, VODM728583, VODM993049, VODM362991, VODM020995, VODM074708, VODM904324 {
+    public partial class ToolConfigStrip : DorbeZaType.SystemLayer.ToolStripEx, VODM947706, VODM176858, VODM858910, VODM712777, VODM728583, VODM993049, VODM362991, VODM020995, VODM074708, VODM904324 {
         /// <summary>
         /// The static helpers below cannot write base.OnHandleCreated themselves, so this instance
         /// wrapper reaches the ToolStripEx override for them. Call it only from the class's own
@@ -48,7 +48,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallBaseOnHandleCreated(object target, object args) {
-            var toolStrip = (VODM225043)target;
+            var toolStrip = (ToolConfigStrip)target;
             var eventArgs = (System.EventArgs)args;
             toolStrip.BaseOnHandleCreated(eventArgs);
         }
@@ -191,7 +191,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnBrushChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnBrushChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnShapeDrawTypeChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnShapeDrawTypeChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -352,23 +352,23 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnFontInfoChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnFontInfoChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallBaseOnItemClicked(object target, object args) {
-            var toolStrip = (VODM225043)target;
+            var toolStrip = (ToolConfigStrip)target;
             var clickedArgs = (System.Windows.Forms.ToolStripItemClickedEventArgs)args;
             toolStrip.BaseOnItemClicked(clickedArgs);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnPenChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnPenChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static float GetPenWidth(object target) {
-            var penInfo = (VODM017865)target;
+            var penInfo = (PenInfo)target;
             return penInfo.Width;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -379,7 +379,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Drawing2D.DashStyle GetPenDashStyle(object target) {
-            var penInfo = (VODM017865)target;
+            var penInfo = (PenInfo)target;
             return penInfo.DashStyle;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -394,8 +394,8 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool PenInfosDiffer(object left, object right) {
-            VODM017865 leftPen = (VODM017865)left;
-            VODM017865 rightPen = (VODM017865)right;
+            PenInfo leftPen = (PenInfo)left;
+            PenInfo rightPen = (PenInfo)right;
             return leftPen != rightPen;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -410,7 +410,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnAlphaBlendingChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnAlphaBlendingChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -420,12 +420,12 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnAntiAliasingChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnAntiAliasingChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnFontSmoothingChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnFontSmoothingChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -449,22 +449,22 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool CanCreateFont(object target) {
-            var fontInfo = (VODM550315)target;
+            var fontInfo = (FontInfo)target;
             return fontInfo.CanCreateFont();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetFontInfoFamily(object target) {
-            var fontInfo = (VODM550315)target;
+            var fontInfo = (FontInfo)target;
             return fontInfo.FontFamily;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static float GetFontInfoSize(object target) {
-            var fontInfo = (VODM550315)target;
+            var fontInfo = (FontInfo)target;
             return fontInfo.Size;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.FontStyle GetFontInfoStyle(object target) {
-            var fontInfo = (VODM550315)target;
+            var fontInfo = (FontInfo)target;
             return fontInfo.FontStyle;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,7 +475,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnTextAlignmentChanged(object target) {
-            VODM225043 toolStrip = (VODM225043)target;
+            ToolConfigStrip toolStrip = (ToolConfigStrip)target;
             toolStrip.OnTextAlignmentChanged();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ using static System.Runtime.CompilerServices.MethodImplOptions;
 
 namespace EVSARA
 {
-    public partial class VODM225043 : ToolStripEx,
+    public partial class ToolConfigStrip : ToolStripEx,
         VODM947706,
         VODM176858,
         VODM858910,

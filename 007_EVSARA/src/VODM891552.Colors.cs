@@ -6,7 +6,7 @@ using VolePaintType;
 namespace EVSARA
 {
     /// <summary>The colours form's user colours and palettes.</summary>
-    public partial class VODM891552
+    public partial class ColorsForm
     {
         private ColorBgra userPrimaryColor;
         private ColorBgra userSecondaryColor;
@@ -15,9 +15,9 @@ namespace EVSARA
 
         public event VODM898012 UserSecondaryColorChanged;
 
-        public VODM367661 WhichUserColor { get; set; }
+        public WhichUserColor WhichUserColor { get; set; }
 
-        public VODM660068 PaletteCollection { get; set; }
+        public PaletteCollection PaletteCollection { get; set; }
 
         public ColorBgra UserPrimaryColor
         {

@@ -4,7 +4,7 @@ using System.Drawing;
 using VolePaintType;
 
 namespace EVSARA {
-    public partial class VODM891552: VODM118766 {
+    public partial class ColorsForm: FloatingForm {
         /// <summary>
         /// Toolbar renderer that draws the standard professional look but paints no toolbar border.
         /// </summary>
@@ -43,8 +43,8 @@ namespace EVSARA {
         /// Wraps a setting value so lists compare items by value but display the translated name.
         /// </summary>
         private class LocalizedValue {
-            private VODM367661 value;
-            public VODM367661 Value {
+            private WhichUserColor value;
+            public WhichUserColor Value {
                 get {
                     return value;
                 }
@@ -74,7 +74,7 @@ namespace EVSARA {
                 // then looks that key up for display.
                 return (string)GetLocalizedString(ConcatStrings(GetStoredString(90988),value.ToString()));
             }
-            public LocalizedValue(VODM367661 e) {
+            public LocalizedValue(WhichUserColor e) {
                 value = e;
             }
             internal static object GetStoredString(int e) { 

@@ -10,7 +10,7 @@ using System.Globalization;
 
 namespace EVSARA
 {
-    public partial class VODM891552 : VODM118766
+    public partial class ColorsForm : FloatingForm
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetMinColor(
@@ -69,7 +69,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM598785)e).ColorChanged += (EventHandler)g;
+            ((ColorWheel)e).ColorChanged += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -458,13 +458,13 @@ namespace EVSARA
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RaiseRelinquishFocus(object e)
         {
-            ((VODM118766)e).OnRelinquishFocus();
+            ((FloatingForm)e).OnRelinquishFocus();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static HsvColor GetHsvColor(object e)
         {
-            return ((VODM598785)e).HsvColor;
+            return ((ColorWheel)e).HsvColor;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -646,13 +646,13 @@ namespace EVSARA
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void LoadPaletteCollection(object e)
         {
-            ((VODM660068)e).Load();
+            ((PaletteCollection)e).Load();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetCollectionPaletteNames(object e)
         {
-            return ((VODM660068)e).PaletteNames;
+            return ((PaletteCollection)e).PaletteNames;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -711,13 +711,13 @@ namespace EVSARA
           object g,
           object m)
         {
-            ((VODM660068)e).AddOrUpdate((string)g, (ColorBgra[])m);
+            ((PaletteCollection)e).AddOrUpdate((string)g, (ColorBgra[])m);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SavePaletteCollection(object e)
         {
-            ((VODM660068)e).Save();
+            ((PaletteCollection)e).Save();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -731,7 +731,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            return ((VODM660068)e).Get((string)g);
+            return ((PaletteCollection)e).Get((string)g);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -748,13 +748,13 @@ namespace EVSARA
         {
             // The palettes folder is created when absent before the path is handed to the shell.
             // Browsing to a folder that does not exist would fail.
-            VODM660068.EnsurePalettesPathExists();
+            PaletteCollection.EnsurePalettesPathExists();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetPalettesPath()
         {
-            return VODM660068.PalettesPath;
+            return PaletteCollection.PalettesPath;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -8,7 +8,7 @@ using VolePaintType.SystemLayer;
 namespace EVSARA
 {
     /// <summary>A document's workspace: its view, tool, selection and history.</summary>
-    public class VODM997809 : DocumentView
+    public class DocumentWorkspace : DocumentView
     {
         private VODM802866 tool;
 
@@ -16,7 +16,7 @@ namespace EVSARA
 
         public event EventHandler ZoomBasisChanged;
 
-        public VODM123057 AppWorkspace { get; set; }
+        public AppWorkspace AppWorkspace { get; set; }
 
         public Layer ActiveLayer { get; set; }
 
@@ -27,7 +27,7 @@ namespace EVSARA
 
         public bool EnableToolPulse { get; set; }
 
-        public VODM186772 History { get; } = new VODM186772();
+        public HistoryStack History { get; } = new HistoryStack();
 
         public Selection Selection { get; } = new Selection();
 
@@ -52,12 +52,12 @@ namespace EVSARA
             return tool == null ? null : tool.GetType();
         }
 
-        public HistoryFunctionResult ExecuteFunction(VODM910744 function)
+        public HistoryFunctionResult ExecuteFunction(HistoryFunction function)
         {
             return HistoryFunctionResult.Success;
         }
 
-        public void PerformAction(VODM817720 action)
+        public void PerformAction(DocumentWorkspaceAction action)
         {
         }
 
@@ -75,7 +75,7 @@ namespace EVSARA
     }
 
     /// <summary>The app environment: the current colours and drawing settings shared by the tools.</summary>
-    public class VODM883656
+    public class AppEnvironment
     {
         public event EventHandler PrimaryColorChanged;
         public event EventHandler SecondaryColorChanged;
@@ -96,11 +96,11 @@ namespace EVSARA
 
         public float Tolerance { get; set; }
 
-        public VODM449165 BrushInfo { get; set; }
+        public BrushInfo BrushInfo { get; set; }
 
-        public VODM017865 PenInfo { get; set; }
+        public PenInfo PenInfo { get; set; }
 
-        public VODM550315 FontInfo { get; set; }
+        public FontInfo FontInfo { get; set; }
 
         public FontSmoothing FontSmoothing { get; set; }
 
@@ -108,15 +108,15 @@ namespace EVSARA
 
         public ShapeDrawType ShapeDrawType { get; set; }
 
-        public VODM396015 GradientInfo { get; set; }
+        public GradientInfo GradientInfo { get; set; }
 
         public ResamplingAlgorithm ResamplingAlgorithm { get; set; }
 
         public ColorPickerClickBehavior ColorPickerClickBehavior { get; set; }
 
-        public static VODM883656 GetDefaultAppEnvironment()
+        public static AppEnvironment GetDefaultAppEnvironment()
         {
-            var environment = new VODM883656();
+            var environment = new AppEnvironment();
             environment.SetToDefaults();
             return environment;
         }
@@ -128,10 +128,10 @@ namespace EVSARA
             AntiAliasing = true;
             AlphaBlending = true;
             Tolerance = 0.5f;
-            BrushInfo = new VODM449165();
-            PenInfo = new VODM017865 { Width = 2 };
-            FontInfo = new VODM550315 { FontFamily = FontFamily.GenericSansSerif, Size = 12 };
-            GradientInfo = new VODM396015();
+            BrushInfo = new BrushInfo();
+            PenInfo = new PenInfo { Width = 2 };
+            FontInfo = new FontInfo { FontFamily = FontFamily.GenericSansSerif, Size = 12 };
+            GradientInfo = new GradientInfo();
         }
 
         /// <summary>Raises every …Changed event, so listeners reload all settings.</summary>
@@ -150,21 +150,21 @@ namespace EVSARA
     }
 
     /// <summary>The app's widgets: the floating forms and strips around the workspace.</summary>
-    public class VODM148546
+    public class WorkspaceWidgets
     {
-        public VODM891552 ColorsForm { get; set; }
-        public VODM353915 CommonActionsStrip { get; set; }
-        public VODM959830 HistoryForm { get; set; }
-        public VODM086162 LayerForm { get; set; }
-        public VODM846967 StatusBarProgress { get; set; }
-        public VODM225043 ToolConfigStrip { get; set; }
-        public VODM755193 ToolsControl { get; set; }
+        public ColorsForm ColorsForm { get; set; }
+        public CommonActionsStrip CommonActionsStrip { get; set; }
+        public HistoryForm HistoryForm { get; set; }
+        public LayerForm LayerForm { get; set; }
+        public StatusBarProgress StatusBarProgress { get; set; }
+        public ToolConfigStrip ToolConfigStrip { get; set; }
+        public ToolsControl ToolsControl { get; set; }
         public Form ToolsForm { get; set; }
-        public VODM213054 ViewConfigStrip { get; set; }
+        public ViewConfigStrip ViewConfigStrip { get; set; }
     }
 
     /// <summary>The view options strip: grid, rulers, units and zoom.</summary>
-    public class VODM213054
+    public class ViewConfigStrip
     {
         public bool DrawGrid { get; set; }
         public bool RulersEnabled { get; set; }
@@ -182,9 +182,9 @@ namespace EVSARA
     }
 
     /// <summary>The strip of open documents.</summary>
-    public class VODM392041 : ImageStrip
+    public class DocumentStrip : ImageStrip
     {
-        private readonly List<VODM997809> documents = new List<VODM997809>();
+        private readonly List<DocumentWorkspace> documents = new List<DocumentWorkspace>();
 
         public event EventHandler DocumentListChanged;
 
@@ -193,7 +193,7 @@ namespace EVSARA
             get { return documents.Count; }
         }
 
-        public VODM997809[] DocumentList
+        public DocumentWorkspace[] DocumentList
         {
             get { return documents.ToArray(); }
         }
@@ -205,13 +205,13 @@ namespace EVSARA
 
         public int SelectedDocumentIndex { get; set; }
 
-        public void AddDocumentWorkspace(VODM997809 workspace)
+        public void AddDocumentWorkspace(DocumentWorkspace workspace)
         {
             documents.Add(workspace);
             DocumentListChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public void RemoveDocumentWorkspace(VODM997809 workspace)
+        public void RemoveDocumentWorkspace(DocumentWorkspace workspace)
         {
             documents.Remove(workspace);
             DocumentListChanged?.Invoke(this, EventArgs.Empty);
@@ -232,7 +232,7 @@ namespace EVSARA
     }
 
     /// <summary>The status bar's progress display.</summary>
-    public class VODM846967
+    public class StatusBarProgress
     {
         public void SetProgressStatusBar(double percent)
         {
@@ -248,7 +248,7 @@ namespace EVSARA
     }
 
     /// <summary>The common actions strip (new, open, save…).</summary>
-    public class VODM353915
+    public class CommonActionsStrip
     {
         public void SetButtonEnabled(CommonAction action, bool enabled)
         {
@@ -259,7 +259,7 @@ namespace EVSARA
     public class VODM521167
     {
         public Menus.VODM137132 MainMenu { get; set; }
-        public VODM392041 DocumentStrip { get; set; }
+        public DocumentStrip DocumentStrip { get; set; }
     }
 
     /// <summary>The most-recently-used file list.</summary>
@@ -271,7 +271,7 @@ namespace EVSARA
     }
 
     /// <summary>The tools panel.</summary>
-    public class VODM755193
+    public class ToolsControl
     {
         public void SelectTool(Type toolType)
         {

@@ -28,49 +28,49 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveBrushInfoChanged(object environment, object handler)
         {
-            ((VODM883656)environment).BrushInfoChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).BrushInfoChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveFontInfoChanged(object environment, object handler)
         {
-            ((VODM883656)environment).FontInfoChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).FontInfoChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveFontSmoothingChanged(object environment, object handler)
         {
-            ((VODM883656)environment).FontSmoothingChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).FontSmoothingChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveTextAlignmentChanged(object environment, object handler)
         {
-            ((VODM883656)environment).TextAlignmentChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).TextAlignmentChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveAntiAliasingChanged(object environment, object handler)
         {
-            ((VODM883656)environment).AntiAliasingChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).AntiAliasingChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemovePrimaryColorChanged(object environment, object handler)
         {
-            ((VODM883656)environment).PrimaryColorChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).PrimaryColorChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveSecondaryColorChanged(object environment, object handler)
         {
-            ((VODM883656)environment).SecondaryColorChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).SecondaryColorChanged -= (EventHandler)handler;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void RemoveAlphaBlendingChanged(object environment, object handler)
         {
-            ((VODM883656)environment).AlphaBlendingChanged -= (EventHandler)handler;
+            ((AppEnvironment)environment).AlphaBlendingChanged -= (EventHandler)handler;
         }
 
         /// <summary>
@@ -287,13 +287,13 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool GetAntiAliasing(object environment)
         {
-            return ((VODM883656)environment).AntiAliasing;
+            return ((AppEnvironment)environment).AntiAliasing;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static FontSmoothing GetFontSmoothing(object environment)
         {
-            return ((VODM883656)environment).FontSmoothing;
+            return ((AppEnvironment)environment).FontSmoothing;
         }
 
         /// <summary>
@@ -351,13 +351,13 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void PushNewMemento(object history, object memento)
         {
-            ((VODM186772)history).PushNewMemento((VODM935785)memento);
+            ((HistoryStack)history).PushNewMemento((HistoryMemento)memento);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void PushNewAction(object history, object action)
         {
-            ((VODM649080)history).PushNewAction((VODM935785)action);
+            ((VODM649080)history).PushNewAction((HistoryMemento)action);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -472,7 +472,7 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool GetAlphaBlending(object environment)
         {
-            return ((VODM883656)environment).AlphaBlending;
+            return ((AppEnvironment)environment).AlphaBlending;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -571,7 +571,7 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static ColorBgra GetPrimaryColor(object environment)
         {
-            return ((VODM883656)environment).PrimaryColor;
+            return ((AppEnvironment)environment).PrimaryColor;
         }
 
         /// <summary>
@@ -608,7 +608,7 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static MeasurementUnit GetUnits(object source)
         {
-            return ((VODM123057)source).Units;
+            return ((AppWorkspace)source).Units;
         }
 
         /// <summary>
@@ -627,7 +627,7 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object CreateBrush(object environment, bool swapColors)
         {
-            return ((VODM883656)environment).CreateBrush(swapColors);
+            return ((AppEnvironment)environment).CreateBrush(swapColors);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
