@@ -19,7 +19,7 @@ namespace EVSARA
     /// <summary>The tool options strip's settings, loaded from the app environment.</summary>
     public partial class ToolConfigStrip
     {
-        private ToolBarConfigItems sskN2UGJww;
+        private ToolBarConfigItems toolBarConfigItems;
 
         public event EventHandler ResamplingAlgorithmChanged;
 
@@ -28,8 +28,8 @@ namespace EVSARA
 
         public ToolBarConfigItems ToolBarConfigItems
         {
-            get { return sskN2UGJww; }
-            set { sskN2UGJww = value; }
+            get { return toolBarConfigItems; }
+            set { toolBarConfigItems = value; }
         }
 
         public bool AlphaBlending { get; set; }

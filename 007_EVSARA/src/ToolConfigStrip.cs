@@ -23,9 +23,9 @@ namespace EVSARA
         protected override void OnHandleCreated(EventArgs e)
         {
             // Text setup runs only when the readiness check passes and the Text flag is set in
-            // sskN2UGJww; the masked comparison ignores any other configured items.
+            // toolBarConfigItems; the masked comparison ignores any other configured items.
             if (IsTextSetupReady() &&
-                (sskN2UGJww & ToolBarConfigItems.Text) ==
+                (toolBarConfigItems & ToolBarConfigItems.Text) ==
                 ToolBarConfigItems.Text)
             {
                 ApplyTextSetup();

@@ -7,7 +7,7 @@ namespace EVSARA.Tools
     /// <summary>The text tool's editing state: its lines, the caret and the measured line sizes.</summary>
     public partial class VODM546188
     {
-        private enum pFkg9IMxX4iWOLfTs3
+        private enum EditingState
         {
             Editing,
             VODM623562
@@ -23,14 +23,14 @@ namespace EVSARA.Tools
         private int C5xFhTkXEb;
 
         /// <summary>Size of each line as drawn; null after an edit until measured again.</summary>
-        private Size[] NLj2UqHDK5;
+        private Size[] lineSizes;
 
-        private pFkg9IMxX4iWOLfTs3 G1jFxGrUK2;
+        private EditingState G1jFxGrUK2;
 
         private Font font = new Font(FontFamily.GenericSansSerif, 12);
 
         /// <summary>Joins the caret line onto the end of the previous one, the caret at the join.</summary>
-        private void kuIFW7MXLZ()
+        private void JoinWithPreviousLine()
         {
             string previous = (string)dQfFiDthxN[sZiFbhIwqu - 1];
             dQfFiDthxN[sZiFbhIwqu - 1] = previous + (string)dQfFiDthxN[sZiFbhIwqu];
@@ -38,8 +38,8 @@ namespace EVSARA.Tools
             --sZiFbhIwqu;
             C5xFhTkXEb = previous.Length;
             if (dQfFiDthxN.Count == 1 && (string)dQfFiDthxN[0] == "")
-                G1jFxGrUK2 = pFkg9IMxX4iWOLfTs3.VODM623562;
-            NLj2UqHDK5 = null;
+                G1jFxGrUK2 = EditingState.VODM623562;
+            lineSizes = null;
         }
 
         private float MeasureWidth(string text)
@@ -51,33 +51,33 @@ namespace EVSARA.Tools
 
         private void EnsureLinesMeasured()
         {
-            if (NLj2UqHDK5 != null)
+            if (lineSizes != null)
                 return;
             int height = (int)Ceiling(GetFontLineHeight(font));
-            NLj2UqHDK5 = new Size[dQfFiDthxN.Count];
-            for (int i = 0; i < NLj2UqHDK5.Length; ++i)
-                NLj2UqHDK5[i] = new Size((int)MeasureWidth((string)dQfFiDthxN[i]), height);
+            lineSizes = new Size[dQfFiDthxN.Count];
+            for (int i = 0; i < lineSizes.Length; ++i)
+                lineSizes[i] = new Size((int)MeasureWidth((string)dQfFiDthxN[i]), height);
         }
 
         /// <summary>Where a text position (line, column) is drawn.</summary>
-        private PointF x60FVTq0em(v4afJtRjFGjX1FRf0I position)
+        private PointF PositionToPoint(Position position)
         {
             EnsureLinesMeasured();
             float y = 0;
             for (int i = 0; i < position.First; ++i)
-                y += NLj2UqHDK5[i].Height;
+                y += lineSizes[i].Height;
             string line = (string)dQfFiDthxN[position.First];
             return new PointF(MeasureWidth(line.Substring(0, position.Second)), y);
         }
 
         /// <summary>The text position nearest a point: the line under it, the column whose left edge is closest.</summary>
-        private v4afJtRjFGjX1FRf0I CrmFeFcTSn(PointF point)
+        private Position PointToPosition(PointF point)
         {
             EnsureLinesMeasured();
             int line = 0;
-            float y = NLj2UqHDK5[0].Height;
+            float y = lineSizes[0].Height;
             while (line < dQfFiDthxN.Count - 1 && point.Y >= y)
-                y += NLj2UqHDK5[++line].Height;
+                y += lineSizes[++line].Height;
             string text = (string)dQfFiDthxN[line];
             int column = 0;
             float best = float.MaxValue;
@@ -90,22 +90,22 @@ namespace EVSARA.Tools
                     column = i;
                 }
             }
-            return new v4afJtRjFGjX1FRf0I(line, column);
+            return new Position(line, column);
         }
 
-        private sealed partial class v4afJtRjFGjX1FRf0I
+        private sealed partial class Position
         {
-            internal int qW76dhpxF77()
+            internal int GetFirst()
             {
                 return First;
             }
 
-            internal int aso6dOe9dLF()
+            internal int GetSecond()
             {
                 return Second;
             }
 
-            internal void RsN6dKdMr3x(int value)
+            internal void SetSecond(int value)
             {
                 Second = value;
             }

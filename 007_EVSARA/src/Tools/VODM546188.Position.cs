@@ -44,7 +44,7 @@ namespace EVSARA.Tools
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] internal static object LoadImageResource (object name) { return VolePaintType.ImageResource.Get((string)name); }
 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)] internal static void InitializeStaticRuntime () { AvOMOKYq839rFkvIWB.MrZVL3sXT278akv2Bp.kLjw4iIsCLsZtxc4lksN0j(); }
 
-        private sealed partial class v4afJtRjFGjX1FRf0I
+        private sealed partial class Position
         {
             private int first;
             private int second;
@@ -89,7 +89,7 @@ namespace EVSARA.Tools
             }
     
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public v4afJtRjFGjX1FRf0I(int first, int second)
+            public Position(int first, int second)
             {
                 InitializeRuntime();
                 v1XENpUt9hggi5LRDAgd(this);
@@ -100,7 +100,7 @@ namespace EVSARA.Tools
                 this.second = second;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            static v4afJtRjFGjX1FRf0I()
+            static Position()
             {
                 InitializeStaticRuntime();
             }

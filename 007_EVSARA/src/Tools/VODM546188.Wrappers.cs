@@ -263,13 +263,13 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetFirstPositionValue(object position)
         {
-            return ((EVSARA.Tools.VODM546188.v4afJtRjFGjX1FRf0I)position).qW76dhpxF77();
+            return ((EVSARA.Tools.VODM546188.Position)position).GetFirst();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int GetSecondPositionValue(object position)
         {
-            return ((EVSARA.Tools.VODM546188.v4afJtRjFGjX1FRf0I)position).aso6dOe9dLF();
+            return ((EVSARA.Tools.VODM546188.Position)position).GetSecond();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -798,7 +798,7 @@ namespace EVSARA.Tools
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetPositionValue(object position, int value)
         {
-            ((EVSARA.Tools.VODM546188.v4afJtRjFGjX1FRf0I)position).RsN6dKdMr3x(value);
+            ((EVSARA.Tools.VODM546188.Position)position).SetSecond(value);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

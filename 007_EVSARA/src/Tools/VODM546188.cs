@@ -9,10 +9,10 @@ namespace EVSARA.Tools
         private void DeletePreviousWord()
         {
             // At column 0 of a line after the first, deleting the previous word is delegated to
-            // kuIFW7MXLZ instead of scanning a run.
+            // JoinWithPreviousLine instead of scanning a run.
             if (C5xFhTkXEb == 0 && sZiFbhIwqu > 0)
             {
-                kuIFW7MXLZ();
+                JoinWithPreviousLine();
                 return;
             }
 
@@ -48,7 +48,7 @@ namespace EVSARA.Tools
             // never greater than the caret and the Substring calls stay in range.
             dQfFiDthxN[sZiFbhIwqu] = text.Substring(0, start) + text.Substring(C5xFhTkXEb);
             C5xFhTkXEb = start;
-            NLj2UqHDK5 = null;
+            lineSizes = null;
         }
 
         private void DeleteNextChar()
@@ -74,11 +74,11 @@ namespace EVSARA.Tools
             // When the whole text is reduced to a single empty line, G1jFxGrUK2 is set to
             // VODM623562.
             if (dQfFiDthxN.Count == 1 && (string)dQfFiDthxN[0] == "")
-                G1jFxGrUK2 = pFkg9IMxX4iWOLfTs3.VODM623562;
+                G1jFxGrUK2 = EditingState.VODM623562;
 
-            // NLj2UqHDK5 is cleared after every edit; MoveUp and MoveDown read
-            // NLj2UqHDK5[0].Height.
-            NLj2UqHDK5 = null;
+            // lineSizes is cleared after every edit; MoveUp and MoveDown read
+            // lineSizes[0].Height.
+            lineSizes = null;
         }
 
         private void DeleteNextWord()
@@ -122,9 +122,9 @@ namespace EVSARA.Tools
             }
 
             if (dQfFiDthxN.Count == 1 && (string)dQfFiDthxN[0] == "")
-                G1jFxGrUK2 = pFkg9IMxX4iWOLfTs3.VODM623562;
+                G1jFxGrUK2 = EditingState.VODM623562;
 
-            NLj2UqHDK5 = null;
+            lineSizes = null;
         }
 
         private void MoveLeft()
@@ -232,11 +232,11 @@ namespace EVSARA.Tools
 
         private void MoveUp()
         {
-            PointF point = x60FVTq0em(new v4afJtRjFGjX1FRf0I(sZiFbhIwqu, C5xFhTkXEb));
+            PointF point = PositionToPoint(new Position(sZiFbhIwqu, C5xFhTkXEb));
             // The caret point is shifted by one line height and mapped back to a line and column,
             // so the column follows the horizontal position rather than the character count.
-            point.Y -= NLj2UqHDK5[0].Height;
-            v4afJtRjFGjX1FRf0I position = CrmFeFcTSn(point);
+            point.Y -= lineSizes[0].Height;
+            Position position = PointToPosition(point);
             sZiFbhIwqu = GetFirstPositionValue(position);
             C5xFhTkXEb = GetSecondPositionValue(position);
         }
@@ -247,9 +247,9 @@ namespace EVSARA.Tools
             if (sZiFbhIwqu == dQfFiDthxN.Count - 1)
                 return;
 
-            PointF point = x60FVTq0em(new v4afJtRjFGjX1FRf0I(sZiFbhIwqu, C5xFhTkXEb));
-            point.Y += NLj2UqHDK5[0].Height;
-            v4afJtRjFGjX1FRf0I position = CrmFeFcTSn(point);
+            PointF point = PositionToPoint(new Position(sZiFbhIwqu, C5xFhTkXEb));
+            point.Y += lineSizes[0].Height;
+            Position position = PointToPosition(point);
             sZiFbhIwqu = GetFirstPositionValue(position);
             C5xFhTkXEb = GetSecondPositionValue(position);
         }
