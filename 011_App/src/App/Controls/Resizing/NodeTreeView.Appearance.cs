@@ -128,12 +128,12 @@ namespace App.Controls.Resizing
             get { return this; }
         }
 
-        private static ImageList Ru9ovjJHex
+        private static ImageList DefaultImages
         {
             set { defaultImages = value; }
         }
 
-        private static object R2ruevuzo4q235mSkTJQ(ImageResourceId id)
+        private static object GetImageResource(ImageResourceId id)
         {
             return ResourceLoader.GetResource(id, null);
         }
@@ -141,7 +141,7 @@ namespace App.Controls.Resizing
         /// <summary>
         /// An image list of cells of the given size cut from the strip image in the resource bytes.
         /// </summary>
-        private static object d0wREkuzGUZwIkDJJ4AD(object resource, Size cellSize, int id)
+        private static object CreateImageList(object resource, Size cellSize, int id)
         {
             ImageList list = new ImageList();
             list.ImageSize = cellSize;

@@ -67,8 +67,8 @@ namespace App.Controls.Resizing
             // used, so every NodeTreeView shares this one image list. The requested image size is
             // 13 by 13 pixels. If this initializer throws, the type cannot be used for the rest of
             // the application domain.
-            Ru9ovjJHex = (System.Windows.Forms.ImageList)d0wREkuzGUZwIkDJJ4AD(
-                R2ruevuzo4q235mSkTJQ((MISANO.VODM563239.VODM432521.ImageResourceId)394),
+            DefaultImages = (System.Windows.Forms.ImageList)CreateImageList(
+                GetImageResource((MISANO.VODM563239.VODM432521.ImageResourceId)394),
                 new System.Drawing.Size(13, 13),
                 394);
         }

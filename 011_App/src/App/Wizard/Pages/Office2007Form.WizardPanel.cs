@@ -39,7 +39,7 @@ namespace App.Wizard.Pages
 	/// A form drawing its own chrome (caption, frame, size grip) through the hooks a derived
 	/// form gives.
 	/// </summary>
-	public abstract class VODM451465 : Form
+	public abstract class ChromeForm : Form
 	{
 		protected abstract bool IsPointInCaption(Point point);
 		protected abstract void UpdateNonClientArea();
@@ -52,12 +52,12 @@ namespace App.Wizard.Pages
 		protected abstract void ResetChromeState();
 	}
 
-	internal static class drg8c5rIr9FXivDUnar
+	internal static class NativeTypes
 	{
 		/// <summary>
 		/// A window region value; only its default is used.
 		/// </summary>
-		internal struct uYl8fDr6VEATYCmY3lT
+		internal struct WindowRegion
 		{
 		}
 	}

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace App.Wizard.Pages
 {
-	public partial class Office2007Form : VODM451465
+	public partial class Office2007Form : ChromeForm
 	{
 		/// <summary>
 		/// Shared state for one chrome renderer: cached images, bounds and active/focused flags.
@@ -48,7 +48,7 @@ namespace App.Wizard.Pages
 			/// Returns a value type. Overrides return its default value when they have no region to
 			/// offer.
 			/// </summary>
-			public abstract drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT GetFormRegion(Form form);
+			public abstract NativeTypes.WindowRegion GetFormRegion(Form form);
 
 			public abstract IntPtr GetRegionHandle();
 
@@ -250,9 +250,9 @@ namespace App.Wizard.Pages
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public override drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT GetFormRegion(Form form)
+			public override NativeTypes.WindowRegion GetFormRegion(Form form)
 			{
-				return default(drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT);
+				return default(NativeTypes.WindowRegion);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -327,9 +327,9 @@ namespace App.Wizard.Pages
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public override drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT GetFormRegion(Form form)
+			public override NativeTypes.WindowRegion GetFormRegion(Form form)
 			{
-				return default(drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT);
+				return default(NativeTypes.WindowRegion);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -422,9 +422,9 @@ namespace App.Wizard.Pages
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			public override drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT GetFormRegion(Form form)
+			public override NativeTypes.WindowRegion GetFormRegion(Form form)
 			{
-				return default(drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT);
+				return default(NativeTypes.WindowRegion);
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1197,9 +1197,9 @@ namespace App.Wizard.Pages
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT ResolveButtonState(object target, object form)
+		internal static NativeTypes.WindowRegion ResolveButtonState(object target, object form)
 		{
-			return default(drg8c5rIr9FXivDUnar.uYl8fDr6VEATYCmY3lT);
+			return default(NativeTypes.WindowRegion);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
