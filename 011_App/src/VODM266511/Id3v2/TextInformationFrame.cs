@@ -242,7 +242,7 @@ namespace TagLib.Id3v2 {
             int text_start = 1;
             int text_end = rawData.Count;
             ParseRawData();
-            encoding = (StringType)(int)data[0];
+            encoding = (StringType)data[0];
             // Versions 2 and 3 only know Latin1 and UTF16. Any other marker byte is read as
             // Latin1.
             if(version <= 3) {
@@ -295,9 +295,9 @@ namespace TagLib.Id3v2 {
             } else {
                 // Encoding byte first, then the fields joined by StringNull for Latin1 and UTF16,
                 // and by StringNullUnicode for any other encoding.
-                return (ByteVector)(ByteVector.FromByte((byte)encoding) +
+                return ByteVector.FromByte((byte)encoding) +
                     ByteVector.FromString(string.Join((encoding == StringType.Latin1 || encoding == StringType.UTF16 ? ByteVector.StringNull : ByteVector.StringNullUnicode),
-                    text), encoding));
+                    text), encoding);
             }
         }
         /// <summary>
