@@ -86,21 +86,21 @@ namespace EVSARA
     /// The form hosted (borderless, not top-level) inside the paint window. It holds the app
     /// workspace; the host passes its own closing and closed calls on to it.
     /// </summary>
-    public class VODM358506 : Form
+    public class HostedForm : Form
     {
-        public VODM358506()
+        public HostedForm()
         {
             Controls.Add(new AppWorkspace { Dock = DockStyle.Fill });
         }
 
         /// <summary>The host is closing: raise this form's own FormClosing.</summary>
-        public void VODM222518()
+        public void NotifyHostClosing()
         {
             OnFormClosing(new FormClosingEventArgs(CloseReason.FormOwnerClosing, false));
         }
 
         /// <summary>The host has closed: raise this form's FormClosed and release it.</summary>
-        public void VODM419846()
+        public void NotifyHostClosed()
         {
             OnFormClosed(new FormClosedEventArgs(CloseReason.FormOwnerClosing));
             Dispose();

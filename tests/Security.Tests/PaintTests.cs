@@ -24,9 +24,9 @@ namespace Security.Tests
 				main.Show();
 				main.WindowsMenu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Paint").PerformClick();
 				Application.DoEvents();
-				var paint = main.OwnedForms.OfType<VODM785422>().Single();
-				var host = paint.Controls.OfType<VODM440988>().Single();
-				var hosted = host.Controls.OfType<VODM358506>().Single();
+				var paint = main.OwnedForms.OfType<PaintWindow>().Single();
+				var host = paint.Controls.OfType<FormHost>().Single();
+				var hosted = host.Controls.OfType<HostedForm>().Single();
 				Assert.Equal(DockStyle.Fill, host.Dock);
 				Assert.False(hosted.TopLevel);
 				Assert.True(hosted.Visible);

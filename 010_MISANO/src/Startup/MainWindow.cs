@@ -60,7 +60,7 @@ namespace Startup
 			});
 
 			// 007: the paint window
-			AddWindow("Paint", () => new EVSARA.VODM785422());
+			AddWindow("Paint", () => new EVSARA.PaintWindow());
 
 			// Chat: the chat service, on the address and port of the settings
 			var chatServer = new Transport.Chat.Server.ChatServerHost();

@@ -14,50 +14,50 @@ using VolePaintType;
 namespace EVSARA
 {
     /// <summary>
-    /// Main window that docks a VODM440988 control over its whole client area and passes its close
+    /// Main window that docks a FormHost control over its whole client area and passes its close
     /// events down to it.
     /// </summary>
-    public class VODM785422 : Form
+    public class PaintWindow : Form
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void VODM672718(object sender, FormClosingEventArgs e)
+        void FormClosingHandler(object sender, FormClosingEventArgs e)
         {
             // Runs while the close can still be cancelled, before the window is torn down.
-            this.control.VODM222518();
+            this.control.NotifyHostClosing();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         void FormClosedHandler(object sender, FormClosedEventArgs e)
         {
             // Runs after the close is final, when the form is about to be disposed.
-            this.control.VODM419846();
+            this.control.NotifyHostClosed();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void VODM549020(object sender, System.EventArgs e)
+        void LoadHandler(object sender, System.EventArgs e)
         {
         }
 
         #region Fields
 
-        private VODM440988 control = null;
+        private FormHost control = null;
 
         /// <summary>
         /// Required designer variable.
         /// </summary>
-        private global::System.ComponentModel.IContainer VODM129274284 = null;
+        private global::System.ComponentModel.IContainer components = null;
 
         #endregion Fields
 
         #region Constructors
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM785422()
+        public PaintWindow()
         {
             // Required for Windows Form Designer support
-            this.VODM569822();
+            this.InitializeComponent();
 
             // The control is added after InitializeComponent so the fill dock takes the form's
             // final client size of 800 by 450.
-            this.control = new VODM440988();
+            this.control = new FormHost();
             this.control.Dock = DockStyle.Fill;
             this.Controls.Add(this.control);
         }
@@ -69,15 +69,15 @@ namespace EVSARA
 #pragma warning disable IDE1006
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool VODM210478)
+        protected override void Dispose(bool disposing)
         {
             // The components container is disposed only when disposing explicitly; the finalizer
             // path leaves managed objects alone.
-            if (VODM210478 && (this.VODM129274284 != null))
+            if (disposing && (this.components != null))
             {
-                this.VODM129274284.Dispose();
+                this.components.Dispose();
             }
-            base.Dispose(VODM210478);
+            base.Dispose(disposing);
         }
 
 #pragma warning restore IDE1006
@@ -87,7 +87,7 @@ namespace EVSARA
         /// the contents of this method with the code editor.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void VODM569822()
+        private void InitializeComponent()
         {
             // Layout is suspended so the size and scaling settings below are applied in one pass.
             this.SuspendLayout();
@@ -99,9 +99,9 @@ namespace EVSARA
             this.ClientSize = new System.Drawing.Size(800, 450);
             this.Name = "VODM156798";
             this.Text = "VODM504348";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(VODM672718);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(FormClosingHandler);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(FormClosedHandler);
-            this.Load += new System.EventHandler(VODM549020);
+            this.Load += new System.EventHandler(LoadHandler);
             this.ResumeLayout(false);
         }
 

@@ -14,33 +14,33 @@ using VolePaintType;
 namespace EVSARA
 {
     /// <summary>
-    /// User control that hosts a borderless VODM358506 form and forwards closing calls to it.
+    /// User control that hosts a borderless HostedForm form and forwards closing calls to it.
     /// </summary>
-    public class VODM440988 : UserControl
+    public class FormHost : UserControl
     {
         #region Fields
 
-        private VODM358506 VODM331090 = null;
+        private HostedForm hostedForm = null;
 
-        private System.ComponentModel.IContainer VODM491310 = null;
+        private System.ComponentModel.IContainer components = null;
 
         #endregion Fields
 
         #region Constructors
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM440988()
+        public FormHost()
         {
             // Layout settings are applied first so the child added next is sized against the final
             // scaled control.
-            this.VODM993264();
-            this.VODM331090 = new VODM358506();
-            this.VODM331090.Dock = DockStyle.Fill;
-            this.VODM227868(this.VODM331090);
+            this.InitializeComponent();
+            this.hostedForm = new HostedForm();
+            this.hostedForm.Dock = DockStyle.Fill;
+            this.EmbedForm(this.hostedForm);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void VODM993264()
+        private void InitializeComponent()
         {
             this.SuspendLayout();
             // 
@@ -50,19 +50,19 @@ namespace EVSARA
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "VODM771398";
             this.Size = new System.Drawing.Size(482, 367);
-            this.Load += new System.EventHandler(this.VODM714708);
-            this.SizeChanged += new System.EventHandler(this.VODM493388);
-            this.Resize += new System.EventHandler(VODM618066);
+            this.Load += new System.EventHandler(this.LoadHandler);
+            this.SizeChanged += new System.EventHandler(this.SizeChangedHandler);
+            this.Resize += new System.EventHandler(ResizeHandler);
             this.ResumeLayout(false);
         }
 
         #endregion Constructors
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void VODM227868(VODM358506 f)
+        private void EmbedForm(HostedForm f)
         {
             // The field is set again here so this method also works when given a form other than
             // the one made in the constructor.
-            this.VODM331090 = f;
+            this.hostedForm = f;
             // Removing the border lets the form's client area fill the host with no caption or
             // frame.
             f.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -77,49 +77,49 @@ namespace EVSARA
             this.Controls.Add(f);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM222518()
+        public void NotifyHostClosing()
         {
             // Throws if called before the constructor has created the hosted form.
-            this.VODM331090.VODM222518();
+            this.hostedForm.NotifyHostClosing();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public void VODM419846()
+        public void NotifyHostClosed()
         {
-            this.VODM331090.VODM419846();
+            this.hostedForm.NotifyHostClosed();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void VODM493388(object sender, System.EventArgs e)
+        void SizeChangedHandler(object sender, System.EventArgs e)
         {
             // SizeChanged can fire during InitializeComponent, before the child form exists, so
             // the null check guards that window.
-            if (this.VODM331090 != null)
-                this.VODM331090.Size = this.Size;
+            if (this.hostedForm != null)
+                this.hostedForm.Size = this.Size;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void VODM714708(object sender, System.EventArgs e)
+        void LoadHandler(object sender, System.EventArgs e)
         {
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        void VODM618066 (object sender, System.EventArgs e)
+        void ResizeHandler (object sender, System.EventArgs e)
         {
         }
 #pragma warning disable IDE1006
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override void Dispose(bool VODM210478)
+        protected override void Dispose(bool disposing)
         {
             // Managed components are released only on an explicit dispose, never from the
             // finalizer path.
-            if (VODM210478)
+            if (disposing)
             {
-                if (this.VODM491310 != null)
+                if (this.components != null)
                 {
-                    this.VODM491310.Dispose();
+                    this.components.Dispose();
                 }
             }
-            base.Dispose(VODM210478);
+            base.Dispose(disposing);
         }
 
 #pragma warning restore IDE1006
