@@ -61,20 +61,17 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetComboBoxDropDownStyle(object target, System.Windows.Forms.ComboBoxStyle value) {
             var comboBox = (System.Windows.Forms.ToolStripComboBox)target;
-            var style = (System.Windows.Forms.ComboBoxStyle)value;
-            comboBox.DropDownStyle = style;
+            comboBox.DropDownStyle = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemAutoSize(object target, bool value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var autoSize = (bool)value;
-            item.AutoSize = autoSize;
+            item.AutoSize = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetComboBoxDrawMode(object target, System.Windows.Forms.DrawMode value) {
             var comboBox = (System.Windows.Forms.ComboBox)target;
-            var drawMode = (System.Windows.Forms.DrawMode)value;
-            comboBox.DrawMode = drawMode;
+            comboBox.DrawMode = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddMeasureItemHandler(object target, object handler) {
@@ -127,14 +124,12 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemWidth(object target, int value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var width = (int)value;
-            item.Width = width;
+            item.Width = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemDisplayStyle(object target, System.Windows.Forms.ToolStripItemDisplayStyle value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var displayStyle = (System.Windows.Forms.ToolStripItemDisplayStyle)value;
-            item.DisplayStyle = displayStyle;
+            item.DisplayStyle = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetControlName(object target, object value) {
@@ -145,20 +140,17 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemAllowDrop(object target, bool value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var allowDrop = (bool)value;
-            item.AllowDrop = allowDrop;
+            item.AllowDrop = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetMaxDropDownItems(object target, int value) {
             var comboBox = (System.Windows.Forms.ToolStripComboBox)target;
-            var maxItems = (int)value;
-            comboBox.MaxDropDownItems = maxItems;
+            comboBox.MaxDropDownItems = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetComboBoxSorted(object target, bool value) {
             var comboBox = (System.Windows.Forms.ToolStripComboBox)target;
-            var sorted = (bool)value;
-            comboBox.Sorted = sorted;
+            comboBox.Sorted = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void AddGotFocusHandler(object target, object handler) {
@@ -175,8 +167,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetControlAutoSize(object target, bool value) {
             var control = (System.Windows.Forms.Control)target;
-            var autoSize = (bool)value;
-            control.AutoSize = autoSize;
+            control.AutoSize = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetToolStripItems(object target) {
@@ -212,8 +203,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetComboBoxItem(object target, int index) {
             var items = (System.Windows.Forms.ComboBox.ObjectCollection)target;
-            var itemIndex = (int)index;
-            return items[itemIndex];
+            return items[index];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool StringsDiffer(object left, object right) {
@@ -240,8 +230,7 @@ namespace EVSARA {
         internal static void FillRectangle(object target, object brush, System.Drawing.Rectangle rectangle) {
             var graphics = (System.Drawing.Graphics)target;
             var fillBrush = (System.Drawing.Brush)brush;
-            var area = (System.Drawing.Rectangle)rectangle;
-            graphics.FillRectangle(fillBrush, area);
+            graphics.FillRectangle(fillBrush, rectangle);
         }
         /// <summary>
         /// The target must implement IDisposable. Call this once the Graphics, brush or font is no
@@ -255,8 +244,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetStringAlignment(object target, System.Drawing.StringAlignment value) {
             var format = (System.Drawing.StringFormat)target;
-            var alignment = (System.Drawing.StringAlignment)value;
-            format.Alignment = alignment;
+            format.Alignment = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Color GetWhite() {
@@ -270,8 +258,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetBrushColor(object target, System.Drawing.Color value) {
             var brush = (System.Drawing.SolidBrush)target;
-            var color = (System.Drawing.Color)value;
-            brush.Color = color;
+            brush.Color = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetControlFont(object target) {
@@ -288,9 +275,8 @@ namespace EVSARA {
             var drawText = (string)text;
             var drawFont = (System.Drawing.Font)font;
             var drawBrush = (System.Drawing.Brush)brush;
-            var layoutRectangle = (System.Drawing.RectangleF)layout;
             var stringFormat = (System.Drawing.StringFormat)format;
-            graphics.DrawString(drawText, drawFont, drawBrush, layoutRectangle, stringFormat);
+            graphics.DrawString(drawText, drawFont, drawBrush, layout, stringFormat);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DisposeStringFormat(object target) {
@@ -303,8 +289,7 @@ namespace EVSARA {
             var drawText = (string)text;
             var drawFont = (System.Drawing.Font)font;
             var drawBrush = (System.Drawing.Brush)brush;
-            var layoutRectangle = (System.Drawing.RectangleF)layout;
-            graphics.DrawString(drawText, drawFont, drawBrush, layoutRectangle);
+            graphics.DrawString(drawText, drawFont, drawBrush, layout);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void DrawItemFocusRectangle(object target) {
@@ -331,14 +316,12 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetMeasureItemHeight(object target, int value) {
             var args = (System.Windows.Forms.MeasureItemEventArgs)target;
-            var height = (int)value;
-            args.ItemHeight = height;
+            args.ItemHeight = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetMeasureItemWidth(object target, int value) {
             var args = (System.Windows.Forms.MeasureItemEventArgs)target;
-            var width = (int)value;
-            args.ItemWidth = width;
+            args.ItemWidth = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnShapeDrawTypeChanged(object target) {
@@ -373,9 +356,7 @@ namespace EVSARA {
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static float Clamp(float value, float min, float max) {
-            var lower = (float)min;
-            var upper = (float)max;
-            return DorbeZaType.Utility.Clamp(value, lower, upper);
+            return DorbeZaType.Utility.Clamp(value, min, max);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.Drawing2D.DashStyle GetPenDashStyle(object target) {
@@ -405,8 +386,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemBackColor(object target, System.Drawing.Color value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var color = (System.Drawing.Color)value;
-            item.BackColor = color;
+            item.BackColor = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnAlphaBlendingChanged(object target) {
@@ -490,8 +470,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetLineAlignment(object target, System.Drawing.StringAlignment value) {
             var format = (System.Drawing.StringFormat)target;
-            var alignment = (System.Drawing.StringAlignment)value;
-            format.LineAlignment = alignment;
+            format.LineAlignment = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static System.Drawing.StringFormatFlags GetFormatFlags(object target) {
@@ -501,8 +480,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetFormatFlags(object target, System.Drawing.StringFormatFlags value) {
             var format = (System.Drawing.StringFormat)target;
-            var flags = (System.Drawing.StringFormatFlags)value;
-            format.FormatFlags = flags;
+            format.FormatFlags = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool IsSymbolFont(object target) {
@@ -523,8 +501,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCancel(object target, bool value) {
             var args = (System.ComponentModel.CancelEventArgs)target;
-            var cancel = (bool)value;
-            args.Cancel = cancel;
+            args.Cancel = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool WaitOnHandle(object target) {
@@ -550,14 +527,12 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetItemVisible(object target, bool value) {
             var item = (System.Windows.Forms.ToolStripItem)target;
-            var visible = (bool)value;
-            item.Visible = visible;
+            item.Visible = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetControlVisible(object target, bool value) {
             var control = (System.Windows.Forms.Control)target;
-            var visible = (bool)value;
-            control.Visible = visible;
+            control.Visible = value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void ResumeControlLayout(object target) {
