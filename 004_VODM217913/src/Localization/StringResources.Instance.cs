@@ -7,13 +7,13 @@ namespace Localization
 		private static readonly object instanceLock = new object();
 
 		/// <summary>The obfuscator's constructor proxy: a no-op.</summary>
-		internal static void QaY5pJ9VRIsnTmx3yCn(object instance)
+		internal static void InitializeBase(object instance)
 		{
 		}
 
 		/// <summary>The shared instance, made on first use.</summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static object cLYb9V0Nch()
+		internal static object GetOrCreateInstance()
 		{
 			lock (instanceLock)
 			{

@@ -20,7 +20,7 @@ namespace Localization
 		internal StringResources()
 		{
 			Initialize();
-			QaY5pJ9VRIsnTmx3yCn(this);
+			InitializeBase(this);
 			Assembly assembly = GetTypeOf(this).Assembly;
 			string baseName = (string)GetResourceById(27456);
 			// The base name comes from an embedded string, and resources are read from the
@@ -119,7 +119,7 @@ namespace Localization
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetInstance()
 		{
-			return cLYb9V0Nch();
+			return GetOrCreateInstance();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

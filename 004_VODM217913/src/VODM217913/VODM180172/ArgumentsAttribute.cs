@@ -38,7 +38,7 @@ namespace VODM217913.VODM180172
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ArgumentsAttribute()
 		{
-			tDBe0WHusWYOdw8VECR(this);
+			InitializeBase(this);
 		}
 	}
 }

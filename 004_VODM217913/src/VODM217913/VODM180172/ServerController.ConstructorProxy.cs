@@ -3,7 +3,7 @@ namespace VODM217913.VODM180172
 	public partial class ServerController
 	{
 		/// <summary>The obfuscator's constructor proxy: a no-op.</summary>
-		internal static void wmhNk04EAtf41xpB69u(object instance)
+		internal static void InitializeBase(object instance)
 		{
 		}
 	}

@@ -31,7 +31,7 @@ namespace VODM217913.VODM180172
             // Bind interface
             _command = new Models.CommandModel((String)GetString(72));
 
-            wmhNk04EAtf41xpB69u(this);
+            InitializeBase(this);
         }
 
         // Initialize web server
