@@ -179,7 +179,7 @@ namespace Security.Tests
 
 			// Reconfigure leaves the running server to the caller.
 			controller._server.Dispose();
-			controller.Reconfigure(new VODM217913.VODM180172.Models.CommandModel("127.0.0.1") { VODM062100 = port, VODM211545 = "/app", VODM276757 = root, VODM030841 = "" });
+			controller.Reconfigure(new VODM217913.VODM180172.Models.CommandModel("127.0.0.1") { Port = port, VirtualPath = "/app", PhysicalPath = root, HostName = "" });
 			Assert.Equal(HttpStatusCode.OK, Get(url + "/app/index.html", null).Status);
 			Assert.Equal(HttpStatusCode.NotFound, Get(url + "/index.html", null).Status);
 			var listing = Get(url + "/app/sub/", null);

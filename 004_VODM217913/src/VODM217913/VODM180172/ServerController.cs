@@ -44,7 +44,7 @@ namespace VODM217913.VODM180172
             // These setters copy the start arguments into _command, so the model reflects what
             // Start2 was called with, not what the server actually bound.
             SetPort(_command, port);
-            SetSecret(_command, hostName);
+            SetHostName(_command, hostName);
 
             // Only Start2 can set this flag; Reconfigure clears it, so Stop removes a hosts entry
             // only when the last start came through Start2 with addHostEntry set.
@@ -83,7 +83,7 @@ namespace VODM217913.VODM180172
             // when the restart fails.
             _command = clp;
 
-            LogMessage(FormatMessage(GetString(5720), new object[] { GetName(clp), GetPort(clp), GetAddressText(clp), GetPath(clp), GetSecret(clp) }));
+            LogMessage(FormatMessage(GetString(5720), new object[] { GetPhysicalPath(clp), GetPort(clp), GetAddressText(clp), GetVirtualPath(clp), GetHostName(clp) }));
 
             requireAuthentication = false;
             disableDirectoryListing = false;
@@ -91,8 +91,8 @@ namespace VODM217913.VODM180172
 
             // The previous _server is overwritten without being disposed here; any cleanup of the
             // old instance has to happen before calling this method.
-            _server = new Server(GetPort(clp), (String)GetPath(clp), (String)GetName(clp), IPAddress.Parse((String)GetAddressText(clp)),
-                (String)GetSecret(clp), requireAuthentication, disableDirectoryListing);
+            _server = new Server(GetPort(clp), (String)GetVirtualPath(clp), (String)GetPhysicalPath(clp), IPAddress.Parse((String)GetAddressText(clp)),
+                (String)GetHostName(clp), requireAuthentication, disableDirectoryListing);
 
             try
             {
@@ -100,7 +100,7 @@ namespace VODM217913.VODM180172
 
                 // The success log and the notice run only after Start returns without throwing, so
                 // they are never shown for a failed restart.
-                LogMessage(FormatMessage(GetString(5784), new object[] { GetName(clp), GetPort(clp), GetAddressText(clp), GetPath(clp), GetSecret(clp) }));
+                LogMessage(FormatMessage(GetString(5784), new object[] { GetPhysicalPath(clp), GetPort(clp), GetAddressText(clp), GetVirtualPath(clp), GetHostName(clp) }));
 
                 ShowNotice(FormatText(GetString(5880), GetAddressText(clp), GetPort(clp)));
             }
@@ -144,23 +144,23 @@ namespace VODM217913.VODM180172
 
 
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetString(int b) { return ResourceStrings.zkPKcLtbo4(b); }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetAddressText(object b, object e) { ((Models.CommandModel)b).VODM463731 = (String)e; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetPort(object b, int e) { ((Models.CommandModel)b).VODM062100 = e; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetSecret(object b, object e) { ((Models.CommandModel)b).VODM030841 = (String)e; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetAddressText(object b, object e) { ((Models.CommandModel)b).IPAddress = (String)e; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetPort(object b, int e) { ((Models.CommandModel)b).Port = e; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static void SetHostName(object b, object e) { ((Models.CommandModel)b).HostName = (String)e; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object ParseIPAddress(object b) { return IPAddress.Parse((String)b); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetServerAddress(object b) { return ((Server)b).IPAddress; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetServerHostName(object b) { return ((Server)b).HostName; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static int AddHostEntry(object b, object e) { return HostsFile.AddHostEntry((String)b, (String)e); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void StartServer(object b) { ((Server)b).Start(); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void DisposeServer(object b) { ((Server)b).Dispose(); }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetName(object b) { return ((Models.CommandModel)b).VODM276757; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static int GetPort(object b) { return ((Models.CommandModel)b).VODM062100; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetAddressText(object b) { return ((Models.CommandModel)b).VODM463731; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetPath(object b) { return ((Models.CommandModel)b).VODM211545; }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetSecret(object b) { return ((Models.CommandModel)b).VODM030841; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetPhysicalPath(object b) { return ((Models.CommandModel)b).PhysicalPath; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static int GetPort(object b) { return ((Models.CommandModel)b).Port; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetAddressText(object b) { return ((Models.CommandModel)b).IPAddress; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetVirtualPath(object b) { return ((Models.CommandModel)b).VirtualPath; }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetHostName(object b) { return ((Models.CommandModel)b).HostName; }
         /// <summary>
         /// The array is passed as the params argument, so its items fill placeholders {0} to {4} in
-        /// order: name, port, address, path and the value from GetSecret.
+        /// order: physical path, port, address, virtual path and host name.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object FormatMessage(object b, object e) { return String.Format((String)b, (object[])e); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void LogMessage(object b) { MISANO.VODM049981.VODM075914((String)b); }

@@ -6,22 +6,22 @@ namespace VODM217913.VODM180172.Models
 		/// <param name="address">The address the server binds (the "bind interface").</param>
 		public CommandModel(string address)
 		{
-			VODM463731 = address;
+			IPAddress = address;
 		}
 
 		/// <summary>IP address.</summary>
-		public string VODM463731 { get; set; }
+		public string IPAddress { get; set; }
 
 		/// <summary>Port.</summary>
-		public int VODM062100 { get; set; }
+		public int Port { get; set; }
 
 		/// <summary>Host name.</summary>
-		public string VODM030841 { get; set; }
+		public string HostName { get; set; }
 
 		/// <summary>Physical path.</summary>
-		public string VODM276757 { get; set; }
+		public string PhysicalPath { get; set; }
 
 		/// <summary>Virtual path.</summary>
-		public string VODM211545 { get; set; }
+		public string VirtualPath { get; set; }
 	}
 }
