@@ -143,14 +143,14 @@ namespace Hosting.Forms
 			ChangeStatus(string.Format("{0} - Listening at port {1}", Version.FullName, nudPort.Value));
 			sslLink.Text = Server.RootUrl;
 			Status = Status.Online;
-			btnLaunchInBrowser.Image = Resources.ztw3vTrHJK();
+			btnLaunchInBrowser.Image = Resources.OnlineImage();
 			ChangeOptionsState(false);
 		}
 
 		private void ServerStopped(object sender, EventArgs e)
 		{
 			ChangeStatus(string.Format("{0} - Stopped", Version.FullName));
-			btnLaunchInBrowser.Image = Resources.wQM38wSIWa();
+			btnLaunchInBrowser.Image = Resources.OfflineImage();
 			Status = Status.Offline;
 			sslLink.Text = string.Empty;
 			ChangeOptionsState(true);

@@ -165,7 +165,7 @@ namespace VODM217913.VODM180172
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object FormatMessage(object b, object e) { return String.Format((String)b, (object[])e); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void LogMessage(object b) { MISANO.VODM049981.VODM075914((String)b); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object FormatText(object b, object e, object i) { return String.Format((String)b, e, i); }
-        [MethodImpl(MethodImplOptions.NoInlining)] internal static void ShowNotice(object b) { Diagnostics2.Notifier.VODM920293((String)b); }
+        [MethodImpl(MethodImplOptions.NoInlining)] internal static void ShowNotice(object b) { Diagnostics2.Notifier.Notify((String)b); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object GetExceptionMessage(object b) { return ((Exception)b).Message; }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static object FormatWithArg(object b, object e) { return String.Format((String)b, e); }
         [MethodImpl(MethodImplOptions.NoInlining)] internal static int RemoveHostEntry(object b, object e) { return HostsFile.RemoveHostEntry((String)b, (String)e); }

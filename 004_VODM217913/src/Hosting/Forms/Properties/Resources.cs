@@ -6,13 +6,13 @@ namespace Hosting.Forms.Properties
 	internal static class Resources
 	{
 		/// <summary>The start/stop button while the server runs.</summary>
-		internal static Image ztw3vTrHJK()
+		internal static Image OnlineImage()
 		{
 			return new Bitmap(64, 64);
 		}
 
 		/// <summary>The start/stop button while the server is stopped.</summary>
-		internal static Image wQM38wSIWa()
+		internal static Image OfflineImage()
 		{
 			return new Bitmap(64, 64);
 		}
