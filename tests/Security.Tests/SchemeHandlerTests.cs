@@ -47,7 +47,7 @@ namespace Security.Tests
 
 		private static string Serve(string url)
 		{
-			var handler = (SchemeHandlerMIVOTRA)new SchemeHandlerFactory0().Create(null, null, "scheme", new Request { Url = url });
+			var handler = (SchemeHandlerMIVOTRA)new SchemeHandlerFactory().Create(null, null, "scheme", new Request { Url = url });
 			Assert.True(handler.Open(new Request { Url = url }, out bool handled, null));
 			Assert.True(handled);
 			var response = new Response();

@@ -2,7 +2,7 @@ using CefSharp;
 
 namespace VODM494228
 {
-    public class SchemeHandlerFactory0 : ISchemeHandlerFactory
+    public class SchemeHandlerFactory : ISchemeHandlerFactory
     {
         public IResourceHandler Create(IBrowser browser, IFrame frame, string schemeName, IRequest request)
         {
