@@ -9,18 +9,18 @@ namespace VODM631713.VODM692145
     /// </summary>
     public interface ISCC_ChatClient
     {
-        void WriteLog(int a);
+        void WriteLog(int code);
 
-        void WriteCommand(int a);
+        void WriteCommand(int code);
 
-        void CreateChatRoom(int a, ChatRoomItem room);
+        void CreateChatRoom(int code, ChatRoomItem room);
 
-        void UserChangeStatus(int a, CSRL_UserInfo user);
+        void UserChangeStatus(int code, CSRL_UserInfo user);
 
         /// <summary>
         /// A message came to the room <paramref name="roomId"/> ("name_channel of the sender").
         /// </summary>
-        void SendMessageToRoom(int a, string roomId, ChatMessage message = null);
+        void SendMessageToRoom(int code, string roomId, ChatMessage message = null);
     }
 
     [Serializable]

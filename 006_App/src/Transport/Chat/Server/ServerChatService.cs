@@ -27,40 +27,40 @@ namespace Transport.Chat.Server
 
         #region 服务端 调用 客户端
 
-        private void LogInformation(int a, ConnectedClient client)
+        private void LogInformation(int code, ConnectedClient client)
         {
-            client.GetChatClientProxy().WriteLog(a);
+            client.GetChatClientProxy().WriteLog(code);
         }
 
-        private void SayToClient(int a, Int64 channel)
+        private void SayToClient(int code, Int64 channel)
         {
-            _clients[channel].GetChatClientProxy().WriteCommand(a);
+            _clients[channel].GetChatClientProxy().WriteCommand(code);
         }
 
-        private void CreateChatRoom(int a, ChatRoomItem room)
+        private void CreateChatRoom(int code, ChatRoomItem room)
         {
             foreach (var member in room.Members)
-                _clients[member.ChannelID].GetChatClientProxy().CreateChatRoom(a, room);
+                _clients[member.ChannelID].GetChatClientProxy().CreateChatRoom(code, room);
         }
 
-        private void UserChangeStatus(int a, CSRL_UserInfo user)
+        private void UserChangeStatus(int code, CSRL_UserInfo user)
         {
             foreach (var client in _clients.GetAllItems().Where(c => c.User != null))
-                client.GetChatClientProxy().UserChangeStatus(a, user);
+                client.GetChatClientProxy().UserChangeStatus(code, user);
         }
 
-        private void UpdateRoomMessage(int a, string roomId)
+        private void UpdateRoomMessage(int code, string roomId)
         {
-            _clients[Int64.Parse(roomId.Split('_')[1])].GetChatClientProxy().SendMessageToRoom(a, roomId);
+            _clients[Int64.Parse(roomId.Split('_')[1])].GetChatClientProxy().SendMessageToRoom(code, roomId);
         }
         #endregion
 
         private ConnectedClient GetClientByName(string nick, int channel)
         {
-            var env = _clients.GetAllItems().FirstOrDefault(a => a.User != null && (nick.CompareTo(a.User.NickName) == 0));
-            if (env != null)
+            var client = _clients.GetAllItems().FirstOrDefault(a => a.User != null && (nick.CompareTo(a.User.NickName) == 0));
+            if (client != null)
             {
-                return env;
+                return client;
             }
             if (channel > 0)
             {
@@ -75,8 +75,8 @@ namespace Transport.Chat.Server
         private List<ConnectedClient> GetClientsByNames(string strUsers, int channel)
         {
             var clients = new List<ConnectedClient>();
-            var usersn = strUsers.Split(',');
-            foreach (var user in usersn)
+            var nicks = strUsers.Split(',');
+            foreach (var user in nicks)
             {
                 var client = GetClientByName(user.Trim(), channel);
                 if (client == null || clients.Contains(client))
@@ -115,8 +115,7 @@ namespace Transport.Chat.Server
             }
             foreach (var member in members)
             {
-                var ext = member.User;
-                SayToClient(62, ext.ChannelID);
+                SayToClient(62, member.User.ChannelID);
                 member.ChatRoomList.Add(itemNew);
             }
             CreateChatRoom(63, itemNew);
@@ -145,20 +144,20 @@ namespace Transport.Chat.Server
             channel = (int)CurrentClient.ClientId;
             var client = _clients[channel];
 
-            var itemCRs = client.ChatRoomList.FirstOrDefault(a => a.RoomKey == roomid.Split('_')[0]);
-            lock (itemCRs.Messages)
-                itemCRs.Messages.Add(message);
+            var room = client.ChatRoomList.FirstOrDefault(a => a.RoomKey == roomid.Split('_')[0]);
+            lock (room.Messages)
+                room.Messages.Add(message);
             message.Sender = client.User;
 
-            client.GetChatClientProxy().SendMessageToRoom(243, itemCRs.Name + "_" + channel);
+            client.GetChatClientProxy().SendMessageToRoom(243, room.Name + "_" + channel);
 
-            foreach (var u in itemCRs.Members)
+            foreach (var member in room.Members)
             {
-                if (u.NickName != client.User.NickName)
+                if (member.NickName != client.User.NickName)
                 {
-                    var tempClient = _clients.GetAllItems().Find(a => a.User != null && a.User.NickName == u.NickName);
+                    var tempClient = _clients.GetAllItems().Find(a => a.User != null && a.User.NickName == member.NickName);
 
-                    tempClient?.GetChatClientProxy().SendMessageToRoom(245, itemCRs.Name + "_" + channel, message);
+                    tempClient?.GetChatClientProxy().SendMessageToRoom(245, room.Name + "_" + channel, message);
                 }
             }
         }
@@ -171,12 +170,12 @@ namespace Transport.Chat.Server
                 return;
             }
 
-            var realEnv =
+            var client =
                     _clients.GetAllItems()
                         .FirstOrDefault(a => a.User != null && (a.User.NickName.CompareTo
                             (_clients[channel].User.NickName) == 0));
-            realEnv.User.Status = UserStatus.OffLine;
-            UserChangeStatus(61, realEnv.User);
+            client.User.Status = UserStatus.OffLine;
+            UserChangeStatus(61, client.User);
         }
 
         public void MSRV_ChangeStatus(int channel, UserStatus newStatus)
@@ -223,11 +222,11 @@ namespace Transport.Chat.Server
                 }
             }
 
-            public void Enqueue(ChatMessage cmsg)
+            public void Remove(ChatMessage message)
             {
                 lock (this)
                 {
-                    listChatMessages.Remove(cmsg);
+                    listChatMessages.Remove(message);
                 }
             }
 
