@@ -8,39 +8,39 @@ using System.Text;
 namespace AppUtilities {
     internal static partial class StringExtensions {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string ChunkText(this object b, int e) {
-            List<string> i; StringBuilder o;
-            if (b != null) {
-                // Each byte becomes two hex digits plus a space, so a line of e bytes spans e * 3
+        public static string ChunkText(this object bytes, int bytesPerLine) {
+            List<string> lines; StringBuilder text;
+            if (bytes != null) {
+                // Each byte becomes two hex digits plus a space, so a line of bytesPerLine bytes spans bytesPerLine * 3
                 // characters; trimming drops the trailing space first so the last chunk is not
                 // padded.
-                i = ((IEnumerable<string>)SplitIntoChunks(TrimString(ReplaceChar(BytesToHexString(b), '-', ' ')), e * 3)).ToList();
-                o = new StringBuilder();
+                lines = ((IEnumerable<string>)SplitIntoChunks(TrimString(ReplaceChar(BytesToHexString(bytes), '-', ' ')), bytesPerLine * 3)).ToList();
+                text = new StringBuilder();
 
-                for (int n = 0, s = 0; s < i.Count; s++, n += e) {
-                    // n counts bytes, not lines: with e = 16 the prefixes run 00000, 00016, 00032.
-                    o.AppendLine((n.ToString("00000") + " - " + i[s]));
+                for (int offset = 0, line = 0; line < lines.Count; line++, offset += bytesPerLine) {
+                    // offset counts bytes, not lines: with bytesPerLine = 16 the prefixes run 00000, 00016, 00032.
+                    text.AppendLine((offset.ToString("00000") + " - " + lines[line]));
                 }
-                return o.ToString();
+                return text.ToString();
             }
             return null;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string GetFileVersion() {
-            object[] e;
-            string cbt = null;
+            object[] attributes;
+            string version = null;
             try {
-                // Any failure here leaves cbt null, which the caller receives.
+                // Any failure here leaves version null, which the caller receives.
                 Assembly assembly = Type.GetTypeFromHandle(ResolveTypeHandle(16777414)).Assembly;
-                if ((e = assembly.GetCustomAttributes(typeof(AssemblyFileVersionAttribute), true)) != null && e.Length > 0) {
-                    cbt = ((AssemblyFileVersionAttribute)e[0]).Version;
+                if ((attributes = assembly.GetCustomAttributes(typeof(AssemblyFileVersionAttribute), true)) != null && attributes.Length > 0) {
+                    version = ((AssemblyFileVersionAttribute)attributes[0]).Version;
                 } else {
                     // Used only when no file version attribute is present.
-                    cbt = assembly.GetName().Version.ToString();
+                    version = assembly.GetName().Version.ToString();
                 }
             } catch { }
-            return cbt;
+            return version;
         }
     }
 }
