@@ -21,7 +21,7 @@ namespace App.Media
     public string GetMediaName()
     {
       // GetMediaName always returns null, not a name built from the address.
-      return (string) null;
+      return null;
     }
   }
 }

@@ -96,7 +96,7 @@ namespace App.Media
     /// </summary>
     public string GetFileName()
     {
-      return (string) null;
+      return null;
     }
 
     public void Seek(double dPosition)
