@@ -17,7 +17,7 @@ namespace App.Configuration
             {
                 // Built only from the private fields set by the constructor, not from Priority or
                 // Description; for example, id 3, Step2 and "abc" give "3|2|abc".
-                return id + "|" + (int)command + "|" + value;
+                return id + "|" + command + "|" + value;
             }
         }
         public string Description
