@@ -73,17 +73,17 @@ namespace Workspace.Panels2 {
 
 
     #region Event Handlers
-    private void OnTimerTick (object a, EventArgs b) {
+    private void OnTimerTick (object sender, EventArgs e) {
     }
 
-    private bool IsValidName(string a) {
+    private bool IsValidName(string name) {
       return true;
     }
 
-    private void OnItemAdded(Controls2.ItemChangeArgs a) {
+    private void OnItemAdded(Controls2.ItemChangeArgs e) {
     }
 
-    private void OnItemRemoved(Controls2.ItemChangeArgs a) {
+    private void OnItemRemoved(Controls2.ItemChangeArgs e) {
     }
 
     private void UpdateSelection() {
@@ -93,10 +93,10 @@ namespace Workspace.Panels2 {
     }
 
     #region UX
-    private void OnMenuClick (object a, EventArgs b) {
+    private void OnMenuClick (object sender, EventArgs e) {
     }
 
-    private void OnHideBorderClick (object a, System.EventArgs b) {
+    private void OnHideBorderClick (object sender, System.EventArgs e) {
     }
     #endregion
     #endregion
@@ -139,10 +139,10 @@ namespace Workspace.Panels2 {
     #endregion
 
     #region Component Events
-    private void OnWorkspaceCellEvent(object a, Lorvoza.Workspace.WorkspaceCellEventArgs b) {
+    private void OnWorkspaceCellEvent(object sender, Lorvoza.Workspace.WorkspaceCellEventArgs e) {
     }
 
-    private void OnNavigatorPageEvent(object a, Lorvoza.Navigator.LorvozaPageEventArgs b) {
+    private void OnNavigatorPageEvent(object sender, Lorvoza.Navigator.LorvozaPageEventArgs e) {
     }
     #endregion
 
