@@ -91,10 +91,10 @@ public class chrome
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)] 
-    private string getType(string a)
+    private string getType(string fileName)
     {
-        a = a.ToLower();
-        int dot = a.LastIndexOf(".");
-        return dot == -1 ? "" : a.Remove(0, dot);
+        fileName = fileName.ToLower();
+        int dot = fileName.LastIndexOf(".");
+        return dot == -1 ? "" : fileName.Remove(0, dot);
     }
 }
