@@ -78,13 +78,12 @@ public class chrome
     {
         // Trimming and lowercasing make the prefix match ignore case and surrounding spaces; any
         // other path is returned unchanged, and a null path throws.
-        bool flag = path.Trim().ToLower().IndexOf("chrome-extension://") == 0;
-        if (flag)
+        if (path.Trim().ToLower().IndexOf("chrome-extension://") == 0)
         {
-            string obj = path.Replace("chrome-extension://", "");
-            int num = obj.IndexOf("/", 1);
+            string idAndPath = path.Replace("chrome-extension://", "");
+            int slash = idAndPath.IndexOf("/", 1);
             // Without a slash after the id, the result is the extensions folder itself.
-            path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
+            path = ((slash == -1) ? "/extensions/" : ("/extensions/" + idAndPath.Substring(slash + 1)));
             path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace('/', System.IO.Path.DirectorySeparatorChar);
         }
         return path;
