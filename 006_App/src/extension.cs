@@ -17,14 +17,13 @@ public class extension
     [MethodImpl(MethodImplOptions.NoInlining)]
     public string getURL(string path)
     {
-        bool flag = path.Trim().ToLower().IndexOf("chrome-extension://") == 0;
-        if (flag)
+        if (path.Trim().ToLower().IndexOf("chrome-extension://") == 0)
         {
-            string obj = path.Replace("chrome-extension://", "");
+            string idAndPath = path.Replace("chrome-extension://", "");
             // The search starts at index 1, so the slash ending the id is found even if the
             // remainder begins with one.
-            int num = obj.IndexOf("/", 1);
-            path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
+            int slash = idAndPath.IndexOf("/", 1);
+            path = ((slash == -1) ? "/extensions/" : ("/extensions/" + idAndPath.Substring(slash + 1)));
             path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace('/', System.IO.Path.DirectorySeparatorChar);
         }
         return path;
