@@ -59,8 +59,8 @@ namespace VODM217913.VODM180172.ServerLog
 					// leaves the picture view blank.
 					try
 					{
-						using (MemoryStream b = new MemoryStream(bytes))
-						using (Image loaded = Image.FromStream(b))
+						using (MemoryStream stream = new MemoryStream(bytes))
+						using (Image loaded = Image.FromStream(stream))
 						{
 							pictureBox.Image = new Bitmap(loaded);
 						}
