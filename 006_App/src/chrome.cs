@@ -78,23 +78,22 @@ public class chrome
     {
         // Trimming and lowercasing make the prefix match ignore case and surrounding spaces; any
         // other path is returned unchanged, and a null path throws.
-        bool flag = path.Trim().ToLower().IndexOf("chrome-extension://") == 0;
-        if (flag)
+        if (path.Trim().ToLower().IndexOf("chrome-extension://") == 0)
         {
-            string obj = path.Replace("chrome-extension://", "");
-            int num = obj.IndexOf("/", 1);
+            string idAndPath = path.Replace("chrome-extension://", "");
+            int slash = idAndPath.IndexOf("/", 1);
             // Without a slash after the id, the result is the extensions folder itself.
-            path = ((num == -1) ? "/extensions/" : ("/extensions/" + obj.Substring(num + 1)));
+            path = ((slash == -1) ? "/extensions/" : ("/extensions/" + idAndPath.Substring(slash + 1)));
             path = System.AppDomain.CurrentDomain.BaseDirectory + path.Replace('/', System.IO.Path.DirectorySeparatorChar);
         }
         return path;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)] 
-    private string getType(string a)
+    private string getType(string fileName)
     {
-        a = a.ToLower();
-        int dot = a.LastIndexOf(".");
-        return dot == -1 ? "" : a.Remove(0, dot);
+        fileName = fileName.ToLower();
+        int dot = fileName.LastIndexOf(".");
+        return dot == -1 ? "" : fileName.Remove(0, dot);
     }
 }
