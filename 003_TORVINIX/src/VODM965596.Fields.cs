@@ -14,7 +14,7 @@ namespace TORVINIX
     using System.Windows.Forms;
     using System.Collections.Generic;
 
-    /// <summary>The fields of the designer part (VODM965596.4.cs) and of the logic parts.</summary>
+    /// <summary>The fields of the designer part (VODM965596.Designer.cs) and of the logic parts.</summary>
     public partial class VODM965596 : UserControl
     {
         private AddParagraphsToTableOfContentItem AddParagraphsToTableOfContent;
