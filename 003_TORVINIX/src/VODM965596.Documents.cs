@@ -231,35 +231,35 @@ namespace TORVINIX
         /// Walks up the parent chain from the editor. Returns null if the editor is not hosted
         /// inside an XtraTabPage.
         /// </summary>
-        public static XtraTabPage VODM840008(RichEditControl rec)
+        public static XtraTabPage GetTabPage(RichEditControl rec)
         {
-            Control VODM641359 = rec as Control;
+            Control control = rec;
 
-            while (VODM641359 != null)
+            while (control != null)
             {
-                if (VODM641359 is XtraTabPage)
-                    return VODM641359 as XtraTabPage;
+                if (control is XtraTabPage)
+                    return control as XtraTabPage;
 
-                VODM641359 = VODM641359.Parent;
+                control = control.Parent;
             }
 
             return null;
         }
 
-        public static string VODM917102(RichEditControl rec)
+        public static string GetTabTitle(RichEditControl rec)
         {
-            XtraTabPage VODM568536 = VODM840008(rec);
-            if (VODM568536 != null)
-                return VODM568536.Text;
+            XtraTabPage tabPage = GetTabPage(rec);
+            if (tabPage != null)
+                return tabPage.Text;
             // An editor without a tab gets an empty title instead of null.
             return "";
         }
 
-        public static void VODM129456(RichEditControl rec, string VODM745222)
+        public static void SetTabTitle(RichEditControl rec, string title)
         {
-            XtraTabPage VODM568536 = VODM840008(rec);
-            if (VODM568536 != null)
-                VODM568536.Text = VODM745222;
+            XtraTabPage tabPage = GetTabPage(rec);
+            if (tabPage != null)
+                tabPage.Text = title;
         }
 
         private void VODM828299_Tick(object sender, EventArgs e)

@@ -169,7 +169,7 @@ namespace TORVINIX
 			DialogResult dialogResult = DialogResult.Cancel;
 			if (e.Modified)
 			{
-				XtraTabPage xtraTabPage = VODM840008(e);
+				XtraTabPage xtraTabPage = GetTabPage(e);
 				string text = string.Format("File {0} has changed !\n Do you want to save it ?", xtraTabPage.Text);
 				// The Cancel button is offered only when the caller asks for it. An unmodified
 				// editor returns Cancel without showing any prompt, so callers must check Modified
@@ -203,7 +203,7 @@ namespace TORVINIX
 				{
 					return;
 				}
-				XtraTabPage xtraTabPage = VODM840008(VODM538494.VODM893819);
+				XtraTabPage xtraTabPage = GetTabPage(VODM538494.VODM893819);
 				if (xtraTabPage != null)
 				{
 					xtraTabControl.TabPages.Remove(xtraTabPage);
@@ -338,7 +338,7 @@ namespace TORVINIX
 					editorPanel.VODM893819.Document.Delete(range);
 					u53D8fnDn4.Add(editorPanel.VODM893819);
 					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", VODM917102(editorPanel.VODM893819)));
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", GetTabTitle(editorPanel.VODM893819)));
 				}
 				if (e && !hasDecKey)
 				{
@@ -348,7 +348,7 @@ namespace TORVINIX
 					DocumentRange range2 = editorPanel.VODM893819.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
 					editorPanel.VODM893819.Document.Delete(range2);
 					u53D8fnDn4.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", VODM917102(editorPanel.VODM893819)));
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", GetTabTitle(editorPanel.VODM893819)));
 				}
 				if (o && !hasSendKey)
 				{
@@ -358,7 +358,7 @@ namespace TORVINIX
 					DocumentRange range3 = editorPanel.VODM893819.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
 					editorPanel.VODM893819.Document.Delete(range3);
 					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", VODM917102(editorPanel.VODM893819)));
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", GetTabTitle(editorPanel.VODM893819)));
 				}
 				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
 			}

@@ -104,14 +104,14 @@ namespace Security.Tests
 				var workspace = form.VODM504293.VODM651653;
 				var editor = SavedFirstTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
-				Assert.Equal("a.docx", VODM965596.VODM917102(editor));
+				Assert.Equal("a.docx", VODM965596.GetTabTitle(editor));
 				editor.Text = "Hello office, again";
 				Execute(editor, RichEditCommandId.FileSave);
 				Assert.False(editor.Modified);
 				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
 				var reopened = workspace.VODM951429(path);
 				Assert.Equal("Hello office, again", reopened.Text);
-				Assert.Equal("a.docx", VODM965596.VODM917102(reopened));
+				Assert.Equal("a.docx", VODM965596.GetTabTitle(reopened));
 
 				// A cancelled Save As keeps the unsaved edit.
 				reopened.Text = "not saved";
