@@ -19,7 +19,7 @@ using DevExpress.XtraRichEdit.Localization;
 
 namespace TORVINIX
 {
-    public partial class VODM180127
+    public partial class Localizers
     {
         public partial class VODM386286
         {
@@ -34,9 +34,9 @@ namespace TORVINIX
         /// per language, a language index fixed at construction, and a fallback to the base text.
         /// Only the enum of string ids differs.
         /// </summary>
-        public class VODM317782 : DevExpress.XtraBars.Localization.BarLocalizer
+        public class LanguageBarLocalizer : DevExpress.XtraBars.Localization.BarLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -57,7 +57,7 @@ namespace TORVINIX
                 // enum must lie inside the second dimension or the lookup throws. The table is
                 // static and must be assigned before the first lookup, or this line throws a
                 // NullReferenceException.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 // A null or empty cell means the language has no translation for this id, so the
                 // library's standard text is used instead. A translator can therefore leave cells
                 // blank without breaking the UI.
@@ -66,7 +66,7 @@ namespace TORVINIX
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM317782()
+            public LanguageBarLocalizer()
             {
                 // The language index is read once, here. If the selection changes later, this
                 // instance keeps the old row, so a new localizer has to be created and activated
@@ -74,9 +74,9 @@ namespace TORVINIX
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM527363 : DevExpress.XtraLayout.Localization.LayoutLocalizer
+        public class LanguageLayoutLocalizer : DevExpress.XtraLayout.Localization.LayoutLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -93,21 +93,21 @@ namespace TORVINIX
             {
                 // The same rules as the toolbar localizer apply: the id must fit the table's
                 // second dimension, and a blank cell falls back to the base text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM527363()
+            public LanguageLayoutLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
 
-        public class VODM941255 : DevExpress.XtraNavBar.NavBarLocalizer
+        public class LanguageNavBarLocalizer : DevExpress.XtraNavBar.NavBarLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -124,20 +124,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM941255()
+            public LanguageNavBarLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM211795 : DevExpress.Office.Localization.OfficeLocalizer
+        public class LanguageOfficeLocalizer : DevExpress.Office.Localization.OfficeLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -154,20 +154,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM211795()
+            public LanguageOfficeLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM888069 : DevExpress.XtraRichEdit.Localization.RichEditExtensionsLocalizer
+        public class LanguageRichEditExtensionsLocalizer : DevExpress.XtraRichEdit.Localization.RichEditExtensionsLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -184,20 +184,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM888069()
+            public LanguageRichEditExtensionsLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM298154 : DevExpress.XtraSpellChecker.Localization.SpellCheckerLocalizer
+        public class LanguageSpellCheckerLocalizer : DevExpress.XtraSpellChecker.Localization.SpellCheckerLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -214,20 +214,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM298154()
+            public LanguageSpellCheckerLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM599884 : DevExpress.XtraEditors.Controls.Localizer
+        public class LanguageEditorsLocalizer : DevExpress.XtraEditors.Controls.Localizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -244,20 +244,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM599884()
+            public LanguageEditorsLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM780062 : DevExpress.XtraRichEdit.Localization.XtraRichEditLocalizer
+        public class LanguageRichEditLocalizer : DevExpress.XtraRichEdit.Localization.XtraRichEditLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -274,20 +274,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM780062()
+            public LanguageRichEditLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM725916 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetCellErrorNameLocalizer
+        public class LanguageSpreadsheetCellErrorNameLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetCellErrorNameLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -304,20 +304,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM725916()
+            public LanguageSpreadsheetCellErrorNameLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM849151 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetFunctionNameLocalizer
+        public class LanguageSpreadsheetFunctionNameLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetFunctionNameLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -334,20 +334,20 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM849151()
+            public LanguageSpreadsheetFunctionNameLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }
         }
-        public class VODM981855 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetLocalizer
+        public class LanguageSpreadsheetLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetLocalizer
         {
-            public static string[,] VODM188352;
+            public static string[,] Texts;
 
             private int _languageId;
 
@@ -364,13 +364,13 @@ namespace TORVINIX
             {
                 // The same rules apply: the table must be assigned before use, and a blank cell
                 // falls back to the standard text.
-                string i = VODM188352[_languageId, (int)id];
+                string i = Texts[_languageId, (int)id];
                 if (i == null || i.Length == 0)
                     i = base.GetLocalizedString(id);
                 return i;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
-            public VODM981855()
+            public LanguageSpreadsheetLocalizer()
             {
                 _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
             }

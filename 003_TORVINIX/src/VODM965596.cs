@@ -17,7 +17,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using static TORVINIX.VODM180127;
+using static TORVINIX.Localizers;
 
 namespace TORVINIX
 {
@@ -79,20 +79,20 @@ namespace TORVINIX
 			RdEDWVrm1F = VODM844921;
 		}
 
-		private void UiKWs2la1i()
+		private void InitLocalizers()
 		{
 			try
 			{
 				// A failure in any localizer assignment stops the rest of the assignments. The
 				// failure is logged rather than thrown, so the control still loads.
-				Localizer.Active = new VODM599884();
-				SpellCheckerLocalizer.Active = new VODM298154();
-				NavBarLocalizer.Active = new VODM941255();
-				LayoutLocalizer.Active = new VODM527363();
-				BarLocalizer.Active = new VODM317782();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Office.Localization.OfficeStringId>.Active = new VODM211795();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.XtraRichEditStringId>.Active = new VODM780062();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.RichEditExtensionsStringId>.Active = new VODM888069();
+				Localizer.Active = new LanguageEditorsLocalizer();
+				SpellCheckerLocalizer.Active = new LanguageSpellCheckerLocalizer();
+				NavBarLocalizer.Active = new LanguageNavBarLocalizer();
+				LayoutLocalizer.Active = new LanguageLayoutLocalizer();
+				BarLocalizer.Active = new LanguageBarLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Office.Localization.OfficeStringId>.Active = new LanguageOfficeLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.XtraRichEditStringId>.Active = new LanguageRichEditLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.RichEditExtensionsStringId>.Active = new LanguageRichEditExtensionsLocalizer();
 			}
 			catch (Exception e)
 			{
