@@ -14,7 +14,7 @@ namespace TORVINIX
     {
         VODM841384.VODM721560 m_APP;
         string m_launchfile=string.Empty;
-        public VODM729268 VODM266926;
+        public SpreadsheetPanel VODM266926;
         System.ComponentModel.IContainer components;
         Timer m_Timer; 
         DateTime dtOpenTime=DateTime.MinValue;
@@ -38,7 +38,7 @@ namespace TORVINIX
 
         void InitializeHostControl()
         {
-            VODM266926=new VODM729268();
+            VODM266926=new SpreadsheetPanel();
             VODM266926.BackColor=Color.Transparent;
             VODM266926.Dock=DockStyle.Fill;
             VODM266926.Location=new Point(0,0);

@@ -39,7 +39,7 @@ namespace TORVINIX
             // skipped.
             if ( currentFileName.Length > 0 && File.Exists( currentFileName ) )
             {
-                VODM965596.SetTabTitle( editor, Path.GetFileName( currentFileName ) );
+                WordProcessorPanel.SetTabTitle( editor, Path.GetFileName( currentFileName ) );
                 editor.VODM706435( new EventArgs() );
             }
         }

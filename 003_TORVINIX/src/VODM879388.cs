@@ -36,7 +36,7 @@ namespace TORVINIX
                 // Reloading from disk makes the editor show exactly what was written under the new
                 // name.
                 editor.LoadDocument( currentFileName );
-                VODM965596.SetTabTitle( editor, Path.GetFileName( currentFileName ));
+                WordProcessorPanel.SetTabTitle( editor, Path.GetFileName( currentFileName ));
             }
         }
     }

@@ -30,9 +30,9 @@ namespace Security.Tests
 		}
 
 		/// <summary>The word processor window as the main window's menu makes it, shown.</summary>
-		static VODM297853 OpenWordProcessor()
+		static WordProcessorForm OpenWordProcessor()
 		{
-			var form = new VODM297853();
+			var form = new WordProcessorForm();
 			form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, ""));
 			form.Show();
 			Application.DoEvents();
@@ -65,7 +65,7 @@ namespace Security.Tests
 		void AnswerSaveAs(string name) => FileDialogs.Answer = d => { d.FileName = Path.Combine(_dir, name); return DialogResult.OK; };
 
 		/// <summary>The workspace's first tab with the text, saved as the file through the Save As command.</summary>
-		RichEditControl SavedFirstTab(VODM965596 workspace, string text, string name)
+		RichEditControl SavedFirstTab(WordProcessorPanel workspace, string text, string name)
 		{
 			var editor = workspace.VODM538494.VODM893819;
 			editor.Text = text;
@@ -104,14 +104,14 @@ namespace Security.Tests
 				var workspace = form.VODM504293.VODM651653;
 				var editor = SavedFirstTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
-				Assert.Equal("a.docx", VODM965596.GetTabTitle(editor));
+				Assert.Equal("a.docx", WordProcessorPanel.GetTabTitle(editor));
 				editor.Text = "Hello office, again";
 				Execute(editor, RichEditCommandId.FileSave);
 				Assert.False(editor.Modified);
 				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
 				var reopened = workspace.VODM951429(path);
 				Assert.Equal("Hello office, again", reopened.Text);
-				Assert.Equal("a.docx", VODM965596.GetTabTitle(reopened));
+				Assert.Equal("a.docx", WordProcessorPanel.GetTabTitle(reopened));
 
 				// A cancelled Save As keeps the unsaved edit.
 				reopened.Text = "not saved";
@@ -200,7 +200,7 @@ namespace Security.Tests
 		[Fact]
 		public void AtRoleThreePdfExportWritesTheDocumentsText()
 		{
-			using (var form = new VODM297853())
+			using (var form = new WordProcessorForm())
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 3, ""));
 				form.Show();
@@ -253,7 +253,7 @@ namespace Security.Tests
 				editor.Text = "Line one\nLine <two>";
 				editor.SaveDocument(docx, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 			}
-			using (var workspace = new VODM965596())
+			using (var workspace = new WordProcessorPanel())
 			{
 				workspace.VODM145493(docx, Path.Combine(_dir, "out", "c.txt"));
 				workspace.VODM685729(docx, Path.Combine(_dir, "out", "c.html"));
@@ -351,7 +351,7 @@ namespace Security.Tests
 		[Fact]
 		public void SpreadsheetOpensWithASheetAndSavesIt()
 		{
-			using (var form = new VODM393254())
+			using (var form = new SpreadsheetForm())
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
 				form.Show();

@@ -21,13 +21,13 @@ namespace Startup
 			// 003: the office windows, each with the context its host gives it (role 1)
 			AddWindow("Word processor", () =>
 			{
-				var form = new TORVINIX.VODM297853();
+				var form = new TORVINIX.WordProcessorForm();
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, ""));
 				return form;
 			});
 			AddWindow("Spreadsheet", () =>
 			{
-				var form = new TORVINIX.VODM393254();
+				var form = new TORVINIX.SpreadsheetForm();
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
 				return form;
 			});

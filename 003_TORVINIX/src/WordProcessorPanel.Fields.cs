@@ -14,8 +14,8 @@ namespace TORVINIX
     using System.Windows.Forms;
     using System.Collections.Generic;
 
-    /// <summary>The fields of the designer part (VODM965596.Designer.cs) and of the logic parts.</summary>
-    public partial class VODM965596 : UserControl
+    /// <summary>The fields of the designer part (WordProcessorPanel.Designer.cs) and of the logic parts.</summary>
+    public partial class WordProcessorPanel : UserControl
     {
         private AddParagraphsToTableOfContentItem AddParagraphsToTableOfContent;
         private AddSpacingAfterParagraphItem AddSpacingAfterParagraph;
@@ -235,7 +235,7 @@ namespace TORVINIX
         private RibbonPageGroup ribbonPageGroup3;
         private RibbonPageGroup ribbonPageGroup4;
         private RichEditBarController richEditBarController;
-        private VODM787920 RichEditControl1;
+        private DocumentPanel RichEditControl1;
         private SelectTableItem SelectTable;
         private SelectTableCellItem SelectTableCell;
         private SelectTableColumnItem SelectTableColumn;

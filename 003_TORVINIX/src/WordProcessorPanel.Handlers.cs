@@ -7,7 +7,7 @@ namespace TORVINIX
     /// Handlers the designer part wires for the table ribbon page whose bodies are in no file of
     /// the part; they do nothing.
     /// </summary>
-    public partial class VODM965596
+    public partial class WordProcessorPanel
     {
         private void BandedColumnsButton_ItemClick(object sender, ItemClickEventArgs e)
         {

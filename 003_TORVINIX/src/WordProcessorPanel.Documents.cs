@@ -19,7 +19,7 @@ using HyperlinkForm = HyperlinkForms.HyperlinkEditForm;
 
 namespace TORVINIX
 {
-    public partial class VODM965596 : UserControl
+    public partial class WordProcessorPanel : UserControl
     {
         /// <summary>
         /// Loads a document from the first path and saves it as HTML at the second path, then
@@ -110,7 +110,7 @@ namespace TORVINIX
 
             XtraTabPage VODM324930 = xtraTabControl.TabPages.Add(VODM745222);
 
-            VODM787920 VODM468979 = Abmmv0ZmQK(VODM486005, VODM018849);
+            DocumentPanel VODM468979 = Abmmv0ZmQK(VODM486005, VODM018849);
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
@@ -123,13 +123,13 @@ namespace TORVINIX
 
         /// <summary>
         /// Saves every open tab and marks each one unmodified. Tabs whose first control is not a
-        /// VODM787920 are skipped.
+        /// DocumentPanel are skipped.
         /// </summary>
         public void VODM389513()
         {
             foreach (XtraTabPage VODM443971 in xtraTabControl.TabPages)
             {
-                VODM787920 VODM935950 = VODM443971.Controls[0] as VODM787920;
+                DocumentPanel VODM935950 = VODM443971.Controls[0] as DocumentPanel;
                 if (VODM935950 != null)
                 {
                     yhnWt7w1sD(VODM935950.VODM893819, false);
@@ -150,7 +150,7 @@ namespace TORVINIX
 
             foreach (XtraTabPage VODM261037 in xtraTabControl.TabPages)
             {
-                VODM787920 VODM612374 = VODM261037.Controls[0] as VODM787920;
+                DocumentPanel VODM612374 = VODM261037.Controls[0] as DocumentPanel;
                 if (VODM612374 != null)
                 {
                     VODM612374.VODM893819.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
@@ -422,9 +422,9 @@ namespace TORVINIX
 
         private void VODM808093_Tick(object sender, EventArgs e)
         {
-            // The sender must be a VODM787920. The spell checker is rebound to its editor before
+            // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
-            VODM787920 VODM024775 = (VODM787920)sender;
+            DocumentPanel VODM024775 = (DocumentPanel)sender;
             richEditBarController.RichEditControl = VODM024775.VODM893819;
             bool VODM658603 = VODM024775.VODM851838();
             pgami1jN7Q(VODM658603);
@@ -502,11 +502,11 @@ namespace TORVINIX
 
         private VODM880404 VODM471018()
         {
-            // Returns null when no tab is selected or the tab holds no VODM787920.
+            // Returns null when no tab is selected or the tab holds no DocumentPanel.
             if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
                 return null;
 
-            VODM787920 VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
+            DocumentPanel VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as DocumentPanel;
             if (VODM935950 != null)
             {
                 return VODM935950.VODM893819;

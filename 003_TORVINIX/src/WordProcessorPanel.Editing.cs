@@ -11,7 +11,7 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace TORVINIX
 {
-  public partial class VODM965596 : UserControl
+  public partial class WordProcessorPanel : UserControl
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688 e)

@@ -1,6 +1,6 @@
 namespace TORVINIX
 {
-    partial class VODM787920
+    partial class DocumentPanel
     {
         /// <summary>
         /// Creation runs first, so the setup step finds every control already built.

@@ -10,13 +10,13 @@ using DevExpress.Utils;
 
 namespace TORVINIX
 {
-    public partial class VODM787920 : UserControl
+    public partial class DocumentPanel : UserControl
     {
         /// <summary>
         /// Builds the outline panel; the heading style key and an empty head list are set before
         /// the designer code runs, so no event raised during initialization meets null fields.
         /// </summary>
-        public VODM787920()
+        public DocumentPanel()
         {
             pageHeadStyle = Data.CsMeText(Data.CsMeLang.MePageHead);
             headNodes = new List<VODM641167>();

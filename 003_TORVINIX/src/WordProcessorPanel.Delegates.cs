@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TORVINIX
 {
-    public partial class VODM965596 : UserControl
+    public partial class WordProcessorPanel : UserControl
     {
         /// <summary>
         /// Plain notification signature used by the editor panel's events.

@@ -9,7 +9,7 @@ namespace TORVINIX
     using DevExpress.XtraSpreadsheet.UI;
     using DevExpress.XtraTab;
 
-    public partial class VODM729268
+    public partial class SpreadsheetPanel
     {
         // Feature flags the logic part reads: pictures and sparklines, charts and shapes.
         bool Y3ZelWpvy6;

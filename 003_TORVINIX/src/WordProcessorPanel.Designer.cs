@@ -19,7 +19,7 @@ namespace TORVINIX
     using System.Globalization;
     using System.Windows.Forms;
     
-    public partial class VODM965596 : UserControl
+    public partial class WordProcessorPanel : UserControl
     {
         /// <summary>
         /// Builds the whole panel in one pass. It creates every component, then sets its
@@ -91,7 +91,7 @@ namespace TORVINIX
             this.spellChecker = new SpellChecker(this.components);
             // The editor is created before the repository items and the contextual categories,
             // because they read its VODM893819 member during setup.
-            this.RichEditControl1 = new VODM787920();
+            this.RichEditControl1 = new DocumentPanel();
             this.ribbonControl = new RibbonControl();
             this.undoItem1 = new UndoItem();
             this.redoItem1 = new RedoItem();
@@ -3520,7 +3520,7 @@ namespace TORVINIX
             this.barButtonItem4.Id = 268;
             this.barButtonItem4.Name = "barButtonItem4";
             // 
-            // VODM965596
+            // WordProcessorPanel
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;

@@ -12,7 +12,7 @@ namespace TORVINIX
     /// Host panel that embeds the editor, keeps the skin in step with the program theme, refreshes
     /// the editor and opens a start-up document on the timer.
     /// </summary>
-    public class VODM105412 : UserControl
+    public class WordProcessorHost : UserControl
     {
         bool isPaused;
         VODM841384.VODM721560 currentContext;
@@ -22,7 +22,7 @@ namespace TORVINIX
         bool initialDocumentOpened;
         int tickCount;
 
-        public VODM965596 VODM651653;
+        public WordProcessorPanel VODM651653;
 
         IContainer components;
         Timer refreshTimer;
@@ -46,7 +46,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM105412()
+        public WordProcessorHost()
         {
             // The skin is set before the child controls are created so they are built with it.
             UserLookAndFeel.Default.Style = LookAndFeelStyle.Skin;
@@ -56,7 +56,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM105412( string VODM117371 )
+        public WordProcessorHost( string VODM117371 )
         {
             UserLookAndFeel.Default.Style = LookAndFeelStyle.Skin;
             UserLookAndFeel.Default.SkinName = "SkinA";
@@ -80,8 +80,8 @@ namespace TORVINIX
         void InitializeEditor()
         {
             // The editor is created in code and docked to fill, so it follows this panel's size.
-            VODM651653 = new VODM965596();
-            VODM651653.VODM066236 += new VODM965596.VODM383616( OnEditorRequest );
+            VODM651653 = new WordProcessorPanel();
+            VODM651653.VODM066236 += new WordProcessorPanel.VODM383616( OnEditorRequest );
             VODM651653.BackColor = Color.Transparent;
             VODM651653.Dock = DockStyle.Fill;
             VODM651653.Location = new Point( 0, 0 );

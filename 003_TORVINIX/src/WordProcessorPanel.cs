@@ -23,7 +23,7 @@ namespace TORVINIX
 {
 	using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
 
-	public partial class VODM965596 : UserControl
+	public partial class WordProcessorPanel : UserControl
 	{
 		[Description("")]
 		[DefaultValue(false)]
@@ -62,13 +62,13 @@ namespace TORVINIX
 			}
 		}
 
-		public VODM787920 VODM538494
+		public DocumentPanel VODM538494
 		{
 			get
 			{
 				if (xtraTabControl.SelectedTabPage != null && xtraTabControl.SelectedTabPage.Controls.Count != 0)
 				{
-					return xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
+					return xtraTabControl.SelectedTabPage.Controls[0] as DocumentPanel;
 				}
 				return null;
 			}
@@ -100,7 +100,7 @@ namespace TORVINIX
 			}
 		}
 
-		public VODM965596()
+		public WordProcessorPanel()
 		{
 			AUrD7GMKYL = 1;
 			sHkDSc0oId = DateTime.MinValue;
@@ -155,7 +155,7 @@ namespace TORVINIX
 			{
 				// This assumes every tab page has at least one child control; an empty page throws
 				// here.
-				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
+				DocumentPanel editorPanel = tabPage.Controls[0] as DocumentPanel;
 				if (editorPanel != null && editorPanel.VODM893819 != null && editorPanel.VODM893819.Modified)
 				{
 					modifiedCount++;
@@ -288,7 +288,7 @@ namespace TORVINIX
 			MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDeKey=[{0}] shareSendKey=[{1}]", e, o));
 			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
 			{
-				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
+				DocumentPanel editorPanel = tabPage.Controls[0] as DocumentPanel;
 				if (editorPanel == null)
 				{
 					continue;
@@ -434,15 +434,15 @@ namespace TORVINIX
 			return documentFormat;
 		}
 
-		private VODM787920 Abmmv0ZmQK(string e, bool o)
+		private DocumentPanel Abmmv0ZmQK(string e, bool o)
 		{
-			VODM787920 editorPanel = new VODM787920();
+			DocumentPanel editorPanel = new DocumentPanel();
 			pNAmfbC3LD(editorPanel, e, o);
 			cwADhxkEDZ = editorPanel.VODM893819;
 			return editorPanel;
 		}
 
-		private void pNAmfbC3LD(VODM787920 e, string o, bool s)
+		private void pNAmfbC3LD(DocumentPanel e, string o, bool s)
 		{
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);

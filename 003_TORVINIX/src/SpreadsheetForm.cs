@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TORVINIX
 {
-    public class VODM393254:Form
+    public class SpreadsheetForm:Form
     {
 		VODM841384.VODM721560 m_APP;
         System.ComponentModel.IContainer components;
@@ -17,7 +17,7 @@ namespace TORVINIX
             VODM110473.VODM546360(VODM844921);
         }
 
-        public VODM393254()
+        public SpreadsheetForm()
         {
             InitializeComponent();
             AddRootControl("");
@@ -27,7 +27,7 @@ namespace TORVINIX
         /// Runs the parameterless constructor first, so the root control already exists when it is
         /// laid out here.
         /// </summary>
-        public VODM393254(string VODM117371):this()
+        public SpreadsheetForm(string VODM117371):this()
         {
             // The launch file is not forwarded; the root control is built without one and opens
             // nothing at start-up.

@@ -11,11 +11,11 @@ using DevExpress.XtraTab;
 
 namespace TORVINIX
 {
-    public partial class VODM729268 : System.Windows.Forms.UserControl
+    public partial class SpreadsheetPanel : System.Windows.Forms.UserControl
     {
         /// <summary>
         /// Fields without an access modifier are private, like the explicitly private fields below.
-        /// Because the class is partial, every other part of VODM729268 shares them. Both flags
+        /// Because the class is partial, every other part of SpreadsheetPanel shares them. Both flags
         /// start false.
         /// </summary>
         bool isInitialized;

@@ -18,7 +18,7 @@ namespace TORVINIX
 	using DevExpress.XtraPrinting;
 	using DevExpress.XtraSpreadsheet; 
 
-	public partial class VODM729268 : UserControl
+	public partial class SpreadsheetPanel : UserControl
 	{
 		public VODM841384.VODM721560 VODM844921
 		{
@@ -51,7 +51,7 @@ namespace TORVINIX
 
 		public int VODM939771 { get => currentIndex; }
 
-		public VODM729268()
+		public SpreadsheetPanel()
 		{
 			InitializeComponent();
 			barLargeButtonItem1.Glyph = TORVINIX.Properties.Resources.Close;
@@ -154,7 +154,7 @@ namespace TORVINIX
 		{
 			// The level is saved before the folders are made and capabilities applied, so the log
 			// line below reports the same level.
-			VODM844921.VODM008911 = VODM965596.VODM090447(VODM844921);
+			VODM844921.VODM008911 = WordProcessorPanel.VODM090447(VODM844921);
 
 		
 			if (!Directory.Exists(VODM844921.VODM822003.VODM792722))
@@ -251,7 +251,7 @@ namespace TORVINIX
 
 		public void VODM651798()
 		{
-			int level = VODM965596.VODM090447(VODM844921);
+			int level = WordProcessorPanel.VODM090447(VODM844921);
 			MISANO.VODM049981.VODM075914(string.Format(VODM861989.VODM011402.VODM560483, level));
 
 			// Every capability is switched off before the switch, so a level that dropped since

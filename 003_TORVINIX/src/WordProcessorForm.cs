@@ -9,10 +9,10 @@ namespace TORVINIX
     /// <summary>
     /// Window that hosts the editor panel and forwards its requests through its own event.
     /// </summary>
-    public class VODM297853 : Form
+    public class WordProcessorForm : Form
     {
         VODM841384.VODM721560 currentContext;
-        public VODM105412 VODM504293;
+        public WordProcessorHost VODM504293;
         IContainer components;
 
         public event VODM383616 VODM066236;
@@ -38,7 +38,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM297853()
+        public WordProcessorForm()
         {
             InitializeComponent();
             // The path argument is not used by LayoutEditorHost, so the editor panel is created
@@ -54,7 +54,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM297853( string VODM117371 )
+        public WordProcessorForm( string VODM117371 )
         {
             InitializeComponent();
             // The path is passed on here but not used, so no start-up document is opened.
@@ -104,8 +104,8 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         void InitializeComponent()
         {
-            VODM504293 = new VODM105412();
-            VODM504293.VODM066236 += new VODM105412.VODM383616( OnEditorRequest );
+            VODM504293 = new WordProcessorHost();
+            VODM504293.VODM066236 += new WordProcessorHost.VODM383616( OnEditorRequest );
             this.SuspendLayout();
             this.AutoScaleDimensions = new SizeF( 6F, 13F );
             this.AutoScaleMode = AutoScaleMode.Font;
