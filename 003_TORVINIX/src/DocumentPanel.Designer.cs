@@ -222,7 +222,7 @@ namespace TORVINIX
         /// <summary>
         /// Lets callers reach the editor directly, for example to load or save the document.
         /// </summary>
-        public VODM880404 VODM893819
+        public VODM880404 Editor
         {
             get { return richEdit; }
         }

@@ -14,7 +14,7 @@ namespace TORVINIX
         public void VODM546360(VODM841384.VODM721560 VODM844921)
         {
             m_APP=VODM844921;
-            VODM110473.VODM546360(VODM844921);
+            Host.VODM546360(VODM844921);
         }
 
         public SpreadsheetForm()
@@ -34,20 +34,20 @@ namespace TORVINIX
             AddRootControl(VODM117371);
         }
 		
-        public VODM539605 VODM110473;
+        public SpreadsheetHost Host;
 
         /// <summary>
         /// Docks the root control to fill the form; it must already exist from InitializeComponent.
         /// </summary>
         void AddRootControl(string launchFile)
         {
-            VODM110473.BackColor=Color.Transparent;
-            VODM110473.Dock=DockStyle.Fill;
-            VODM110473.Location=new Point(0,0);
-            VODM110473.Name="ctlMain";
-            VODM110473.Size=new Size(800,450);
-            VODM110473.TabIndex=0;
-            this.Controls.Add(VODM110473);
+            Host.BackColor=Color.Transparent;
+            Host.Dock=DockStyle.Fill;
+            Host.Location=new Point(0,0);
+            Host.Name="ctlMain";
+            Host.Size=new Size(800,450);
+            Host.TabIndex=0;
+            this.Controls.Add(Host);
         }
         
         protected override void Dispose(bool disposing)
@@ -61,7 +61,7 @@ namespace TORVINIX
 
         void InitializeComponent()
         {
-            VODM110473 = new VODM539605();  
+            Host = new SpreadsheetHost();  
             this.SuspendLayout();  
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);  
             this.AutoScaleMode=System.Windows.Forms.AutoScaleMode.Font;  

@@ -12,7 +12,7 @@ namespace TORVINIX
     public class WordProcessorForm : Form
     {
         VODM841384.VODM721560 currentContext;
-        public WordProcessorHost VODM504293;
+        public WordProcessorHost Host;
         IContainer components;
 
         public event VODM383616 VODM066236;
@@ -34,7 +34,7 @@ namespace TORVINIX
         public void VODM546360( VODM841384.VODM721560 VODM844921 )
         {
             currentContext = VODM844921;
-            VODM504293.VODM546360( VODM844921 );
+            Host.VODM546360( VODM844921 );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -66,13 +66,13 @@ namespace TORVINIX
         {
             // The panel is created in InitializeComponent, so InitializeComponent must run before
             // this layout step.
-            VODM504293.BackColor = Color.Transparent;
-            VODM504293.Dock = DockStyle.Fill;
-            VODM504293.Location = new Point( 0, 0 );
-            VODM504293.Name = "editorHost";
-            VODM504293.Size = new Size( 800, 450 );
-            VODM504293.TabIndex = 0;
-            this.Controls.Add( VODM504293 );
+            Host.BackColor = Color.Transparent;
+            Host.Dock = DockStyle.Fill;
+            Host.Location = new Point( 0, 0 );
+            Host.Name = "editorHost";
+            Host.Size = new Size( 800, 450 );
+            Host.TabIndex = 0;
+            this.Controls.Add( Host );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -104,8 +104,8 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         void InitializeComponent()
         {
-            VODM504293 = new WordProcessorHost();
-            VODM504293.VODM066236 += new WordProcessorHost.VODM383616( OnEditorRequest );
+            Host = new WordProcessorHost();
+            Host.VODM066236 += new WordProcessorHost.VODM383616( OnEditorRequest );
             this.SuspendLayout();
             this.AutoScaleDimensions = new SizeF( 6F, 13F );
             this.AutoScaleMode = AutoScaleMode.Font;

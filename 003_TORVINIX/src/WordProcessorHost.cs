@@ -22,7 +22,7 @@ namespace TORVINIX
         bool initialDocumentOpened;
         int tickCount;
 
-        public WordProcessorPanel VODM651653;
+        public WordProcessorPanel Panel;
 
         IContainer components;
         Timer refreshTimer;
@@ -73,23 +73,23 @@ namespace TORVINIX
             // Remembers the context here and passes it on to the embedded editor, so both share
             // it.
             currentContext = VODM844921;
-            VODM651653.VODM546360( VODM844921 );
+            Panel.VODM546360( VODM844921 );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
         void InitializeEditor()
         {
             // The editor is created in code and docked to fill, so it follows this panel's size.
-            VODM651653 = new WordProcessorPanel();
-            VODM651653.VODM066236 += new WordProcessorPanel.VODM383616( OnEditorRequest );
-            VODM651653.BackColor = Color.Transparent;
-            VODM651653.Dock = DockStyle.Fill;
-            VODM651653.Location = new Point( 0, 0 );
-            VODM651653.Name = "documentEditor";
-            VODM651653.Size = new Size( 900, 476 );
-            VODM651653.TabIndex = 1;
-            VODM651653.Visible = true;
-            this.Controls.Add( VODM651653 );
+            Panel = new WordProcessorPanel();
+            Panel.VODM066236 += new WordProcessorPanel.VODM383616( OnEditorRequest );
+            Panel.BackColor = Color.Transparent;
+            Panel.Dock = DockStyle.Fill;
+            Panel.Location = new Point( 0, 0 );
+            Panel.Name = "documentEditor";
+            Panel.Size = new Size( 900, 476 );
+            Panel.TabIndex = 1;
+            Panel.Visible = true;
+            this.Controls.Add( Panel );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -167,8 +167,8 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         public void VODM626865()
         {
-            MISANO.VODM049981.VODM024107( string.Format( "{0}", VODM651653.VODM939771 ) );
-            VODM651653.VODM389513();
+            MISANO.VODM049981.VODM024107( string.Format( "{0}", Panel.VODM939771 ) );
+            Panel.VODM389513();
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -190,7 +190,7 @@ namespace TORVINIX
             if ( lastRefresh < ( (MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748 ).VODM537449 )
             {
                 lastRefresh = DateTime.Now;
-                VODM651653.VODM720274();
+                Panel.VODM720274();
             }
 
             // Runs once on the first tick (about 250 ms after load); the flag is set before
@@ -204,8 +204,8 @@ namespace TORVINIX
                 {
                     MISANO.VODM049981.VODM024107( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
 
-                    if ( VODM651653 != null )
-                        VODM651653.VODM543430( initialDocumentPath, false, true );
+                    if ( Panel != null )
+                        Panel.VODM543430( initialDocumentPath, false, true );
                 }
             }
         }

@@ -90,7 +90,7 @@ namespace TORVINIX
             // Created with the container. Its culture is set below.
             this.spellChecker = new SpellChecker(this.components);
             // The editor is created before the repository items and the contextual categories,
-            // because they read its VODM893819 member during setup.
+            // because they read its Editor member during setup.
             this.RichEditControl1 = new DocumentPanel();
             this.ribbonControl = new RibbonControl();
             this.undoItem1 = new UndoItem();
@@ -965,7 +965,7 @@ namespace TORVINIX
             // The font size box reads from the editor, so it can show the size at the caret and
             // apply changes to that document. The same cast is used for every editor-bound
             // component below.
-            this.repositoryItemRichEditFontSizeEdit1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemRichEditFontSizeEdit1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemRichEditFontSizeEdit1.Name = "repositoryItemRichEditFontSizeEdit1";
             // 
             // FontSizeIncrease
@@ -1858,7 +1858,7 @@ namespace TORVINIX
             this.repositoryItemBorderLineStyle1.AutoHeight = false;
             this.repositoryItemBorderLineStyle1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemBorderLineStyle1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemBorderLineStyle1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemBorderLineStyle1.Name = "repositoryItemBorderLineStyle1";
             // 
             // ChangeTableBorderLineWeightItem
@@ -1876,7 +1876,7 @@ namespace TORVINIX
             this.repositoryItemBorderLineWeight1.AutoHeight = false;
             this.repositoryItemBorderLineWeight1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemBorderLineWeight1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemBorderLineWeight1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemBorderLineWeight1.Name = "repositoryItemBorderLineWeight1";
             // 
             // ChangeTableBorderColorItem
@@ -2158,7 +2158,7 @@ namespace TORVINIX
             this.repositoryItemFloatingObjectOutlineWeight1.AutoHeight = false;
             this.repositoryItemFloatingObjectOutlineWeight1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemFloatingObjectOutlineWeight1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemFloatingObjectOutlineWeight1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemFloatingObjectOutlineWeight1.Name = "repositoryItemFloatingObjectOutlineWeight1";
             // 
             // ChangeFloatingObjectTextWrapType
@@ -2617,7 +2617,7 @@ namespace TORVINIX
             this.headerFooterToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
             // The category is tied to the editor, so it shows or hides as the editor's context
             // changes.
-            this.headerFooterToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.headerFooterToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.headerFooterToolsContextualTabGroup.Name = "headerFooterToolsContextualTabGroup";
             this.headerFooterToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.headerFooterToolsDesignTab});
@@ -2659,7 +2659,7 @@ namespace TORVINIX
             // 
             this.tableToolsContextualTabGroup.Appearance.BackColor = Color.FromArgb(252, 233, 20);
             this.tableToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
-            this.tableToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.tableToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.tableToolsContextualTabGroup.Name = "tableToolsContextualTabGroup";
             this.tableToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.tableDesignTab,
@@ -2769,7 +2769,7 @@ namespace TORVINIX
             // 
             this.floatingPictureToolsContextualTabGroup.Appearance.BackColor = Color.FromArgb(201, 0, 119);
             this.floatingPictureToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
-            this.floatingPictureToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.floatingPictureToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.floatingPictureToolsContextualTabGroup.Name = "floatingPictureToolsContextualTabGroup";
             this.floatingPictureToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.floatingPictureToolsFormatTab});
@@ -3422,7 +3422,7 @@ namespace TORVINIX
             // command and updates its enabled and checked state. The custom buttons are left out
             // on purpose, since their click handlers drive them. This is set after all BarItems
             // have been added.
-            this.richEditBarController.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.richEditBarController.Control = (RichEditControl)this.RichEditControl1.Editor;
             // 
             // xtraTabControl
             // 

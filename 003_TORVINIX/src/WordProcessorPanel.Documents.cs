@@ -114,11 +114,11 @@ namespace TORVINIX
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
-            VODM421500.VODM961823(VODM468979.VODM893819);
+            VODM421500.VODM961823(VODM468979.Editor);
             // Security is reapplied after the tab is added, so the new editor gets the
             // capabilities of the current role.
             VODM651798();
-            return VODM468979.VODM893819;
+            return VODM468979.Editor;
         }
 
         /// <summary>
@@ -132,8 +132,8 @@ namespace TORVINIX
                 DocumentPanel VODM935950 = VODM443971.Controls[0] as DocumentPanel;
                 if (VODM935950 != null)
                 {
-                    yhnWt7w1sD(VODM935950.VODM893819, false);
-                    VODM935950.VODM893819.Modified = false;
+                    yhnWt7w1sD(VODM935950.Editor, false);
+                    VODM935950.Editor.Modified = false;
                 }
             }
         }
@@ -153,13 +153,13 @@ namespace TORVINIX
                 DocumentPanel VODM612374 = VODM261037.Controls[0] as DocumentPanel;
                 if (VODM612374 != null)
                 {
-                    VODM612374.VODM893819.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
                     // When VODM607314 is set, open, new, save-as and printing are disabled for
                     // every role, and save stays enabled.
-                    VODM612374.VODM893819.Options.Behavior.Open = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.CreateNew = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.SaveAs = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.Printing = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Open = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.CreateNew = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.SaveAs = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Printing = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
 
                     // All role-driven flags and buttons are reset before the switch, so a lower
                     // role never keeps rights granted earlier. A role value outside 0–5 matches no
@@ -170,7 +170,7 @@ namespace TORVINIX
                     jfDXXs4alB.Enabled = false;
                     duiXVsf5bV.Enabled = false;
 
-                    VODM612374.VODM893819.Options.DocumentCapabilities.Hyperlinks = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.DocumentCapabilities.Hyperlinks = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
 
                     // The roles are cumulative: 5 adds EiWmswyAkd to what 3 and 4 get, 3 and 4 add
                     // TTRmUIt7Bj and jfDXXs4alB to what 2 gets, and 2 adds Iqmmtf0cRp to what 1
@@ -425,7 +425,7 @@ namespace TORVINIX
             // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
             DocumentPanel VODM024775 = (DocumentPanel)sender;
-            richEditBarController.RichEditControl = VODM024775.VODM893819;
+            richEditBarController.RichEditControl = VODM024775.Editor;
             bool VODM658603 = VODM024775.VODM851838();
             pgami1jN7Q(VODM658603);
         }
@@ -437,7 +437,7 @@ namespace TORVINIX
 
         private void VODM015813_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (VODM538494 != null)
+            if (SelectedDocumentPanel != null)
             {
                 OpenFileDialog VODM396582 = new OpenFileDialog();
                 VODM396582.Multiselect = true;
@@ -482,7 +482,7 @@ namespace TORVINIX
             if (e.Page == null || e.Page.Controls.Count == 0)
                 return;
 
-            VODM808093_Tick(VODM538494, null);
+            VODM808093_Tick(SelectedDocumentPanel, null);
         }
 
         private void VODM181141_Click(object sender, EventArgs e)
@@ -509,7 +509,7 @@ namespace TORVINIX
             DocumentPanel VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as DocumentPanel;
             if (VODM935950 != null)
             {
-                return VODM935950.VODM893819;
+                return VODM935950.Editor;
             }
 
             return null;
@@ -593,9 +593,9 @@ namespace TORVINIX
 
         private void VODM126243_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (VODM538494 != null)
+            if (SelectedDocumentPanel != null)
             {
-                VODM538494.VODM477118(SP.Checked);
+                SelectedDocumentPanel.VODM477118(SP.Checked);
             }
         }
 
@@ -606,7 +606,7 @@ namespace TORVINIX
 
         private void VODM804034(byte[] VODM435095)
         {
-            if (VODM538494 == null || VODM538494.VODM893819 == null)
+            if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
                 return;
 
             // Null or empty content is ignored. Otherwise the bytes are read as OpenXml and
@@ -616,8 +616,8 @@ namespace TORVINIX
 
             Stream VODM310276 = new MemoryStream(VODM435095);
 
-            DocumentPosition VODM251664 = VODM538494.VODM893819.Document.CaretPosition;
-            VODM538494.VODM893819.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+            DocumentPosition VODM251664 = SelectedDocumentPanel.Editor.Document.CaretPosition;
+            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
         }
 
         private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

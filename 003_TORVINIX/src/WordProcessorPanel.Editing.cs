@@ -17,13 +17,13 @@ namespace TORVINIX
     private void InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688 e)
     {
       // Returns silently when the control or its inner editor is not yet available.
-      if (VODM538494
+      if (SelectedDocumentPanel
 
- == null || VODM538494
+ == null || SelectedDocumentPanel
 
 
 
- .VODM893819
+ .Editor
 
  == null)
       {
@@ -39,22 +39,22 @@ namespace TORVINIX
 
       Stream contentStream = new MemoryStream(content);
       DocumentPosition caretPosition =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         CaretPosition;
       // The bytes are read as Open XML and inserted at the caret, keeping the snippet's own
       // formatting rather than the target's.
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -108,7 +108,7 @@ namespace TORVINIX
       object sender,
       ItemClickEventArgs e)
     {
-      if (VODM538494 == null || VODM538494.VODM893819 == null)
+      if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
       {
         return;
       }
@@ -139,11 +139,11 @@ namespace TORVINIX
       // time. Two calls in the same formatted instant produce the same caption.
       VODM889838 += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
       DocumentPosition caretPosition =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -154,11 +154,11 @@ namespace TORVINIX
       // Searches the whole document, so the hyperlink goes on the first occurrence of this text
       // anywhere, not necessarily on the copy just inserted.
       DocumentRange[] ranges =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -166,11 +166,11 @@ namespace TORVINIX
       if (ranges.Length != 0)
       {
         Hyperlink hyperlink =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
@@ -284,11 +284,11 @@ namespace TORVINIX
     public int VODM177242(string VODM735134, string VODM355798)
     {
       Document document =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document;
       ISearchResult searchResult = document.StartSearch(VODM735134);
@@ -313,7 +313,7 @@ namespace TORVINIX
     [MethodImpl(MethodImplOptions.NoInlining)]
     public bool VODM351101()
     {
-      return VODM538494 != null;
+      return SelectedDocumentPanel != null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -323,7 +323,7 @@ namespace TORVINIX
       string VODM444710)
     {
       // Without a control there is nothing to link, so this returns false.
-      if (VODM538494 == null)
+      if (SelectedDocumentPanel == null)
       {
         return false;
       }
@@ -335,20 +335,20 @@ namespace TORVINIX
       if (insertEnd != -1)
       {
         Hyperlink hyperlink =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           Hyperlinks.Create(
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-             .VODM893819
+             .Editor
 
              .Document.
 
@@ -357,40 +357,40 @@ namespace TORVINIX
         hyperlink.NavigateUri = VODM444710;
         // The tooltip shows the visible text, while NavigateUri holds the target.
         hyperlink.ToolTip = VODM355798;
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         CaretPosition =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           CreatePosition(hyperlink.Range.End.ToInt() + 2);
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
           CaretPosition.
 
         EndUpdateDocument(
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document);
         return true;
@@ -402,11 +402,11 @@ namespace TORVINIX
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void VODM202544()
     {
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .BeginUpdate();
     }
@@ -414,11 +414,11 @@ namespace TORVINIX
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void VODM822005()
     {
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .EndUpdate();
     }
@@ -430,66 +430,66 @@ namespace TORVINIX
     {
       // Blocks the calling thread, polling every 300 ms, until no other update holds the control.
       // If the lock is never released, this never returns.
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .BeginUpdate();
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
       AppendText(VODM109979);
       // Fewer than four paragraph styles, or an unknown style name, ends the update and returns
       // false. The text has already been appended by then and stays.
-      if (VODM538494
+      if (SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           ParagraphStyles.
 
         Count <= 3 ||
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           ParagraphStyles[VODM325652] == null)
       {
-        VODM538494.VODM893819.EndUpdate();
+        SelectedDocumentPanel.Editor.EndUpdate();
         return false;
       }
 
       int paragraphCount =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -498,31 +498,31 @@ namespace TORVINIX
       // text.
       if (paragraphCount > 0)
       {
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         Paragraphs[paragraphCount - 1].Style =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           ParagraphStyles[VODM325652];
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .EndUpdate();
       return true;
@@ -532,40 +532,40 @@ namespace TORVINIX
     public void VODM602384(string VODM483358)
     {
       // Same 300 ms wait as the styled append before touching the document.
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
       BeginUpdate();
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
       AppendText(VODM483358);
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -575,22 +575,22 @@ namespace TORVINIX
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void VODM229968(int VODM018190)
     {
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -598,11 +598,11 @@ namespace TORVINIX
       // A count of zero or less appends nothing but still opens and closes the update.
       for (int i = 0; i < VODM018190; i++)
       {
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -611,11 +611,11 @@ namespace TORVINIX
         Append();
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -625,26 +625,26 @@ namespace TORVINIX
     [MethodImpl(MethodImplOptions.NoInlining)]
     public int VODM598580(string find = "TODO", string replace = "DOTO")
     {
-      if (VODM538494 == null)
+      if (SelectedDocumentPanel == null)
       {
         return 0;
       }
 
       int replacedCount = 0;
       Document doc =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document;
       ISearchResult searchResult =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 

@@ -62,7 +62,7 @@ namespace TORVINIX
 			}
 		}
 
-		public DocumentPanel VODM538494
+		public DocumentPanel SelectedDocumentPanel
 		{
 			get
 			{
@@ -116,7 +116,7 @@ namespace TORVINIX
 			vq9mEljVMm();
 			if (!xFNmIsRblB)
 			{
-				cwADhxkEDZ = RichEditControl1.VODM893819;
+				cwADhxkEDZ = RichEditControl1.Editor;
 				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
@@ -126,9 +126,9 @@ namespace TORVINIX
 				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
 				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
-				VODM421500.VODM961823(RichEditControl1.VODM893819);
+				VODM421500.VODM961823(RichEditControl1.Editor);
 				pNAmfbC3LD(RichEditControl1, "", false);
-				cwADhxkEDZ = RichEditControl1.VODM893819;
+				cwADhxkEDZ = RichEditControl1.Editor;
 				VODM651798();
 			}
 		}
@@ -137,8 +137,8 @@ namespace TORVINIX
 		{
 			if (!xFNmIsRblB)
 			{
-				RichEditControl1.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
-				RichEditControl1.VODM893819.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
+				RichEditControl1.Editor.Options.SpellChecker.AutoDetectDocumentCulture = false;
+				RichEditControl1.Editor.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
 				spellChecker.SpellCheckMode = SpellCheckMode.AsYouType;
 				spellChecker.ParentContainer = this;
 				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
@@ -156,7 +156,7 @@ namespace TORVINIX
 				// This assumes every tab page has at least one child control; an empty page throws
 				// here.
 				DocumentPanel editorPanel = tabPage.Controls[0] as DocumentPanel;
-				if (editorPanel != null && editorPanel.VODM893819 != null && editorPanel.VODM893819.Modified)
+				if (editorPanel != null && editorPanel.Editor != null && editorPanel.Editor.Modified)
 				{
 					modifiedCount++;
 				}
@@ -195,15 +195,15 @@ namespace TORVINIX
 
 		private void TAPWUJ8kop()
 		{
-			if (VODM538494 != null)
+			if (SelectedDocumentPanel != null)
 			{
 				// Cancel stops the close. Yes saves the document and No discards the changes; both
 				// then remove the tab. Closing the last tab opens a fresh empty document.
-				if (VODM538494.VODM893819.Modified && yhnWt7w1sD(VODM538494.VODM893819, o: true) == DialogResult.Cancel)
+				if (SelectedDocumentPanel.Editor.Modified && yhnWt7w1sD(SelectedDocumentPanel.Editor, o: true) == DialogResult.Cancel)
 				{
 					return;
 				}
-				XtraTabPage xtraTabPage = GetTabPage(VODM538494.VODM893819);
+				XtraTabPage xtraTabPage = GetTabPage(SelectedDocumentPanel.Editor);
 				if (xtraTabPage != null)
 				{
 					xtraTabControl.TabPages.Remove(xtraTabPage);
@@ -295,8 +295,8 @@ namespace TORVINIX
 				}
 				// Each editor is recorded at most once per list. An editor already in a list is
 				// never given that kind of block again, even if this method is called many times.
-				bool hasDecKey = u53D8fnDn4.Contains(editorPanel.VODM893819);
-				bool hasSendKey = VSoDvGwEBU.Contains(editorPanel.VODM893819);
+				bool hasDecKey = u53D8fnDn4.Contains(editorPanel.Editor);
+				bool hasSendKey = VSoDvGwEBU.Contains(editorPanel.Editor);
 				int needDecKey;
 				if (e && !hasDecKey)
 				{
@@ -324,7 +324,7 @@ namespace TORVINIX
 				// Undo is turned off while blocks are inserted and deleted, so those edits never
 				// reach the undo history. It is turned back on only for editors that got this far;
 				// editors skipped by the continue above keep their current setting.
-				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Disabled;
+				editorPanel.Editor.Options.DocumentCapabilities.Undo = DocumentCapability.Disabled;
 				if (e && o && !hasDecKey && !hasSendKey)
 				{
 					hasDecKey = true;
@@ -333,34 +333,34 @@ namespace TORVINIX
 					// is inserted and the editor is recorded in both lists, so the two single-kind
 					// steps below are skipped for it.
 					Stream stream = new MemoryStream(s ? TORVINIX.Properties.Resources.BSj1Lj8wwX() : TORVINIX.Properties.Resources.cTT1tZfY5Q());
-					DocumentPosition start = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range = editorPanel.VODM893819.Document.InsertDocumentContent(start, stream, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range);
-					u53D8fnDn4.Add(editorPanel.VODM893819);
-					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", GetTabTitle(editorPanel.VODM893819)));
+					DocumentPosition start = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range = editorPanel.Editor.Document.InsertDocumentContent(start, stream, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range);
+					u53D8fnDn4.Add(editorPanel.Editor);
+					VSoDvGwEBU.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
 				if (e && !hasDecKey)
 				{
 					hasDecKey = true;
 					Stream stream2 = new MemoryStream(s ? TORVINIX.Properties.Resources.cEm1O4Xo1D() : TORVINIX.Properties.Resources.piu1rYV1H3());
-					DocumentPosition start2 = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range2 = editorPanel.VODM893819.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range2);
-					u53D8fnDn4.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", GetTabTitle(editorPanel.VODM893819)));
+					DocumentPosition start2 = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range2 = editorPanel.Editor.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range2);
+					u53D8fnDn4.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
 				if (o && !hasSendKey)
 				{
 					hasSendKey = true;
 					Stream stream3 = new MemoryStream(s ? TORVINIX.Properties.Resources.BxV1HnaUr7() : TORVINIX.Properties.Resources.mAyb7GiYyp());
-					DocumentPosition start3 = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range3 = editorPanel.VODM893819.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range3);
-					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", GetTabTitle(editorPanel.VODM893819)));
+					DocumentPosition start3 = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range3 = editorPanel.Editor.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range3);
+					VSoDvGwEBU.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
-				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
+				editorPanel.Editor.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
 			}
 			W6lDKb58ov = DateTime.Now;
 		}
@@ -438,7 +438,7 @@ namespace TORVINIX
 		{
 			DocumentPanel editorPanel = new DocumentPanel();
 			pNAmfbC3LD(editorPanel, e, o);
-			cwADhxkEDZ = editorPanel.VODM893819;
+			cwADhxkEDZ = editorPanel.Editor;
 			return editorPanel;
 		}
 
@@ -446,19 +446,19 @@ namespace TORVINIX
 		{
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
-			e.VODM893819.MenuManager = ribbonControl;
+			e.Editor.MenuManager = ribbonControl;
 			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
-			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
 			e.Enter += VODM808093_Tick;
-			e.VODM893819.MouseUp += VODM143217_Click;
-			e.VODM893819.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
-			e.VODM893819.PopupMenuShowing += VODM316490_PopupMenuShowing;
-			e.VODM893819.VODM921194 += VODM506975;
-			e.VODM893819.HyperlinkClick += newHyperlinkClick;
-			e.VODM893819.TableStyleFormShowing += newTableStyleFormShowing;
+			e.Editor.MouseUp += VODM143217_Click;
+			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
+			e.Editor.PopupMenuShowing += VODM316490_PopupMenuShowing;
+			e.Editor.VODM921194 += VODM506975;
+			e.Editor.HyperlinkClick += newHyperlinkClick;
+			e.Editor.TableStyleFormShowing += newTableStyleFormShowing;
 			// An existing file is always loaded; it is read as OpenXml when that flag is set,
 			// whatever its extension. A missing file is created only when the last argument is
 			// false, and it is written to disk only when a path was given.
@@ -466,24 +466,24 @@ namespace TORVINIX
 			{
 				if (VODM607314)
 				{
-					e.VODM893819.LoadDocument(o, DocumentFormat.OpenXml);
+					e.Editor.LoadDocument(o, DocumentFormat.OpenXml);
 				}
 				else
 				{
-					e.VODM893819.LoadDocument(o, TEgm8B0eDV(o, true));
+					e.Editor.LoadDocument(o, TEgm8B0eDV(o, true));
 				}
 			}
 			else if (!s)
 			{
-				e.VODM893819.CreateNewDocument(false);
+				e.Editor.CreateNewDocument(false);
 				if (o.Length > 0)
 				{
-					e.VODM893819.SaveDocument(o, DocumentFormat.OpenXml);
+					e.Editor.SaveDocument(o, DocumentFormat.OpenXml);
 				}
 			}
-			e.VODM893819.SpellChecker = spellChecker;
-			e.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
-			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.SpellChecker = spellChecker;
+			e.Editor.Options.SpellChecker.AutoDetectDocumentCulture = false;
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
 		}
 
 		private void newTableStyleFormShowing(object sender, TableStyleFormShowingEventArgs args)

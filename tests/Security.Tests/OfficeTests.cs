@@ -67,7 +67,7 @@ namespace Security.Tests
 		/// <summary>The workspace's first tab with the text, saved as the file through the Save As command.</summary>
 		RichEditControl SavedFirstTab(WordProcessorPanel workspace, string text, string name)
 		{
-			var editor = workspace.VODM538494.VODM893819;
+			var editor = workspace.SelectedDocumentPanel.Editor;
 			editor.Text = text;
 			AnswerSaveAs(name);
 			Execute(editor, RichEditCommandId.FileSaveAs);
@@ -88,7 +88,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Assert.Null(workspace.VODM951429(""));
 				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl").TabPages.Count);
@@ -101,7 +101,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var editor = SavedFirstTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
 				Assert.Equal("a.docx", WordProcessorPanel.GetTabTitle(editor));
@@ -129,7 +129,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
 				var editor = SavedFirstTab(workspace, "first", "b.docx");
 				editor.Text = "changed";
@@ -146,7 +146,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
 				var editor = SavedFirstTab(workspace, "first", "c.docx");
 				// A folder now stands where the file was, so saving there fails.
@@ -166,7 +166,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var editor = SavedFirstTab(workspace, "one", "d.docx");
 				editor.Text = "two";
 				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
@@ -181,10 +181,10 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				Assert.False(Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").Enabled);
 				// Modified, so that past the countdown the handler would stop at its one message box.
-				workspace.VODM538494.VODM893819.Text = "unsaved";
+				workspace.SelectedDocumentPanel.Editor.Text = "unsaved";
 				bool countdownShown = false;
 				AnswerNextDialog(f =>
 				{
@@ -204,11 +204,11 @@ namespace Security.Tests
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 3, ""));
 				form.Show();
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var pdfItem = Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB");
 				for (var until = DateTime.Now.AddSeconds(5); !pdfItem.Enabled && DateTime.Now < until; )
 					Application.DoEvents();
-				workspace.VODM538494.VODM893819.Text = "Printed (text)";
+				workspace.SelectedDocumentPanel.Editor.Text = "Printed (text)";
 				string pdf = Path.Combine(_dir, "e.pdf");
 				AnswerNextDialog(f =>
 				{
@@ -228,8 +228,8 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
-				var editor = workspace.VODM538494.VODM893819;
+				var workspace = form.Host.Panel;
+				var editor = workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "see here";
 				editor.Select(4, 4);
 				AnswerNextDialog(f =>
@@ -290,7 +290,7 @@ namespace Security.Tests
 			File.WriteAllText(rtf, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Made by hand}");
 			using (var form = OpenWordProcessor())
 			{
-				var editor = form.VODM504293.VODM651653.VODM951429(rtf);
+				var editor = form.Host.Panel.VODM951429(rtf);
 				Assert.Equal("Made by hand", editor.Text);
 				editor.AppendText(" and edited");
 				Execute(editor, RichEditCommandId.FileSave);
@@ -316,9 +316,9 @@ namespace Security.Tests
 			}
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				workspace.VODM951429(docx);
-				var tree = workspace.VODM538494.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
+				var tree = workspace.SelectedDocumentPanel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
 				for (var until = DateTime.Now.AddSeconds(5); tree.Nodes.Count == 0 && DateTime.Now < until; )
 					Application.DoEvents();
 				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
@@ -331,8 +331,8 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
-				var editor = (VODM880404)workspace.VODM538494.VODM893819;
+				var workspace = form.Host.Panel;
+				var editor = (VODM880404)workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "bold plain";
 				editor.Select(0, 4);
 				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);
@@ -370,7 +370,7 @@ namespace Security.Tests
 				FileDialogs.Answer = d => DialogResult.Cancel;
 				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSaveAs).Execute();
 				Assert.Equal("43", sheet.ActiveWorksheet.Cells[0, 0].Value);
-				var panel = form.VODM110473.VODM266926;
+				var panel = form.Host.Panel;
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Field<DevExpress.XtraBars.BarItem>(panel, "spreadsheetCommandBarButtonItem1").PerformClick();
 				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1").TabPages.Count);

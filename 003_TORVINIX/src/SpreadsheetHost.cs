@@ -10,11 +10,11 @@ using MELLEVO;
 
 namespace TORVINIX
 {
-    public class VODM539605:UserControl
+    public class SpreadsheetHost:UserControl
     {
         VODM841384.VODM721560 m_APP;
         string m_launchfile=string.Empty;
-        public SpreadsheetPanel VODM266926;
+        public SpreadsheetPanel Panel;
         System.ComponentModel.IContainer components;
         Timer m_Timer; 
         DateTime dtOpenTime=DateTime.MinValue;
@@ -33,23 +33,23 @@ namespace TORVINIX
         public void VODM546360(VODM841384.VODM721560 VODM844921)
         {
             m_APP=VODM844921;
-            VODM266926.VODM546360(VODM844921);
+            Panel.VODM546360(VODM844921);
         }
 
         void InitializeHostControl()
         {
-            VODM266926=new SpreadsheetPanel();
-            VODM266926.BackColor=Color.Transparent;
-            VODM266926.Dock=DockStyle.Fill;
-            VODM266926.Location=new Point(0,0);
-            VODM266926.Name="control";
-            VODM266926.Size=new Size(900,476);
-            VODM266926.TabIndex=0;
-            this.Controls.Add(VODM266926);
+            Panel=new SpreadsheetPanel();
+            Panel.BackColor=Color.Transparent;
+            Panel.Dock=DockStyle.Fill;
+            Panel.Location=new Point(0,0);
+            Panel.Name="control";
+            Panel.Size=new Size(900,476);
+            Panel.TabIndex=0;
+            this.Controls.Add(Panel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM539605()
+        public SpreadsheetHost()
         {
             // Sets the process-wide default skin before any child control is built, so they start
             // in this skin.
@@ -60,7 +60,7 @@ namespace TORVINIX
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM539605(string VODM117371)
+        public SpreadsheetHost(string VODM117371)
         {
             DevExpress.LookAndFeel.UserLookAndFeel.Default.Style=DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
@@ -157,8 +157,8 @@ namespace TORVINIX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void VODM626865()
         {
-            if(VODM266926!=null)	
-                VODM266926.VODM389513();
+            if(Panel!=null)	
+                Panel.VODM389513();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -172,7 +172,7 @@ namespace TORVINIX
             if(dtOpenTime<((MELLEVO.VODM269400.VODM055456)VODM844921.VODM769748).VODM537449)
             {
                 dtOpenTime=DateTime.Now;
-                VODM266926.VODM720274();	
+                Panel.VODM720274();	
             }
 
             // The flag makes the launch file open exactly once, on the first tick.
@@ -180,9 +180,9 @@ namespace TORVINIX
             {
                 m_TimeComfirm=true;
                 // Empty launch file means the workspace starts without opening anything.
-                if(m_launchfile.Length>0&&VODM266926!=null)
+                if(m_launchfile.Length>0&&Panel!=null)
                 {
-                    VODM266926.VODM543430(m_launchfile);
+                    Panel.VODM543430(m_launchfile);
                 }
             }
         }
