@@ -133,11 +133,11 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM148630(string VODM123959, string VODM889838 = "_")
+    public void InsertTimestampHyperlink(string uri, string caption = "_")
     {
       // The caption is the given prefix, "_" by default, followed by the current local date and
       // time. Two calls in the same formatted instant produce the same caption.
-      VODM889838 += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
+      caption += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
       DocumentPosition caretPosition =
         SelectedDocumentPanel
 
@@ -149,7 +149,7 @@ namespace TORVINIX
 
         CaretPosition;
       SubDocument subDocument = caretPosition.BeginUpdateDocument();
-      subDocument.InsertText(caretPosition, VODM889838);
+      subDocument.InsertText(caretPosition, caption);
       caretPosition.EndUpdateDocument(subDocument);
       // Searches the whole document, so the hyperlink goes on the first occurrence of this text
       // anywhere, not necessarily on the copy just inserted.
@@ -162,7 +162,7 @@ namespace TORVINIX
 
           .Document.
 
-        FindAll(VODM889838, SearchOptions.CaseSensitive);
+        FindAll(caption, SearchOptions.CaseSensitive);
       if (ranges.Length != 0)
       {
         Hyperlink hyperlink =
@@ -175,8 +175,8 @@ namespace TORVINIX
             .Document.
 
           Hyperlinks.Create(ranges[0]);
-        hyperlink.NavigateUri = VODM123959;
-        hyperlink.ToolTip = VODM123959;
+        hyperlink.NavigateUri = uri;
+        hyperlink.ToolTip = uri;
       }
     }
 
@@ -281,7 +281,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int VODM177242(string VODM735134, string VODM355798)
+    public int InsertAtFirstMatch(string searchText, string text)
     {
       Document document =
         SelectedDocumentPanel
@@ -291,7 +291,7 @@ namespace TORVINIX
           .Editor
 
           .Document;
-      ISearchResult searchResult = document.StartSearch(VODM735134);
+      ISearchResult searchResult = document.StartSearch(searchText);
       searchResult.FindNext();
       DocumentPosition position = null;
       if (searchResult.CurrentResult != null &&
@@ -299,7 +299,7 @@ namespace TORVINIX
         (DocumentPosition)null)
       {
         position = searchResult.CurrentResult.Start;
-        document.InsertText(position, VODM355798);
+        document.InsertText(position, text);
         position.EndUpdateDocument(document);
       }
 
@@ -311,16 +311,16 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM351101()
+    public bool HasSelectedDocument()
     {
       return SelectedDocumentPanel != null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM574362(
-      string VODM460056,
-      string VODM355798,
-      string VODM444710)
+    public bool InsertHyperlinkAtFirstMatch(
+      string searchText,
+      string text,
+      string uri)
     {
       // Without a control there is nothing to link, so this returns false.
       if (SelectedDocumentPanel == null)
@@ -331,7 +331,7 @@ namespace TORVINIX
       // The hyperlink position is computed as the returned offset minus the inserted text's
       // length, so it depends on what the helper returns.
       int insertEnd =
-        VODM177242(VODM460056, VODM355798);
+        InsertAtFirstMatch(searchText, text);
       if (insertEnd != -1)
       {
         Hyperlink hyperlink =
@@ -352,11 +352,11 @@ namespace TORVINIX
 
              .Document.
 
-           CreatePosition(insertEnd - VODM355798.Length),
-          VODM355798.Length);
-        hyperlink.NavigateUri = VODM444710;
+           CreatePosition(insertEnd - text.Length),
+          text.Length);
+        hyperlink.NavigateUri = uri;
         // The tooltip shows the visible text, while NavigateUri holds the target.
-        hyperlink.ToolTip = VODM355798;
+        hyperlink.ToolTip = text;
         SelectedDocumentPanel
 
 
@@ -400,7 +400,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM202544()
+    public void BeginEditorUpdate()
     {
       SelectedDocumentPanel
 
@@ -412,7 +412,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM822005()
+    public void EndEditorUpdate()
     {
       SelectedDocumentPanel
 
@@ -424,9 +424,9 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM454595(
-      string VODM325652,
-      string VODM109979)
+    public bool AppendStyledText(
+      string styleName,
+      string text)
     {
       // Blocks the calling thread, polling every 300 ms, until no other update holds the control.
       // If the lock is never released, this never returns.
@@ -456,7 +456,7 @@ namespace TORVINIX
 
         .Document.
 
-      AppendText(VODM109979);
+      AppendText(text);
       // Fewer than four paragraph styles, or an unknown style name, ends the update and returns
       // false. The text has already been appended by then and stays.
       if (SelectedDocumentPanel
@@ -478,7 +478,7 @@ namespace TORVINIX
 
             .Document.
 
-          ParagraphStyles[VODM325652] == null)
+          ParagraphStyles[styleName] == null)
       {
         SelectedDocumentPanel.Editor.EndUpdate();
         return false;
@@ -515,7 +515,7 @@ namespace TORVINIX
 
             .Document.
 
-          ParagraphStyles[VODM325652];
+          ParagraphStyles[styleName];
       }
 
       SelectedDocumentPanel
@@ -529,7 +529,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM602384(string VODM483358)
+    public void AppendText(string text)
     {
       // Same 300 ms wait as the styled append before touching the document.
       while (SelectedDocumentPanel
@@ -560,7 +560,7 @@ namespace TORVINIX
 
         .Document.
 
-      AppendText(VODM483358);
+      AppendText(text);
       SelectedDocumentPanel
 
 
@@ -573,7 +573,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM229968(int VODM018190)
+    public void AppendParagraphs(int count)
     {
       while (SelectedDocumentPanel
 
@@ -596,7 +596,7 @@ namespace TORVINIX
 
       BeginUpdate();
       // A count of zero or less appends nothing but still opens and closes the update.
-      for (int i = 0; i < VODM018190; i++)
+      for (int i = 0; i < count; i++)
       {
         SelectedDocumentPanel
 
@@ -623,7 +623,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int VODM598580(string find = "TODO", string replace = "DOTO")
+    public int ReplaceAll(string find = "TODO", string replace = "DOTO")
     {
       if (SelectedDocumentPanel == null)
       {
@@ -664,7 +664,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void FS0mC9tNhN(object sender, ItemClickEventArgs e)
+    private void ReplaceStyles_ItemClick(object sender, ItemClickEventArgs e)
     {
       OpenFileDialog openFileDialog = new OpenFileDialog();
       openFileDialog.Filter =
