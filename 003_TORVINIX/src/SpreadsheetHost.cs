@@ -158,7 +158,7 @@ namespace TORVINIX
         public void VODM626865()
         {
             if(Panel!=null)	
-                Panel.VODM389513();
+                Panel.AskToSaveAllDocuments();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -182,7 +182,7 @@ namespace TORVINIX
                 // Empty launch file means the workspace starts without opening anything.
                 if(m_launchfile.Length>0&&Panel!=null)
                 {
-                    Panel.VODM543430(m_launchfile);
+                    Panel.SwitchDocument(m_launchfile);
                 }
             }
         }

@@ -145,7 +145,7 @@ namespace TORVINIX
 			}
 		}
 
-		public void VODM543430(string VODM117371)
+		public void SwitchDocument(string VODM117371)
 		{
 			currentText = VODM117371;
 		}
@@ -177,7 +177,7 @@ namespace TORVINIX
 		
 		}
 
-		public void VODM389513()
+		public void AskToSaveAllDocuments()
 		{
 			foreach (XtraTabPage page in xtraTabControl1.TabPages)
 			{
@@ -350,7 +350,7 @@ namespace TORVINIX
 				currentIndex = CountModifiedDocuments();
 			}
 
-			// The workbook set through VODM543430 is loaded once, on the first tick after it is
+			// The workbook set through SwitchDocument is loaded once, on the first tick after it is
 			// set, and isLoaded keeps later ticks from reloading it over the user's edits.
 			if ((isLoaded == false) && (currentText.Length > 0))
 			{

@@ -168,7 +168,7 @@ namespace TORVINIX
         public void VODM626865()
         {
             MISANO.VODM049981.VODM024107( string.Format( "{0}", Panel.VODM939771 ) );
-            Panel.VODM389513();
+            Panel.AskToSaveAllDocuments();
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -205,7 +205,7 @@ namespace TORVINIX
                     MISANO.VODM049981.VODM024107( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
 
                     if ( Panel != null )
-                        Panel.VODM543430( initialDocumentPath, false, true );
+                        Panel.SwitchDocument( initialDocumentPath, false, true );
                 }
             }
         }

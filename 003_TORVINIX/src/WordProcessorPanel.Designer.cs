@@ -3537,7 +3537,7 @@ namespace TORVINIX
             // 1242 x 548 is the ribbon (150) plus the tab area (398).
             this.Size = new Size(1242, 548);
             // Runs once when the control first loads, after everything above has been set up.
-            this.Load += new EventHandler(this.GcAWrHC7UR);
+            this.Load += new EventHandler(this.WordProcessorPanel_Load);
             ((ISupportInitialize)(this.repositoryItemButtonEdit)).EndInit();
             ((ISupportInitialize)(this.repositoryItemZoomTrackBar3)).EndInit();
             ((ISupportInitialize)(this.ribbonControl)).EndInit();

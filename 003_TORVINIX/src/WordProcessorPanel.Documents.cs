@@ -25,25 +25,25 @@ namespace TORVINIX
         /// Loads a document from the first path and saves it as HTML at the second path, then
         /// post-processes the HTML text in place. Errors are logged and not rethrown.
         /// </summary>
-        public void VODM685729(string VODM117371, string VODM717077)
+        public void ConvertToHtml(string VODM117371, string targetPath)
         {
-            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, VODM717077));
+            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, targetPath));
 
             try
             {
                 using (RichEditControl rec = new RichEditControl())
                 {
-                    rec.BeforeExport += PqtmWp37ul;
+                    rec.BeforeExport += OnBeforeExport;
                     rec.LoadDocument(VODM117371);
                     rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
 
                     // The target folder is created if needed, because SaveDocument does not create
                     // missing directories.
-                    string VODM960172 = Path.GetDirectoryName(VODM717077);
-                    if (!Directory.Exists(VODM960172))
-                        Directory.CreateDirectory(VODM960172);
+                    string directoryName = Path.GetDirectoryName(targetPath);
+                    if (!Directory.Exists(directoryName))
+                        Directory.CreateDirectory(directoryName);
 
-                    rec.SaveDocument(VODM717077, DevExpress.XtraRichEdit.DocumentFormat.Html);
+                    rec.SaveDocument(targetPath, DevExpress.XtraRichEdit.DocumentFormat.Html);
                     // The document is cleared before the control is disposed at the end of the
                     // using block.
                     rec.CreateNewDocument(false);
@@ -51,12 +51,12 @@ namespace TORVINIX
             }
             catch (Exception VODM557590)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, VODM717077), VODM557590, 0);
+                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, targetPath), VODM557590, 0);
             }
 
             // This step runs whenever the output file exists, even if the conversion above failed,
             // so an older file at that path can also be post-processed.
-            if (File.Exists(VODM717077))
+            if (File.Exists(targetPath))
             {
                 int VODM669508 = 0;
 
@@ -64,10 +64,10 @@ namespace TORVINIX
                 {
                     // The file is read and written back as UTF-8, so the HTML keeps the same
                     // encoding after VODM063360 rewrites it.
-                    string VODM435095 = File.ReadAllText(VODM717077, Encoding.UTF8);
-                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(VODM717077), VODM435095.Length));
+                    string VODM435095 = File.ReadAllText(targetPath, Encoding.UTF8);
+                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), VODM435095.Length));
                     VODM435095 = MELLEVO.VODM048826.VODM315243.VODM063360(VODM435095);
-                    File.WriteAllText(VODM717077, VODM435095, Encoding.UTF8);
+                    File.WriteAllText(targetPath, VODM435095, Encoding.UTF8);
                 }
                 catch (Exception VODM318957)
                 {
@@ -80,7 +80,7 @@ namespace TORVINIX
         /// Only records the document to show and the options. The opening itself happens later, on
         /// the timer tick.
         /// </summary>
-        public void VODM543430(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
+        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
         {
             pUym0a1qyf = VODM018849;
             VGGmzJtafa = false;
@@ -106,11 +106,11 @@ namespace TORVINIX
             string VODM745222 = Path.GetFileName(VODM486005);
 
             if (VODM486005.Length == 0)
-                VODM745222 = rlvmllttRQ();
+                VODM745222 = NextDocumentName();
 
             XtraTabPage VODM324930 = xtraTabControl.TabPages.Add(VODM745222);
 
-            DocumentPanel VODM468979 = Abmmv0ZmQK(VODM486005, VODM018849);
+            DocumentPanel VODM468979 = CreateDocumentPanel(VODM486005, VODM018849);
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
@@ -125,14 +125,14 @@ namespace TORVINIX
         /// Saves every open tab and marks each one unmodified. Tabs whose first control is not a
         /// DocumentPanel are skipped.
         /// </summary>
-        public void VODM389513()
+        public void AskToSaveAllDocuments()
         {
             foreach (XtraTabPage VODM443971 in xtraTabControl.TabPages)
             {
                 DocumentPanel VODM935950 = VODM443971.Controls[0] as DocumentPanel;
                 if (VODM935950 != null)
                 {
-                    yhnWt7w1sD(VODM935950.Editor, false);
+                    AskToSaveDocument(VODM935950.Editor, false);
                     VODM935950.Editor.Modified = false;
                 }
             }
@@ -217,7 +217,7 @@ namespace TORVINIX
             }
         }
 
-        public void VODM142329()
+        public void SaveCurrentDocument()
         {
             // Does nothing when no document is active.
             if (cwADhxkEDZ != null)
@@ -316,7 +316,7 @@ namespace TORVINIX
             if (k1yDDupLdh < MISANO.VODM133380.VODM467262.VODM732585)
             {
                 k1yDDupLdh = DateTime.Now;
-                J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+                LoadDictionaries((int)MISANO.VODM133380.VODM467262.VODM870977);
             }
 
             // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q
@@ -330,7 +330,7 @@ namespace TORVINIX
 
             // This runs on every second tick, so at half the timer rate.
             if (n2GDad65lT % 2 == 0)
-                iRrDmJuaBc = fMAW6Mq4ke();
+                iRrDmJuaBc = CountModifiedDocuments();
         }
 
         private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -472,7 +472,7 @@ namespace TORVINIX
 
         private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            TAPWUJ8kop();
+            CloseCurrentDocument();
         }
 
         private void xtraTabControl_PageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -491,13 +491,13 @@ namespace TORVINIX
             // twice.
             spellChecker.Dictionaries.Clear();
 
-            SpellCheckerOpenOfficeDictionary VODM000821 = jjHmafnflL(1);
+            SpellCheckerOpenOfficeDictionary VODM000821 = CreateLanguageDictionary(1);
             spellChecker.Dictionaries.Add(VODM000821);
 
-            VODM000821 = jjHmafnflL(7);
+            VODM000821 = CreateLanguageDictionary(7);
             spellChecker.Dictionaries.Add(VODM000821);
 
-            epim7wsctV();
+            AddUserDictionary();
         }
 
         private VODM880404 VODM471018()
@@ -525,7 +525,7 @@ namespace TORVINIX
             // turns the calculator on, unchecked only turns it off.
             if (S8mXkQjKaI.Checked)
             {
-                gE3mKZPAPL(doc);
+                CopyFormatting(doc);
                 doc.FormatCalculatorEnabled = true;
             }
             else
@@ -542,8 +542,8 @@ namespace TORVINIX
 
             if (S8mXkQjKaI.Checked)
             {
-                SPFmeKNIeH(doc);
-                // The check is cleared after use, so a click applies SPFmeKNIeH only once.
+                PasteFormatting(doc);
+                // The check is cleared after use, so a click applies PasteFormatting only once.
                 S8mXkQjKaI.Checked = false;
             }
         }
@@ -601,7 +601,7 @@ namespace TORVINIX
 
         private void VODM312867_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM142329();
+            SaveCurrentDocument();
         }
 
         private void VODM804034(byte[] VODM435095)

@@ -127,13 +127,13 @@ namespace TORVINIX
 				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
 				VODM421500.VODM961823(RichEditControl1.Editor);
-				pNAmfbC3LD(RichEditControl1, "", false);
+				SetUpDocumentPanel(RichEditControl1, "", false);
 				cwADhxkEDZ = RichEditControl1.Editor;
 				VODM651798();
 			}
 		}
 
-		private void GcAWrHC7UR(object e, EventArgs o)
+		private void WordProcessorPanel_Load(object sender, EventArgs e)
 		{
 			if (!xFNmIsRblB)
 			{
@@ -143,12 +143,12 @@ namespace TORVINIX
 				spellChecker.ParentContainer = this;
 				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
 				spellChecker.Culture = CultureInfo.InvariantCulture;
-				J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+				LoadDictionaries((int)MISANO.VODM133380.VODM467262.VODM870977);
 				timer.Enabled = true;
 			}
 		}
 
-		private int fMAW6Mq4ke()
+		private int CountModifiedDocuments()
 		{
 			int modifiedCount = 0;
 			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
@@ -164,24 +164,24 @@ namespace TORVINIX
 			return modifiedCount;
 		}
 
-		private DialogResult yhnWt7w1sD(RichEditControl e, bool o)
+		private DialogResult AskToSaveDocument(RichEditControl editor, bool allowCancel)
 		{
 			DialogResult dialogResult = DialogResult.Cancel;
-			if (e.Modified)
+			if (editor.Modified)
 			{
-				XtraTabPage xtraTabPage = GetTabPage(e);
+				XtraTabPage xtraTabPage = GetTabPage(editor);
 				string text = string.Format("File {0} has changed !\n Do you want to save it ?", xtraTabPage.Text);
 				// The Cancel button is offered only when the caller asks for it. An unmodified
 				// editor returns Cancel without showing any prompt, so callers must check Modified
 				// first.
-				dialogResult = ((!o) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
+				dialogResult = ((!allowCancel) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
 				if (dialogResult == DialogResult.Yes)
 				{
 					try
 					{
 						// A failed save is logged and Cancel is returned, so the caller does not
 						// carry on as if the save succeeded.
-						e.SaveDocument();
+						editor.SaveDocument();
 					}
 					catch (Exception ex)
 					{
@@ -193,13 +193,13 @@ namespace TORVINIX
 			return dialogResult;
 		}
 
-		private void TAPWUJ8kop()
+		private void CloseCurrentDocument()
 		{
 			if (SelectedDocumentPanel != null)
 			{
 				// Cancel stops the close. Yes saves the document and No discards the changes; both
 				// then remove the tab. Closing the last tab opens a fresh empty document.
-				if (SelectedDocumentPanel.Editor.Modified && yhnWt7w1sD(SelectedDocumentPanel.Editor, o: true) == DialogResult.Cancel)
+				if (SelectedDocumentPanel.Editor.Modified && AskToSaveDocument(SelectedDocumentPanel.Editor, allowCancel: true) == DialogResult.Cancel)
 				{
 					return;
 				}
@@ -219,12 +219,12 @@ namespace TORVINIX
 			}
 		}
 
-		private string ggsW0ccC1P()
+		private string GetApplicationDirectory()
 		{
 			return Path.GetDirectoryName(Application.ExecutablePath);
 		}
 
-		private string N0ZWzlWDbE()
+		private string GetUserDictionaryPath()
 		{
 			// If the file cannot be created, the failure is only logged and the path is still
 			// returned. The spell checker then gets a path that may not exist.
@@ -243,19 +243,19 @@ namespace TORVINIX
 			return text;
 		}
 
-		private void epim7wsctV()
+		private void AddUserDictionary()
 		{
-			string text = ggsW0ccC1P();
+			string text = GetApplicationDirectory();
 			SpellCheckerCustomDictionary spellCheckerCustomDictionary = new SpellCheckerCustomDictionary();
 			spellCheckerCustomDictionary.AlphabetPath = string.Format("{0}/Resource/Dictionaries/en/Alphabet.xml", text);
-			spellCheckerCustomDictionary.DictionaryPath = N0ZWzlWDbE();
+			spellCheckerCustomDictionary.DictionaryPath = GetUserDictionaryPath();
 			spellCheckerCustomDictionary.Culture = CultureInfo.InvariantCulture;
 			spellChecker.Dictionaries.Add(spellCheckerCustomDictionary);
 		}
 
-		private SpellCheckerOpenOfficeDictionary jjHmafnflL(int e)
+		private SpellCheckerOpenOfficeDictionary CreateLanguageDictionary(int e)
 		{
-			string appDirectory = ggsW0ccC1P();
+			string appDirectory = GetApplicationDirectory();
 			// The language name is used as a folder name, a file name and a culture name. For
 			// example, "en" gives Resource/Dictionaries/en/en.dic and Correction.aff in that
 			// folder. An unknown culture name makes the CultureInfo constructor throw.
@@ -269,7 +269,7 @@ namespace TORVINIX
 			return spellCheckerOpenOfficeDictionary;
 		}
 
-		private string rlvmllttRQ()
+		private string NextDocumentName()
 		{
 			// The counter starts at 1 and is incremented before use, so the first name produced is
 			// "doc 2".
@@ -365,21 +365,21 @@ namespace TORVINIX
 			W6lDKb58ov = DateTime.Now;
 		}
 
-		private void J88mJe50LR(int e)
+		private void LoadDictionaries(int e)
 		{
 			spellChecker.Dictionaries.Clear();
 			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = null;
 			// Dictionary 1 is always loaded first, and the chosen language is loaded after it. If
 			// the chosen index is also 1, that dictionary is added twice. The user dictionary is
 			// always added last.
-			spellCheckerOpenOfficeDictionary = jjHmafnflL(1);
+			spellCheckerOpenOfficeDictionary = CreateLanguageDictionary(1);
 			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
-			spellCheckerOpenOfficeDictionary = jjHmafnflL(e);
+			spellCheckerOpenOfficeDictionary = CreateLanguageDictionary(e);
 			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
-			epim7wsctV();
+			AddUserDictionary();
 		}
 
-		private void gE3mKZPAPL(VODM880404 e)
+		private void CopyFormatting(VODM880404 e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			SubDocument subDocument = selection.BeginUpdateDocument();
@@ -389,7 +389,7 @@ namespace TORVINIX
 			selection.EndUpdateDocument(subDocument);
 		}
 
-		private void SPFmeKNIeH(VODM880404 e)
+		private void PasteFormatting(VODM880404 e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			e.BeginUpdate();
@@ -413,7 +413,7 @@ namespace TORVINIX
 			e.EndUpdate();
 		}
 
-		private DocumentFormat TEgm8B0eDV(string e, bool o)
+		private DocumentFormat GetDocumentFormat(string e, bool o)
 		{
 			DocumentFormat documentFormat = DocumentFormat.Undefined;
 			if (MELLEVO.VODM210001.VODM150013(e))
@@ -434,15 +434,15 @@ namespace TORVINIX
 			return documentFormat;
 		}
 
-		private DocumentPanel Abmmv0ZmQK(string e, bool o)
+		private DocumentPanel CreateDocumentPanel(string e, bool o)
 		{
 			DocumentPanel editorPanel = new DocumentPanel();
-			pNAmfbC3LD(editorPanel, e, o);
+			SetUpDocumentPanel(editorPanel, e, o);
 			cwADhxkEDZ = editorPanel.Editor;
 			return editorPanel;
 		}
 
-		private void pNAmfbC3LD(DocumentPanel e, string o, bool s)
+		private void SetUpDocumentPanel(DocumentPanel e, string o, bool s)
 		{
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
@@ -451,7 +451,7 @@ namespace TORVINIX
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
-			e.Editor.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
 			e.Enter += VODM808093_Tick;
 			e.Editor.MouseUp += VODM143217_Click;
 			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
@@ -470,7 +470,7 @@ namespace TORVINIX
 				}
 				else
 				{
-					e.Editor.LoadDocument(o, TEgm8B0eDV(o, true));
+					e.Editor.LoadDocument(o, GetDocumentFormat(o, true));
 				}
 			}
 			else if (!s)
@@ -483,7 +483,7 @@ namespace TORVINIX
 			}
 			e.Editor.SpellChecker = spellChecker;
 			e.Editor.Options.SpellChecker.AutoDetectDocumentCulture = false;
-			e.Editor.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
 		}
 
 		private void newTableStyleFormShowing(object sender, TableStyleFormShowingEventArgs args)
@@ -502,10 +502,10 @@ namespace TORVINIX
 			}
 		}
 
-		private void PqtmWp37ul(object e, BeforeExportEventArgs o)
+		private void OnBeforeExport(object sender, BeforeExportEventArgs e)
 		{
 			// Only HTML exports are affected; CSS is written inline.
-			if (o.Options is HtmlDocumentExporterOptions htmlDocumentExporterOptions)
+			if (e.Options is HtmlDocumentExporterOptions htmlDocumentExporterOptions)
 			{
 				htmlDocumentExporterOptions.CssPropertiesExportType = CssPropertiesExportType.Inline;
 			}
@@ -544,31 +544,31 @@ namespace TORVINIX
 			}
 		}
 
-		public void VODM145493(string VODM117371, string VODM816460)
+		public void SaveAsPlainText(string VODM117371, string targetPath)
 		{
-			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, VODM816460));
+			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, targetPath));
 			try
 			{
 				using (RichEditControl richEditControl = new RichEditControl())
 				{
-					richEditControl.BeforeExport += PqtmWp37ul;
+					richEditControl.BeforeExport += OnBeforeExport;
 					richEditControl.LoadDocument(VODM117371);
 					// The source format is detected from the file itself, and the output is always
 					// plain text. Missing folders on the target path are created first. Any
 					// failure is logged and not rethrown.
 					richEditControl.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.PlainText;
-					string directoryName = Path.GetDirectoryName(VODM816460);
+					string directoryName = Path.GetDirectoryName(targetPath);
 					if (!string.IsNullOrEmpty(directoryName) && !Directory.Exists(directoryName))
 					{
 						Directory.CreateDirectory(directoryName);
 					}
-					richEditControl.SaveDocument(VODM816460, DocumentFormat.PlainText);
+					richEditControl.SaveDocument(targetPath, DocumentFormat.PlainText);
 					richEditControl.CreateNewDocument(false);
 				}
 			}
 			catch (Exception e)
 			{
-				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, VODM816460), e, 0);
+				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, targetPath), e, 0);
 			}
 		}
 	}

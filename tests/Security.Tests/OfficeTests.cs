@@ -170,7 +170,7 @@ namespace Security.Tests
 				var editor = SavedFirstTab(workspace, "one", "d.docx");
 				editor.Text = "two";
 				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
-				workspace.VODM389513();
+				workspace.AskToSaveAllDocuments();
 				Assert.False(editor.Modified);
 				Assert.Equal("two", SavedText("d.docx"));
 			}
@@ -255,8 +255,8 @@ namespace Security.Tests
 			}
 			using (var workspace = new WordProcessorPanel())
 			{
-				workspace.VODM145493(docx, Path.Combine(_dir, "out", "c.txt"));
-				workspace.VODM685729(docx, Path.Combine(_dir, "out", "c.html"));
+				workspace.SaveAsPlainText(docx, Path.Combine(_dir, "out", "c.txt"));
+				workspace.ConvertToHtml(docx, Path.Combine(_dir, "out", "c.html"));
 			}
 			Assert.Equal("Line one" + Environment.NewLine + "Line <two>", File.ReadAllText(Path.Combine(_dir, "out", "c.txt")));
 			Assert.Contains("<p>Line &lt;two&gt;</p>", File.ReadAllText(Path.Combine(_dir, "out", "c.html")));
