@@ -19,7 +19,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object dF5X9WpK2uSsBrrqUsOS(object a, object b)
+        internal static object DownloadString(object a, object b)
         {
             // This blocks until the whole response body has arrived. Network or HTTP failures
             // surface as WebException. A single WebClient instance does not support overlapping
@@ -197,7 +197,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object SKOio1pKQ3Rau201tSXs(object a)
+        internal static object ReadAllBytes(object a)
         {
 #pragma warning disable CS0618
             // This reads the entire file into memory in one array. A missing file throws
@@ -237,7 +237,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object OeegsspZV6feiHNthaQx(object a, object b, object c)
+        internal static object ReplaceText(object a, object b, object c)
         {
             // A null or empty search string (b) throws. A null replacement (c) removes every
             // match. Matching is ordinal and case-sensitive. For example, "a-b-c" with "-" and ""
@@ -246,7 +246,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static TimeSpan AlucdMpZqYj8jF3orsgk(DateTime a, DateTime b)
+        internal static TimeSpan SubtractDates(DateTime a, DateTime b)
         {
             // DateTime subtraction compares ticks only and ignores Kind. A UTC value minus a local
             // value is therefore off by the offset. For example, 10:30 minus 09:00 on the same day
@@ -285,7 +285,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object OvwlJupZOYIFR04FmyaI(object a)
+        internal static object GetTreeNodes(object a)
         {
             // This returns the live collection, so clearing it or adding to it changes the tree
             // directly.
@@ -293,19 +293,19 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void bxSoO6pZYdai933XqvrV(object a)
+        internal static void ClearTreeNodes(object a)
         {
             ((System.Web.UI.WebControls.TreeNodeCollection)a).Clear();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void MaHJ8OpZ4VOL42bmeDKu(object a, bool b)
+        internal static void SetShowLines(object a, bool b)
         {
             ((System.Web.UI.WebControls.TreeView)a).ShowLines = b;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object tsFa2wpZ1hJ4aLjOk5gT(object a)
+        internal static object GetNodeStyle(object a)
         {
             // The style objects returned here are live. Setting CssClass through the helper below
             // changes how the tree renders.
@@ -313,19 +313,19 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void LFV0KJpZyLKMxOKZ61E8(object a, object b)
+        internal static void SetCssClass(object a, object b)
         {
             ((System.Web.UI.WebControls.Style)a).CssClass = (string)b;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object b6Wob6pZlVreUVZ5v71a(object a)
+        internal static object GetLeafNodeStyle(object a)
         {
             return ((System.Web.UI.WebControls.TreeView)a).LeafNodeStyle;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object S6eJcapZCqGkY0Pfrydx(object a)
+        internal static object GetSelectedNodeStyle(object a)
         {
             return ((System.Web.UI.WebControls.TreeView)a).SelectedNodeStyle;
         }
@@ -355,7 +355,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void iDWKEwpZeR6Nf6UjV2sd(object a, object b)
+        internal static void AddTreeNode(object a, object b)
         {
             ((System.Web.UI.WebControls.TreeNodeCollection)a).Add((System.Web.UI.WebControls.TreeNode)b);
         }
@@ -373,13 +373,13 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void Rcn6BvpZnFjeDyLqcBjk(object a, object b)
+        internal static void SetNodeToolTip(object a, object b)
         {
             ((System.Web.UI.WebControls.TreeNode)a).ToolTip = (string)b;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object m3xoLWpZdVnJ0sTSVelY(object a)
+        internal static object GetChildNodes(object a)
         {
             return ((System.Web.UI.WebControls.TreeNode)a).ChildNodes;
         }
@@ -431,7 +431,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void FrSYpgpZk6WBLJuGYjFu(object a, System.RuntimeFieldHandle b)
+        internal static void InitializeArray(object a, System.RuntimeFieldHandle b)
         {
             // The array's length and element type must match the size of the data behind the field
             // handle. Otherwise the runtime throws ArgumentException.
@@ -457,7 +457,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static bool R9XeijpZDwg6SCGgQS7f(object a)
+        internal static bool HasFile(object a)
         {
             // HasFile is false both when no file was chosen and when the chosen file is empty. A
             // true value guarantees at least one byte.
@@ -465,14 +465,14 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object M9psRxpZ3xRvch5fh0pN(object a)
+        internal static object GetPostedFile(object a)
         {
             // This is null when nothing was posted for this control, so check HasFile first.
             return ((System.Web.UI.WebControls.FileUpload)a).PostedFile;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int xSOOPXpZjOQDnepx92FC(object a)
+        internal static int GetContentLength(object a)
         {
             // The length is in bytes and is an int, so it matches the request size limit rather
             // than the length of any longer stream.
@@ -480,7 +480,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object HItmjSpZwR9NOoMkoQUc(object a)
+        internal static object GetPostedFileName(object a)
         {
             // Some browsers send the full client-side path here, not just the name. Anything
             // building a server path from this value should reduce it to the file name part first.
@@ -488,7 +488,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object uwv0sEpZ6jf7BM0ibYed(object a)
+        internal static object GetExtension(object a)
         {
             // The result includes the leading dot, for example ".pdf" from "report.pdf". It is an
             // empty string when there is no extension and null for a null path. Case is preserved,
@@ -497,7 +497,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object H28EKIpZKompI05aunNQ(object a, object b)
+        internal static object MapPath(object a, object b)
         {
             // MapPath turns a virtual path such as "~/files/a.txt" into a physical one. A path
             // that resolves outside the application throws HttpException.
@@ -505,7 +505,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void VL5PjgpZZaQB3nZQKQIf(object a, object b)
+        internal static void SavePostedFile(object a, object b)
         {
             ((System.Web.HttpPostedFile)a).SaveAs((string)b);
         }
@@ -595,20 +595,20 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int k00xY8pZgYOEPmBiYRHU(object a, object b, int c)
+        internal static int IndexOf(object a, object b, int c)
         {
             // This search is culture-sensitive. It returns -1 when there is no match, and throws
             // when c is negative or greater than the string length. A c equal to the length is
             // allowed and yields -1.
-            return ((string)a).IndexOf((string)b, (int)c);
+            return ((string)a).IndexOf((string)b, c);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object vNkbQHpZb0Lcf2si49kD(object a, int b)
+        internal static object Substring(object a, int b)
         {
             // A b equal to the string length returns an empty string. Anything past the length, or
             // negative, throws ArgumentOutOfRangeException.
-            return ((string)a).Substring((int)b);
+            return ((string)a).Substring(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -630,14 +630,14 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object c7hkbZprahmY3XrW4O9Y(object a, char b)
+        internal static object AppendChar(object a, char b)
         {
             // Append returns the same builder instance, so the result can be chained or ignored.
             return ((System.Text.StringBuilder)a).Append(b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object aQmn64pr5bHbRSbS4VAe(object a, int b, object c)
+        internal static object InsertText(object a, int b, object c)
         {
             // The valid range for b is 0 to the string length inclusive. For example, "abc" with 3
             // and "d" gives "abcd".
@@ -645,7 +645,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static int aPJj8Sprpmpyj4Y6tw4i(object a, int b)
+        internal static int NextRandom(object a, int b)
         {
             // The result is in the range 0 to b−1. A b of 0 returns 0, and a negative b throws.
             // For example, b = 6 gives one of the values 0 through 5.
@@ -701,19 +701,19 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static void g7sYG4prYnE57X9Xa4nU(object a, object b)
+        internal static void LoadHtml(object a, object b)
         {
             ((HtmlAgilityPack.HtmlDocument)a).LoadHtml((string)b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object zjvNBtpr4GpWqdcHICb9(object a)
+        internal static object GetDocumentNode(object a)
         {
             return ((HtmlAgilityPack.HtmlDocument)a).DocumentNode;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object Vkbxvvpr140x7LaJLcs6(object a, object b)
+        internal static object SelectNodes(object a, object b)
         {
             // When nothing matches, HtmlAgilityPack returns null rather than an empty collection,
             // so callers must check for null before iterating.
@@ -721,7 +721,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object Fko1b2pryeyI5KNDJd9P(object a, object b, object c)
+        internal static object GetAttributeValue(object a, object b, object c)
         {
             // The fallback value (c) is returned whenever the attribute is absent. Attribute
             // values come back still HTML-encoded.
@@ -729,7 +729,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object h0pS9FprlP5ITOpuQlug(object a)
+        internal static object HtmlDecode(object a)
         {
             // Decoding is a single pass. For example, "&amp;lt;" becomes "&lt;", not "<". A null
             // input returns null.
