@@ -15,7 +15,7 @@ public class VODM880404 : RichEditControl
 
 	private bool _formatCalculatorEnabled;
 
-	public string VODM023900
+	public string FileName
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		get
@@ -32,14 +32,14 @@ public class VODM880404 : RichEditControl
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public VODM880404()
 	{
-		// Starts empty rather than null, so readers of VODM023900 need no null check before any
+		// Starts empty rather than null, so readers of FileName need no null check before any
 		// load.
-		VODM023900 = "";
+		FileName = "";
 		// After a load, the stored name follows the file just opened, so later code sees the
 		// loaded file rather than the empty start value.
 		DocumentLoaded += (object e, EventArgs o) =>
 		{
-			VODM023900 = Options.DocumentSaveOptions.CurrentFileName;
+			FileName = Options.DocumentSaveOptions.CurrentFileName;
 		};
 		ContentChanged += (object e, EventArgs o) =>
 		{
@@ -48,7 +48,7 @@ public class VODM880404 : RichEditControl
 		// file name.
 		VODM921194 += (object e, EventArgs o) =>
 		{
-			VODM023900 = Options.DocumentSaveOptions.CurrentFileName;
+			FileName = Options.DocumentSaveOptions.CurrentFileName;
 		};
 		BeforeExport += (object e, BeforeExportEventArgs o) =>
 		{

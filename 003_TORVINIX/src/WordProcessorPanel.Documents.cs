@@ -386,9 +386,9 @@ namespace TORVINIX
             bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 
             RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
-            if (cwADhxkEDZ.VODM023900.Length > 0)
+            if (cwADhxkEDZ.FileName.Length > 0)
             {
-                VODM943543.LoadDocument(cwADhxkEDZ.VODM023900);
+                VODM943543.LoadDocument(cwADhxkEDZ.FileName);
                 PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
                 VODM475921.Component = VODM943543;
 
@@ -408,7 +408,7 @@ namespace TORVINIX
                 {
                     // The output takes the document's file name with a .jpg extension, so
                     // report.docx becomes report.jpg in the chosen folder.
-                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.VODM023900), "jpg"));
+                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.FileName), "jpg"));
                     VODM475921.ExportToImage(VODM533062, VODM241755);
                 }
 
@@ -500,7 +500,7 @@ namespace TORVINIX
             AddUserDictionary();
         }
 
-        private VODM880404 VODM471018()
+        private VODM880404 GetSelectedEditor()
         {
             // Returns null when no tab is selected or the tab holds no DocumentPanel.
             if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
@@ -517,7 +517,7 @@ namespace TORVINIX
 
         private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM880404 doc = VODM471018();
+            VODM880404 doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
@@ -536,7 +536,7 @@ namespace TORVINIX
 
         private void VODM143217_Click(object sender, MouseEventArgs e)
         {
-            VODM880404 doc = VODM471018();
+            VODM880404 doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
