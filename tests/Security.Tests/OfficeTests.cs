@@ -30,9 +30,9 @@ namespace Security.Tests
 		}
 
 		/// <summary>The word processor window as the main window's menu makes it, shown.</summary>
-		static VODM297853 OpenWordProcessor()
+		static WordProcessorForm OpenWordProcessor()
 		{
-			var form = new VODM297853();
+			var form = new WordProcessorForm();
 			form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 1, ""));
 			form.Show();
 			Application.DoEvents();
@@ -65,9 +65,9 @@ namespace Security.Tests
 		void AnswerSaveAs(string name) => FileDialogs.Answer = d => { d.FileName = Path.Combine(_dir, name); return DialogResult.OK; };
 
 		/// <summary>The workspace's first tab with the text, saved as the file through the Save As command.</summary>
-		RichEditControl SavedFirstTab(VODM965596 workspace, string text, string name)
+		RichEditControl SavedFirstTab(WordProcessorPanel workspace, string text, string name)
 		{
-			var editor = workspace.VODM538494.VODM893819;
+			var editor = workspace.SelectedDocumentPanel.Editor;
 			editor.Text = text;
 			AnswerSaveAs(name);
 			Execute(editor, RichEditCommandId.FileSaveAs);
@@ -88,7 +88,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Assert.Null(workspace.VODM951429(""));
 				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl").TabPages.Count);
@@ -101,17 +101,17 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var editor = SavedFirstTab(workspace, "Hello office", "a.docx");
 				string path = Path.Combine(_dir, "a.docx");
-				Assert.Equal("a.docx", VODM965596.VODM917102(editor));
+				Assert.Equal("a.docx", WordProcessorPanel.GetTabTitle(editor));
 				editor.Text = "Hello office, again";
 				Execute(editor, RichEditCommandId.FileSave);
 				Assert.False(editor.Modified);
 				Field<DevExpress.XtraBars.BarItem>(workspace, "OAkX1PoQ7A").PerformClick();
 				var reopened = workspace.VODM951429(path);
 				Assert.Equal("Hello office, again", reopened.Text);
-				Assert.Equal("a.docx", VODM965596.VODM917102(reopened));
+				Assert.Equal("a.docx", WordProcessorPanel.GetTabTitle(reopened));
 
 				// A cancelled Save As keeps the unsaved edit.
 				reopened.Text = "not saved";
@@ -129,7 +129,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
 				var editor = SavedFirstTab(workspace, "first", "b.docx");
 				editor.Text = "changed";
@@ -146,7 +146,7 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
 				var editor = SavedFirstTab(workspace, "first", "c.docx");
 				// A folder now stands where the file was, so saving there fails.
@@ -166,11 +166,11 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var editor = SavedFirstTab(workspace, "one", "d.docx");
 				editor.Text = "two";
 				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
-				workspace.VODM389513();
+				workspace.AskToSaveAllDocuments();
 				Assert.False(editor.Modified);
 				Assert.Equal("two", SavedText("d.docx"));
 			}
@@ -181,10 +181,10 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				Assert.False(Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB").Enabled);
 				// Modified, so that past the countdown the handler would stop at its one message box.
-				workspace.VODM538494.VODM893819.Text = "unsaved";
+				workspace.SelectedDocumentPanel.Editor.Text = "unsaved";
 				bool countdownShown = false;
 				AnswerNextDialog(f =>
 				{
@@ -200,15 +200,15 @@ namespace Security.Tests
 		[Fact]
 		public void AtRoleThreePdfExportWritesTheDocumentsText()
 		{
-			using (var form = new VODM297853())
+			using (var form = new WordProcessorForm())
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM354900, 3, ""));
 				form.Show();
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				var pdfItem = Field<DevExpress.XtraBars.BarItem>(workspace, "jfDXXs4alB");
 				for (var until = DateTime.Now.AddSeconds(5); !pdfItem.Enabled && DateTime.Now < until; )
 					Application.DoEvents();
-				workspace.VODM538494.VODM893819.Text = "Printed (text)";
+				workspace.SelectedDocumentPanel.Editor.Text = "Printed (text)";
 				string pdf = Path.Combine(_dir, "e.pdf");
 				AnswerNextDialog(f =>
 				{
@@ -228,8 +228,8 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
-				var editor = workspace.VODM538494.VODM893819;
+				var workspace = form.Host.Panel;
+				var editor = workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "see here";
 				editor.Select(4, 4);
 				AnswerNextDialog(f =>
@@ -253,10 +253,10 @@ namespace Security.Tests
 				editor.Text = "Line one\nLine <two>";
 				editor.SaveDocument(docx, DevExpress.XtraRichEdit.DocumentFormat.OpenXml);
 			}
-			using (var workspace = new VODM965596())
+			using (var workspace = new WordProcessorPanel())
 			{
-				workspace.VODM145493(docx, Path.Combine(_dir, "out", "c.txt"));
-				workspace.VODM685729(docx, Path.Combine(_dir, "out", "c.html"));
+				workspace.SaveAsPlainText(docx, Path.Combine(_dir, "out", "c.txt"));
+				workspace.ConvertToHtml(docx, Path.Combine(_dir, "out", "c.html"));
 			}
 			Assert.Equal("Line one" + Environment.NewLine + "Line <two>", File.ReadAllText(Path.Combine(_dir, "out", "c.txt")));
 			Assert.Contains("<p>Line &lt;two&gt;</p>", File.ReadAllText(Path.Combine(_dir, "out", "c.html")));
@@ -290,7 +290,7 @@ namespace Security.Tests
 			File.WriteAllText(rtf, @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0 Made by hand}");
 			using (var form = OpenWordProcessor())
 			{
-				var editor = form.VODM504293.VODM651653.VODM951429(rtf);
+				var editor = form.Host.Panel.VODM951429(rtf);
 				Assert.Equal("Made by hand", editor.Text);
 				editor.AppendText(" and edited");
 				Execute(editor, RichEditCommandId.FileSave);
@@ -316,9 +316,9 @@ namespace Security.Tests
 			}
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
+				var workspace = form.Host.Panel;
 				workspace.VODM951429(docx);
-				var tree = workspace.VODM538494.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
+				var tree = workspace.SelectedDocumentPanel.Controls.Find("DXSTLBreviewCatalogue", true).OfType<TreeView>().Single();
 				for (var until = DateTime.Now.AddSeconds(5); tree.Nodes.Count == 0 && DateTime.Now < until; )
 					Application.DoEvents();
 				Assert.Equal("Intro", tree.Nodes.Cast<TreeNode>().Single().Text);
@@ -331,8 +331,8 @@ namespace Security.Tests
 		{
 			using (var form = OpenWordProcessor())
 			{
-				var workspace = form.VODM504293.VODM651653;
-				var editor = (VODM880404)workspace.VODM538494.VODM893819;
+				var workspace = form.Host.Panel;
+				var editor = (VODM880404)workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "bold plain";
 				editor.Select(0, 4);
 				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);
@@ -351,7 +351,7 @@ namespace Security.Tests
 		[Fact]
 		public void SpreadsheetOpensWithASheetAndSavesIt()
 		{
-			using (var form = new VODM393254())
+			using (var form = new SpreadsheetForm())
 			{
 				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
 				form.Show();
@@ -370,7 +370,7 @@ namespace Security.Tests
 				FileDialogs.Answer = d => DialogResult.Cancel;
 				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSaveAs).Execute();
 				Assert.Equal("43", sheet.ActiveWorksheet.Cells[0, 0].Value);
-				var panel = form.VODM110473.VODM266926;
+				var panel = form.Host.Panel;
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Field<DevExpress.XtraBars.BarItem>(panel, "spreadsheetCommandBarButtonItem1").PerformClick();
 				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1").TabPages.Count);

@@ -11,19 +11,19 @@ using DevExpress.XtraRichEdit.API.Native;
 
 namespace TORVINIX
 {
-  public partial class VODM965596 : UserControl
+  public partial class WordProcessorPanel : UserControl
   {
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688 e)
     {
       // Returns silently when the control or its inner editor is not yet available.
-      if (VODM538494
+      if (SelectedDocumentPanel
 
- == null || VODM538494
+ == null || SelectedDocumentPanel
 
 
 
- .VODM893819
+ .Editor
 
  == null)
       {
@@ -39,22 +39,22 @@ namespace TORVINIX
 
       Stream contentStream = new MemoryStream(content);
       DocumentPosition caretPosition =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         CaretPosition;
       // The bytes are read as Open XML and inserted at the caret, keeping the snippet's own
       // formatting rather than the target's.
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -108,7 +108,7 @@ namespace TORVINIX
       object sender,
       ItemClickEventArgs e)
     {
-      if (VODM538494 == null || VODM538494.VODM893819 == null)
+      if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
       {
         return;
       }
@@ -133,50 +133,50 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM148630(string VODM123959, string VODM889838 = "_")
+    public void InsertTimestampHyperlink(string uri, string caption = "_")
     {
       // The caption is the given prefix, "_" by default, followed by the current local date and
       // time. Two calls in the same formatted instant produce the same caption.
-      VODM889838 += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
+      caption += DateTime.Now.ToString(n60tZ6aMBSpSiR9dKd.JqbwR6NO3krujXGFBo.gi3bcCrT7o(90128));
       DocumentPosition caretPosition =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         CaretPosition;
       SubDocument subDocument = caretPosition.BeginUpdateDocument();
-      subDocument.InsertText(caretPosition, VODM889838);
+      subDocument.InsertText(caretPosition, caption);
       caretPosition.EndUpdateDocument(subDocument);
       // Searches the whole document, so the hyperlink goes on the first occurrence of this text
       // anywhere, not necessarily on the copy just inserted.
       DocumentRange[] ranges =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
-        FindAll(VODM889838, SearchOptions.CaseSensitive);
+        FindAll(caption, SearchOptions.CaseSensitive);
       if (ranges.Length != 0)
       {
         Hyperlink hyperlink =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           Hyperlinks.Create(ranges[0]);
-        hyperlink.NavigateUri = VODM123959;
-        hyperlink.ToolTip = VODM123959;
+        hyperlink.NavigateUri = uri;
+        hyperlink.ToolTip = uri;
       }
     }
 
@@ -281,17 +281,17 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int VODM177242(string VODM735134, string VODM355798)
+    public int InsertAtFirstMatch(string searchText, string text)
     {
       Document document =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document;
-      ISearchResult searchResult = document.StartSearch(VODM735134);
+      ISearchResult searchResult = document.StartSearch(searchText);
       searchResult.FindNext();
       DocumentPosition position = null;
       if (searchResult.CurrentResult != null &&
@@ -299,7 +299,7 @@ namespace TORVINIX
         (DocumentPosition)null)
       {
         position = searchResult.CurrentResult.Start;
-        document.InsertText(position, VODM355798);
+        document.InsertText(position, text);
         position.EndUpdateDocument(document);
       }
 
@@ -311,19 +311,19 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM351101()
+    public bool HasSelectedDocument()
     {
-      return VODM538494 != null;
+      return SelectedDocumentPanel != null;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM574362(
-      string VODM460056,
-      string VODM355798,
-      string VODM444710)
+    public bool InsertHyperlinkAtFirstMatch(
+      string searchText,
+      string text,
+      string uri)
     {
       // Without a control there is nothing to link, so this returns false.
-      if (VODM538494 == null)
+      if (SelectedDocumentPanel == null)
       {
         return false;
       }
@@ -331,66 +331,66 @@ namespace TORVINIX
       // The hyperlink position is computed as the returned offset minus the inserted text's
       // length, so it depends on what the helper returns.
       int insertEnd =
-        VODM177242(VODM460056, VODM355798);
+        InsertAtFirstMatch(searchText, text);
       if (insertEnd != -1)
       {
         Hyperlink hyperlink =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           Hyperlinks.Create(
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-             .VODM893819
+             .Editor
 
              .Document.
 
-           CreatePosition(insertEnd - VODM355798.Length),
-          VODM355798.Length);
-        hyperlink.NavigateUri = VODM444710;
+           CreatePosition(insertEnd - text.Length),
+          text.Length);
+        hyperlink.NavigateUri = uri;
         // The tooltip shows the visible text, while NavigateUri holds the target.
-        hyperlink.ToolTip = VODM355798;
-        VODM538494
+        hyperlink.ToolTip = text;
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         CaretPosition =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           CreatePosition(hyperlink.Range.End.ToInt() + 2);
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
           CaretPosition.
 
         EndUpdateDocument(
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document);
         return true;
@@ -400,96 +400,96 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM202544()
+    public void BeginEditorUpdate()
     {
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .BeginUpdate();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM822005()
+    public void EndEditorUpdate()
     {
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .EndUpdate();
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public bool VODM454595(
-      string VODM325652,
-      string VODM109979)
+    public bool AppendStyledText(
+      string styleName,
+      string text)
     {
       // Blocks the calling thread, polling every 300 ms, until no other update holds the control.
       // If the lock is never released, this never returns.
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .BeginUpdate();
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
-      AppendText(VODM109979);
+      AppendText(text);
       // Fewer than four paragraph styles, or an unknown style name, ends the update and returns
       // false. The text has already been appended by then and stays.
-      if (VODM538494
+      if (SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
           ParagraphStyles.
 
         Count <= 3 ||
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
-          ParagraphStyles[VODM325652] == null)
+          ParagraphStyles[styleName] == null)
       {
-        VODM538494.VODM893819.EndUpdate();
+        SelectedDocumentPanel.Editor.EndUpdate();
         return false;
       }
 
       int paragraphCount =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -498,74 +498,74 @@ namespace TORVINIX
       // text.
       if (paragraphCount > 0)
       {
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
         Paragraphs[paragraphCount - 1].Style =
-          VODM538494
+          SelectedDocumentPanel
 
 
 
-            .VODM893819
+            .Editor
 
             .Document.
 
-          ParagraphStyles[VODM325652];
+          ParagraphStyles[styleName];
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .EndUpdate();
       return true;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM602384(string VODM483358)
+    public void AppendText(string text)
     {
       // Same 300 ms wait as the styled append before touching the document.
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
       BeginUpdate();
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
-      AppendText(VODM483358);
-      VODM538494
+      AppendText(text);
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -573,36 +573,36 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM229968(int VODM018190)
+    public void AppendParagraphs(int count)
     {
-      while (VODM538494
+      while (SelectedDocumentPanel
 
 
 
-               .VODM893819
+               .Editor
 
                .IsUpdateLocked)
       {
         Thread.Sleep(300);
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
       BeginUpdate();
       // A count of zero or less appends nothing but still opens and closes the update.
-      for (int i = 0; i < VODM018190; i++)
+      for (int i = 0; i < count; i++)
       {
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -611,11 +611,11 @@ namespace TORVINIX
         Append();
       }
 
-      VODM538494
+      SelectedDocumentPanel
 
 
 
-        .VODM893819
+        .Editor
 
         .Document.
 
@@ -623,28 +623,28 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public int VODM598580(string find = "TODO", string replace = "DOTO")
+    public int ReplaceAll(string find = "TODO", string replace = "DOTO")
     {
-      if (VODM538494 == null)
+      if (SelectedDocumentPanel == null)
       {
         return 0;
       }
 
       int replacedCount = 0;
       Document doc =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document;
       ISearchResult searchResult =
-        VODM538494
+        SelectedDocumentPanel
 
 
 
-          .VODM893819
+          .Editor
 
           .Document.
 
@@ -664,7 +664,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void FS0mC9tNhN(object sender, ItemClickEventArgs e)
+    private void ReplaceStyles_ItemClick(object sender, ItemClickEventArgs e)
     {
       OpenFileDialog openFileDialog = new OpenFileDialog();
       openFileDialog.Filter =

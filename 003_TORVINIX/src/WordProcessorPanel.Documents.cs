@@ -19,31 +19,31 @@ using HyperlinkForm = HyperlinkForms.HyperlinkEditForm;
 
 namespace TORVINIX
 {
-    public partial class VODM965596 : UserControl
+    public partial class WordProcessorPanel : UserControl
     {
         /// <summary>
         /// Loads a document from the first path and saves it as HTML at the second path, then
         /// post-processes the HTML text in place. Errors are logged and not rethrown.
         /// </summary>
-        public void VODM685729(string VODM117371, string VODM717077)
+        public void ConvertToHtml(string VODM117371, string targetPath)
         {
-            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, VODM717077));
+            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, targetPath));
 
             try
             {
                 using (RichEditControl rec = new RichEditControl())
                 {
-                    rec.BeforeExport += PqtmWp37ul;
+                    rec.BeforeExport += OnBeforeExport;
                     rec.LoadDocument(VODM117371);
                     rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
 
                     // The target folder is created if needed, because SaveDocument does not create
                     // missing directories.
-                    string VODM960172 = Path.GetDirectoryName(VODM717077);
-                    if (!Directory.Exists(VODM960172))
-                        Directory.CreateDirectory(VODM960172);
+                    string directoryName = Path.GetDirectoryName(targetPath);
+                    if (!Directory.Exists(directoryName))
+                        Directory.CreateDirectory(directoryName);
 
-                    rec.SaveDocument(VODM717077, DevExpress.XtraRichEdit.DocumentFormat.Html);
+                    rec.SaveDocument(targetPath, DevExpress.XtraRichEdit.DocumentFormat.Html);
                     // The document is cleared before the control is disposed at the end of the
                     // using block.
                     rec.CreateNewDocument(false);
@@ -51,12 +51,12 @@ namespace TORVINIX
             }
             catch (Exception VODM557590)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, VODM717077), VODM557590, 0);
+                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, targetPath), VODM557590, 0);
             }
 
             // This step runs whenever the output file exists, even if the conversion above failed,
             // so an older file at that path can also be post-processed.
-            if (File.Exists(VODM717077))
+            if (File.Exists(targetPath))
             {
                 int VODM669508 = 0;
 
@@ -64,10 +64,10 @@ namespace TORVINIX
                 {
                     // The file is read and written back as UTF-8, so the HTML keeps the same
                     // encoding after VODM063360 rewrites it.
-                    string VODM435095 = File.ReadAllText(VODM717077, Encoding.UTF8);
-                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(VODM717077), VODM435095.Length));
+                    string VODM435095 = File.ReadAllText(targetPath, Encoding.UTF8);
+                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), VODM435095.Length));
                     VODM435095 = MELLEVO.VODM048826.VODM315243.VODM063360(VODM435095);
-                    File.WriteAllText(VODM717077, VODM435095, Encoding.UTF8);
+                    File.WriteAllText(targetPath, VODM435095, Encoding.UTF8);
                 }
                 catch (Exception VODM318957)
                 {
@@ -80,7 +80,7 @@ namespace TORVINIX
         /// Only records the document to show and the options. The opening itself happens later, on
         /// the timer tick.
         /// </summary>
-        public void VODM543430(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
+        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
         {
             pUym0a1qyf = VODM018849;
             VGGmzJtafa = false;
@@ -106,34 +106,34 @@ namespace TORVINIX
             string VODM745222 = Path.GetFileName(VODM486005);
 
             if (VODM486005.Length == 0)
-                VODM745222 = rlvmllttRQ();
+                VODM745222 = NextDocumentName();
 
             XtraTabPage VODM324930 = xtraTabControl.TabPages.Add(VODM745222);
 
-            VODM787920 VODM468979 = Abmmv0ZmQK(VODM486005, VODM018849);
+            DocumentPanel VODM468979 = CreateDocumentPanel(VODM486005, VODM018849);
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
-            VODM421500.VODM961823(VODM468979.VODM893819);
+            VODM421500.VODM961823(VODM468979.Editor);
             // Security is reapplied after the tab is added, so the new editor gets the
             // capabilities of the current role.
             VODM651798();
-            return VODM468979.VODM893819;
+            return VODM468979.Editor;
         }
 
         /// <summary>
         /// Saves every open tab and marks each one unmodified. Tabs whose first control is not a
-        /// VODM787920 are skipped.
+        /// DocumentPanel are skipped.
         /// </summary>
-        public void VODM389513()
+        public void AskToSaveAllDocuments()
         {
             foreach (XtraTabPage VODM443971 in xtraTabControl.TabPages)
             {
-                VODM787920 VODM935950 = VODM443971.Controls[0] as VODM787920;
+                DocumentPanel VODM935950 = VODM443971.Controls[0] as DocumentPanel;
                 if (VODM935950 != null)
                 {
-                    yhnWt7w1sD(VODM935950.VODM893819, false);
-                    VODM935950.VODM893819.Modified = false;
+                    AskToSaveDocument(VODM935950.Editor, false);
+                    VODM935950.Editor.Modified = false;
                 }
             }
         }
@@ -150,16 +150,16 @@ namespace TORVINIX
 
             foreach (XtraTabPage VODM261037 in xtraTabControl.TabPages)
             {
-                VODM787920 VODM612374 = VODM261037.Controls[0] as VODM787920;
+                DocumentPanel VODM612374 = VODM261037.Controls[0] as DocumentPanel;
                 if (VODM612374 != null)
                 {
-                    VODM612374.VODM893819.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Save = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
                     // When VODM607314 is set, open, new, save-as and printing are disabled for
                     // every role, and save stays enabled.
-                    VODM612374.VODM893819.Options.Behavior.Open = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.CreateNew = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.SaveAs = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
-                    VODM612374.VODM893819.Options.Behavior.Printing = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Open = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.CreateNew = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.SaveAs = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.Behavior.Printing = VODM607314 ? DevExpress.XtraRichEdit.DocumentCapability.Disabled : DevExpress.XtraRichEdit.DocumentCapability.Enabled;
 
                     // All role-driven flags and buttons are reset before the switch, so a lower
                     // role never keeps rights granted earlier. A role value outside 0–5 matches no
@@ -170,7 +170,7 @@ namespace TORVINIX
                     jfDXXs4alB.Enabled = false;
                     duiXVsf5bV.Enabled = false;
 
-                    VODM612374.VODM893819.Options.DocumentCapabilities.Hyperlinks = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
+                    VODM612374.Editor.Options.DocumentCapabilities.Hyperlinks = DevExpress.XtraRichEdit.DocumentCapability.Enabled;
 
                     // The roles are cumulative: 5 adds EiWmswyAkd to what 3 and 4 get, 3 and 4 add
                     // TTRmUIt7Bj and jfDXXs4alB to what 2 gets, and 2 adds Iqmmtf0cRp to what 1
@@ -217,7 +217,7 @@ namespace TORVINIX
             }
         }
 
-        public void VODM142329()
+        public void SaveCurrentDocument()
         {
             // Does nothing when no document is active.
             if (cwADhxkEDZ != null)
@@ -231,35 +231,35 @@ namespace TORVINIX
         /// Walks up the parent chain from the editor. Returns null if the editor is not hosted
         /// inside an XtraTabPage.
         /// </summary>
-        public static XtraTabPage VODM840008(RichEditControl rec)
+        public static XtraTabPage GetTabPage(RichEditControl rec)
         {
-            Control VODM641359 = rec as Control;
+            Control control = rec;
 
-            while (VODM641359 != null)
+            while (control != null)
             {
-                if (VODM641359 is XtraTabPage)
-                    return VODM641359 as XtraTabPage;
+                if (control is XtraTabPage)
+                    return control as XtraTabPage;
 
-                VODM641359 = VODM641359.Parent;
+                control = control.Parent;
             }
 
             return null;
         }
 
-        public static string VODM917102(RichEditControl rec)
+        public static string GetTabTitle(RichEditControl rec)
         {
-            XtraTabPage VODM568536 = VODM840008(rec);
-            if (VODM568536 != null)
-                return VODM568536.Text;
+            XtraTabPage tabPage = GetTabPage(rec);
+            if (tabPage != null)
+                return tabPage.Text;
             // An editor without a tab gets an empty title instead of null.
             return "";
         }
 
-        public static void VODM129456(RichEditControl rec, string VODM745222)
+        public static void SetTabTitle(RichEditControl rec, string title)
         {
-            XtraTabPage VODM568536 = VODM840008(rec);
-            if (VODM568536 != null)
-                VODM568536.Text = VODM745222;
+            XtraTabPage tabPage = GetTabPage(rec);
+            if (tabPage != null)
+                tabPage.Text = title;
         }
 
         private void VODM828299_Tick(object sender, EventArgs e)
@@ -316,7 +316,7 @@ namespace TORVINIX
             if (k1yDDupLdh < MISANO.VODM133380.VODM467262.VODM732585)
             {
                 k1yDDupLdh = DateTime.Now;
-                J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+                LoadDictionaries((int)MISANO.VODM133380.VODM467262.VODM870977);
             }
 
             // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q
@@ -330,7 +330,7 @@ namespace TORVINIX
 
             // This runs on every second tick, so at half the timer rate.
             if (n2GDad65lT % 2 == 0)
-                iRrDmJuaBc = fMAW6Mq4ke();
+                iRrDmJuaBc = CountModifiedDocuments();
         }
 
         private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -386,9 +386,9 @@ namespace TORVINIX
             bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 
             RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
-            if (cwADhxkEDZ.VODM023900.Length > 0)
+            if (cwADhxkEDZ.FileName.Length > 0)
             {
-                VODM943543.LoadDocument(cwADhxkEDZ.VODM023900);
+                VODM943543.LoadDocument(cwADhxkEDZ.FileName);
                 PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
                 VODM475921.Component = VODM943543;
 
@@ -408,7 +408,7 @@ namespace TORVINIX
                 {
                     // The output takes the document's file name with a .jpg extension, so
                     // report.docx becomes report.jpg in the chosen folder.
-                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.VODM023900), "jpg"));
+                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.FileName), "jpg"));
                     VODM475921.ExportToImage(VODM533062, VODM241755);
                 }
 
@@ -422,10 +422,10 @@ namespace TORVINIX
 
         private void VODM808093_Tick(object sender, EventArgs e)
         {
-            // The sender must be a VODM787920. The spell checker is rebound to its editor before
+            // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
-            VODM787920 VODM024775 = (VODM787920)sender;
-            richEditBarController.RichEditControl = VODM024775.VODM893819;
+            DocumentPanel VODM024775 = (DocumentPanel)sender;
+            richEditBarController.RichEditControl = VODM024775.Editor;
             bool VODM658603 = VODM024775.VODM851838();
             pgami1jN7Q(VODM658603);
         }
@@ -437,7 +437,7 @@ namespace TORVINIX
 
         private void VODM015813_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (VODM538494 != null)
+            if (SelectedDocumentPanel != null)
             {
                 OpenFileDialog VODM396582 = new OpenFileDialog();
                 VODM396582.Multiselect = true;
@@ -472,7 +472,7 @@ namespace TORVINIX
 
         private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            TAPWUJ8kop();
+            CloseCurrentDocument();
         }
 
         private void xtraTabControl_PageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
@@ -482,7 +482,7 @@ namespace TORVINIX
             if (e.Page == null || e.Page.Controls.Count == 0)
                 return;
 
-            VODM808093_Tick(VODM538494, null);
+            VODM808093_Tick(SelectedDocumentPanel, null);
         }
 
         private void VODM181141_Click(object sender, EventArgs e)
@@ -491,25 +491,25 @@ namespace TORVINIX
             // twice.
             spellChecker.Dictionaries.Clear();
 
-            SpellCheckerOpenOfficeDictionary VODM000821 = jjHmafnflL(1);
+            SpellCheckerOpenOfficeDictionary VODM000821 = CreateLanguageDictionary(1);
             spellChecker.Dictionaries.Add(VODM000821);
 
-            VODM000821 = jjHmafnflL(7);
+            VODM000821 = CreateLanguageDictionary(7);
             spellChecker.Dictionaries.Add(VODM000821);
 
-            epim7wsctV();
+            AddUserDictionary();
         }
 
-        private VODM880404 VODM471018()
+        private VODM880404 GetSelectedEditor()
         {
-            // Returns null when no tab is selected or the tab holds no VODM787920.
+            // Returns null when no tab is selected or the tab holds no DocumentPanel.
             if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
                 return null;
 
-            VODM787920 VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
+            DocumentPanel VODM935950 = xtraTabControl.SelectedTabPage.Controls[0] as DocumentPanel;
             if (VODM935950 != null)
             {
-                return VODM935950.VODM893819;
+                return VODM935950.Editor;
             }
 
             return null;
@@ -517,7 +517,7 @@ namespace TORVINIX
 
         private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM880404 doc = VODM471018();
+            VODM880404 doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
@@ -525,7 +525,7 @@ namespace TORVINIX
             // turns the calculator on, unchecked only turns it off.
             if (S8mXkQjKaI.Checked)
             {
-                gE3mKZPAPL(doc);
+                CopyFormatting(doc);
                 doc.FormatCalculatorEnabled = true;
             }
             else
@@ -536,14 +536,14 @@ namespace TORVINIX
 
         private void VODM143217_Click(object sender, MouseEventArgs e)
         {
-            VODM880404 doc = VODM471018();
+            VODM880404 doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
             if (S8mXkQjKaI.Checked)
             {
-                SPFmeKNIeH(doc);
-                // The check is cleared after use, so a click applies SPFmeKNIeH only once.
+                PasteFormatting(doc);
+                // The check is cleared after use, so a click applies PasteFormatting only once.
                 S8mXkQjKaI.Checked = false;
             }
         }
@@ -593,20 +593,20 @@ namespace TORVINIX
 
         private void VODM126243_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (VODM538494 != null)
+            if (SelectedDocumentPanel != null)
             {
-                VODM538494.VODM477118(SP.Checked);
+                SelectedDocumentPanel.VODM477118(SP.Checked);
             }
         }
 
         private void VODM312867_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM142329();
+            SaveCurrentDocument();
         }
 
         private void VODM804034(byte[] VODM435095)
         {
-            if (VODM538494 == null || VODM538494.VODM893819 == null)
+            if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
                 return;
 
             // Null or empty content is ignored. Otherwise the bytes are read as OpenXml and
@@ -616,8 +616,8 @@ namespace TORVINIX
 
             Stream VODM310276 = new MemoryStream(VODM435095);
 
-            DocumentPosition VODM251664 = VODM538494.VODM893819.Document.CaretPosition;
-            VODM538494.VODM893819.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+            DocumentPosition VODM251664 = SelectedDocumentPanel.Editor.Document.CaretPosition;
+            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
         }
 
         private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

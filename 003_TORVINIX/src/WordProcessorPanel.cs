@@ -17,13 +17,13 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using static TORVINIX.VODM180127;
+using static TORVINIX.Localizers;
 
 namespace TORVINIX
 {
 	using DocumentFormat = DevExpress.XtraRichEdit.DocumentFormat;
 
-	public partial class VODM965596 : UserControl
+	public partial class WordProcessorPanel : UserControl
 	{
 		[Description("")]
 		[DefaultValue(false)]
@@ -62,13 +62,13 @@ namespace TORVINIX
 			}
 		}
 
-		public VODM787920 VODM538494
+		public DocumentPanel SelectedDocumentPanel
 		{
 			get
 			{
 				if (xtraTabControl.SelectedTabPage != null && xtraTabControl.SelectedTabPage.Controls.Count != 0)
 				{
-					return xtraTabControl.SelectedTabPage.Controls[0] as VODM787920;
+					return xtraTabControl.SelectedTabPage.Controls[0] as DocumentPanel;
 				}
 				return null;
 			}
@@ -79,20 +79,20 @@ namespace TORVINIX
 			RdEDWVrm1F = VODM844921;
 		}
 
-		private void UiKWs2la1i()
+		private void InitLocalizers()
 		{
 			try
 			{
 				// A failure in any localizer assignment stops the rest of the assignments. The
 				// failure is logged rather than thrown, so the control still loads.
-				Localizer.Active = new VODM599884();
-				SpellCheckerLocalizer.Active = new VODM298154();
-				NavBarLocalizer.Active = new VODM941255();
-				LayoutLocalizer.Active = new VODM527363();
-				BarLocalizer.Active = new VODM317782();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Office.Localization.OfficeStringId>.Active = new VODM211795();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.XtraRichEditStringId>.Active = new VODM780062();
-				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.RichEditExtensionsStringId>.Active = new VODM888069();
+				Localizer.Active = new LanguageEditorsLocalizer();
+				SpellCheckerLocalizer.Active = new LanguageSpellCheckerLocalizer();
+				NavBarLocalizer.Active = new LanguageNavBarLocalizer();
+				LayoutLocalizer.Active = new LanguageLayoutLocalizer();
+				BarLocalizer.Active = new LanguageBarLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.Office.Localization.OfficeStringId>.Active = new LanguageOfficeLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.XtraRichEditStringId>.Active = new LanguageRichEditLocalizer();
+				DevExpress.Utils.Localization.XtraLocalizer<DevExpress.XtraRichEdit.Localization.RichEditExtensionsStringId>.Active = new LanguageRichEditExtensionsLocalizer();
 			}
 			catch (Exception e)
 			{
@@ -100,7 +100,7 @@ namespace TORVINIX
 			}
 		}
 
-		public VODM965596()
+		public WordProcessorPanel()
 		{
 			AUrD7GMKYL = 1;
 			sHkDSc0oId = DateTime.MinValue;
@@ -116,7 +116,7 @@ namespace TORVINIX
 			vq9mEljVMm();
 			if (!xFNmIsRblB)
 			{
-				cwADhxkEDZ = RichEditControl1.VODM893819;
+				cwADhxkEDZ = RichEditControl1.Editor;
 				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
@@ -126,37 +126,37 @@ namespace TORVINIX
 				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
 				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
-				VODM421500.VODM961823(RichEditControl1.VODM893819);
-				pNAmfbC3LD(RichEditControl1, "", false);
-				cwADhxkEDZ = RichEditControl1.VODM893819;
+				VODM421500.VODM961823(RichEditControl1.Editor);
+				SetUpDocumentPanel(RichEditControl1, "", false);
+				cwADhxkEDZ = RichEditControl1.Editor;
 				VODM651798();
 			}
 		}
 
-		private void GcAWrHC7UR(object e, EventArgs o)
+		private void WordProcessorPanel_Load(object sender, EventArgs e)
 		{
 			if (!xFNmIsRblB)
 			{
-				RichEditControl1.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
-				RichEditControl1.VODM893819.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
+				RichEditControl1.Editor.Options.SpellChecker.AutoDetectDocumentCulture = false;
+				RichEditControl1.Editor.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.OpenXml;
 				spellChecker.SpellCheckMode = SpellCheckMode.AsYouType;
 				spellChecker.ParentContainer = this;
 				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
 				spellChecker.Culture = CultureInfo.InvariantCulture;
-				J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+				LoadDictionaries((int)MISANO.VODM133380.VODM467262.VODM870977);
 				timer.Enabled = true;
 			}
 		}
 
-		private int fMAW6Mq4ke()
+		private int CountModifiedDocuments()
 		{
 			int modifiedCount = 0;
 			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
 			{
 				// This assumes every tab page has at least one child control; an empty page throws
 				// here.
-				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
-				if (editorPanel != null && editorPanel.VODM893819 != null && editorPanel.VODM893819.Modified)
+				DocumentPanel editorPanel = tabPage.Controls[0] as DocumentPanel;
+				if (editorPanel != null && editorPanel.Editor != null && editorPanel.Editor.Modified)
 				{
 					modifiedCount++;
 				}
@@ -164,24 +164,24 @@ namespace TORVINIX
 			return modifiedCount;
 		}
 
-		private DialogResult yhnWt7w1sD(RichEditControl e, bool o)
+		private DialogResult AskToSaveDocument(RichEditControl editor, bool allowCancel)
 		{
 			DialogResult dialogResult = DialogResult.Cancel;
-			if (e.Modified)
+			if (editor.Modified)
 			{
-				XtraTabPage xtraTabPage = VODM840008(e);
+				XtraTabPage xtraTabPage = GetTabPage(editor);
 				string text = string.Format("File {0} has changed !\n Do you want to save it ?", xtraTabPage.Text);
 				// The Cancel button is offered only when the caller asks for it. An unmodified
 				// editor returns Cancel without showing any prompt, so callers must check Modified
 				// first.
-				dialogResult = ((!o) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
+				dialogResult = ((!allowCancel) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
 				if (dialogResult == DialogResult.Yes)
 				{
 					try
 					{
 						// A failed save is logged and Cancel is returned, so the caller does not
 						// carry on as if the save succeeded.
-						e.SaveDocument();
+						editor.SaveDocument();
 					}
 					catch (Exception ex)
 					{
@@ -193,17 +193,17 @@ namespace TORVINIX
 			return dialogResult;
 		}
 
-		private void TAPWUJ8kop()
+		private void CloseCurrentDocument()
 		{
-			if (VODM538494 != null)
+			if (SelectedDocumentPanel != null)
 			{
 				// Cancel stops the close. Yes saves the document and No discards the changes; both
 				// then remove the tab. Closing the last tab opens a fresh empty document.
-				if (VODM538494.VODM893819.Modified && yhnWt7w1sD(VODM538494.VODM893819, o: true) == DialogResult.Cancel)
+				if (SelectedDocumentPanel.Editor.Modified && AskToSaveDocument(SelectedDocumentPanel.Editor, allowCancel: true) == DialogResult.Cancel)
 				{
 					return;
 				}
-				XtraTabPage xtraTabPage = VODM840008(VODM538494.VODM893819);
+				XtraTabPage xtraTabPage = GetTabPage(SelectedDocumentPanel.Editor);
 				if (xtraTabPage != null)
 				{
 					xtraTabControl.TabPages.Remove(xtraTabPage);
@@ -219,12 +219,12 @@ namespace TORVINIX
 			}
 		}
 
-		private string ggsW0ccC1P()
+		private string GetApplicationDirectory()
 		{
 			return Path.GetDirectoryName(Application.ExecutablePath);
 		}
 
-		private string N0ZWzlWDbE()
+		private string GetUserDictionaryPath()
 		{
 			// If the file cannot be created, the failure is only logged and the path is still
 			// returned. The spell checker then gets a path that may not exist.
@@ -243,19 +243,19 @@ namespace TORVINIX
 			return text;
 		}
 
-		private void epim7wsctV()
+		private void AddUserDictionary()
 		{
-			string text = ggsW0ccC1P();
+			string text = GetApplicationDirectory();
 			SpellCheckerCustomDictionary spellCheckerCustomDictionary = new SpellCheckerCustomDictionary();
 			spellCheckerCustomDictionary.AlphabetPath = string.Format("{0}/Resource/Dictionaries/en/Alphabet.xml", text);
-			spellCheckerCustomDictionary.DictionaryPath = N0ZWzlWDbE();
+			spellCheckerCustomDictionary.DictionaryPath = GetUserDictionaryPath();
 			spellCheckerCustomDictionary.Culture = CultureInfo.InvariantCulture;
 			spellChecker.Dictionaries.Add(spellCheckerCustomDictionary);
 		}
 
-		private SpellCheckerOpenOfficeDictionary jjHmafnflL(int e)
+		private SpellCheckerOpenOfficeDictionary CreateLanguageDictionary(int e)
 		{
-			string appDirectory = ggsW0ccC1P();
+			string appDirectory = GetApplicationDirectory();
 			// The language name is used as a folder name, a file name and a culture name. For
 			// example, "en" gives Resource/Dictionaries/en/en.dic and Correction.aff in that
 			// folder. An unknown culture name makes the CultureInfo constructor throw.
@@ -269,7 +269,7 @@ namespace TORVINIX
 			return spellCheckerOpenOfficeDictionary;
 		}
 
-		private string rlvmllttRQ()
+		private string NextDocumentName()
 		{
 			// The counter starts at 1 and is incremented before use, so the first name produced is
 			// "doc 2".
@@ -288,15 +288,15 @@ namespace TORVINIX
 			MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDeKey=[{0}] shareSendKey=[{1}]", e, o));
 			foreach (XtraTabPage tabPage in xtraTabControl.TabPages)
 			{
-				VODM787920 editorPanel = tabPage.Controls[0] as VODM787920;
+				DocumentPanel editorPanel = tabPage.Controls[0] as DocumentPanel;
 				if (editorPanel == null)
 				{
 					continue;
 				}
 				// Each editor is recorded at most once per list. An editor already in a list is
 				// never given that kind of block again, even if this method is called many times.
-				bool hasDecKey = u53D8fnDn4.Contains(editorPanel.VODM893819);
-				bool hasSendKey = VSoDvGwEBU.Contains(editorPanel.VODM893819);
+				bool hasDecKey = u53D8fnDn4.Contains(editorPanel.Editor);
+				bool hasSendKey = VSoDvGwEBU.Contains(editorPanel.Editor);
 				int needDecKey;
 				if (e && !hasDecKey)
 				{
@@ -324,7 +324,7 @@ namespace TORVINIX
 				// Undo is turned off while blocks are inserted and deleted, so those edits never
 				// reach the undo history. It is turned back on only for editors that got this far;
 				// editors skipped by the continue above keep their current setting.
-				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Disabled;
+				editorPanel.Editor.Options.DocumentCapabilities.Undo = DocumentCapability.Disabled;
 				if (e && o && !hasDecKey && !hasSendKey)
 				{
 					hasDecKey = true;
@@ -333,53 +333,53 @@ namespace TORVINIX
 					// is inserted and the editor is recorded in both lists, so the two single-kind
 					// steps below are skipped for it.
 					Stream stream = new MemoryStream(s ? TORVINIX.Properties.Resources.BSj1Lj8wwX() : TORVINIX.Properties.Resources.cTT1tZfY5Q());
-					DocumentPosition start = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range = editorPanel.VODM893819.Document.InsertDocumentContent(start, stream, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range);
-					u53D8fnDn4.Add(editorPanel.VODM893819);
-					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", VODM917102(editorPanel.VODM893819)));
+					DocumentPosition start = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range = editorPanel.Editor.Document.InsertDocumentContent(start, stream, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range);
+					u53D8fnDn4.Add(editorPanel.Editor);
+					VSoDvGwEBU.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData VODM883502Key Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
 				if (e && !hasDecKey)
 				{
 					hasDecKey = true;
 					Stream stream2 = new MemoryStream(s ? TORVINIX.Properties.Resources.cEm1O4Xo1D() : TORVINIX.Properties.Resources.piu1rYV1H3());
-					DocumentPosition start2 = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range2 = editorPanel.VODM893819.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range2);
-					u53D8fnDn4.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", VODM917102(editorPanel.VODM893819)));
+					DocumentPosition start2 = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range2 = editorPanel.Editor.Document.InsertDocumentContent(start2, stream2, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range2);
+					u53D8fnDn4.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareDec837Key Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
 				if (o && !hasSendKey)
 				{
 					hasSendKey = true;
 					Stream stream3 = new MemoryStream(s ? TORVINIX.Properties.Resources.BxV1HnaUr7() : TORVINIX.Properties.Resources.mAyb7GiYyp());
-					DocumentPosition start3 = editorPanel.VODM893819.Document.Range.Start;
-					DocumentRange range3 = editorPanel.VODM893819.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
-					editorPanel.VODM893819.Document.Delete(range3);
-					VSoDvGwEBU.Add(editorPanel.VODM893819);
-					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", VODM917102(editorPanel.VODM893819)));
+					DocumentPosition start3 = editorPanel.Editor.Document.Range.Start;
+					DocumentRange range3 = editorPanel.Editor.Document.InsertDocumentContent(start3, stream3, DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+					editorPanel.Editor.Document.Delete(range3);
+					VSoDvGwEBU.Add(editorPanel.Editor);
+					MISANO.VODM049981.VODM075914(string.Format("RefreshShareData shareSendKey Added {0}", GetTabTitle(editorPanel.Editor)));
 				}
-				editorPanel.VODM893819.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
+				editorPanel.Editor.Options.DocumentCapabilities.Undo = DocumentCapability.Enabled;
 			}
 			W6lDKb58ov = DateTime.Now;
 		}
 
-		private void J88mJe50LR(int e)
+		private void LoadDictionaries(int e)
 		{
 			spellChecker.Dictionaries.Clear();
 			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = null;
 			// Dictionary 1 is always loaded first, and the chosen language is loaded after it. If
 			// the chosen index is also 1, that dictionary is added twice. The user dictionary is
 			// always added last.
-			spellCheckerOpenOfficeDictionary = jjHmafnflL(1);
+			spellCheckerOpenOfficeDictionary = CreateLanguageDictionary(1);
 			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
-			spellCheckerOpenOfficeDictionary = jjHmafnflL(e);
+			spellCheckerOpenOfficeDictionary = CreateLanguageDictionary(e);
 			spellChecker.Dictionaries.Add(spellCheckerOpenOfficeDictionary);
-			epim7wsctV();
+			AddUserDictionary();
 		}
 
-		private void gE3mKZPAPL(VODM880404 e)
+		private void CopyFormatting(VODM880404 e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			SubDocument subDocument = selection.BeginUpdateDocument();
@@ -389,7 +389,7 @@ namespace TORVINIX
 			selection.EndUpdateDocument(subDocument);
 		}
 
-		private void SPFmeKNIeH(VODM880404 e)
+		private void PasteFormatting(VODM880404 e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			e.BeginUpdate();
@@ -413,7 +413,7 @@ namespace TORVINIX
 			e.EndUpdate();
 		}
 
-		private DocumentFormat TEgm8B0eDV(string e, bool o)
+		private DocumentFormat GetDocumentFormat(string e, bool o)
 		{
 			DocumentFormat documentFormat = DocumentFormat.Undefined;
 			if (MELLEVO.VODM210001.VODM150013(e))
@@ -434,31 +434,31 @@ namespace TORVINIX
 			return documentFormat;
 		}
 
-		private VODM787920 Abmmv0ZmQK(string e, bool o)
+		private DocumentPanel CreateDocumentPanel(string e, bool o)
 		{
-			VODM787920 editorPanel = new VODM787920();
-			pNAmfbC3LD(editorPanel, e, o);
-			cwADhxkEDZ = editorPanel.VODM893819;
+			DocumentPanel editorPanel = new DocumentPanel();
+			SetUpDocumentPanel(editorPanel, e, o);
+			cwADhxkEDZ = editorPanel.Editor;
 			return editorPanel;
 		}
 
-		private void pNAmfbC3LD(VODM787920 e, string o, bool s)
+		private void SetUpDocumentPanel(DocumentPanel e, string o, bool s)
 		{
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
-			e.VODM893819.MenuManager = ribbonControl;
+			e.Editor.MenuManager = ribbonControl;
 			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
-			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
 			e.Enter += VODM808093_Tick;
-			e.VODM893819.MouseUp += VODM143217_Click;
-			e.VODM893819.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
-			e.VODM893819.PopupMenuShowing += VODM316490_PopupMenuShowing;
-			e.VODM893819.VODM921194 += VODM506975;
-			e.VODM893819.HyperlinkClick += newHyperlinkClick;
-			e.VODM893819.TableStyleFormShowing += newTableStyleFormShowing;
+			e.Editor.MouseUp += VODM143217_Click;
+			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
+			e.Editor.PopupMenuShowing += VODM316490_PopupMenuShowing;
+			e.Editor.VODM921194 += VODM506975;
+			e.Editor.HyperlinkClick += newHyperlinkClick;
+			e.Editor.TableStyleFormShowing += newTableStyleFormShowing;
 			// An existing file is always loaded; it is read as OpenXml when that flag is set,
 			// whatever its extension. A missing file is created only when the last argument is
 			// false, and it is written to disk only when a path was given.
@@ -466,24 +466,24 @@ namespace TORVINIX
 			{
 				if (VODM607314)
 				{
-					e.VODM893819.LoadDocument(o, DocumentFormat.OpenXml);
+					e.Editor.LoadDocument(o, DocumentFormat.OpenXml);
 				}
 				else
 				{
-					e.VODM893819.LoadDocument(o, TEgm8B0eDV(o, true));
+					e.Editor.LoadDocument(o, GetDocumentFormat(o, true));
 				}
 			}
 			else if (!s)
 			{
-				e.VODM893819.CreateNewDocument(false);
+				e.Editor.CreateNewDocument(false);
 				if (o.Length > 0)
 				{
-					e.VODM893819.SaveDocument(o, DocumentFormat.OpenXml);
+					e.Editor.SaveDocument(o, DocumentFormat.OpenXml);
 				}
 			}
-			e.VODM893819.SpellChecker = spellChecker;
-			e.VODM893819.Options.SpellChecker.AutoDetectDocumentCulture = false;
-			e.VODM893819.Options.DocumentSaveOptions.CurrentFormat = TEgm8B0eDV(o, false);
+			e.Editor.SpellChecker = spellChecker;
+			e.Editor.Options.SpellChecker.AutoDetectDocumentCulture = false;
+			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
 		}
 
 		private void newTableStyleFormShowing(object sender, TableStyleFormShowingEventArgs args)
@@ -502,10 +502,10 @@ namespace TORVINIX
 			}
 		}
 
-		private void PqtmWp37ul(object e, BeforeExportEventArgs o)
+		private void OnBeforeExport(object sender, BeforeExportEventArgs e)
 		{
 			// Only HTML exports are affected; CSS is written inline.
-			if (o.Options is HtmlDocumentExporterOptions htmlDocumentExporterOptions)
+			if (e.Options is HtmlDocumentExporterOptions htmlDocumentExporterOptions)
 			{
 				htmlDocumentExporterOptions.CssPropertiesExportType = CssPropertiesExportType.Inline;
 			}
@@ -544,31 +544,31 @@ namespace TORVINIX
 			}
 		}
 
-		public void VODM145493(string VODM117371, string VODM816460)
+		public void SaveAsPlainText(string VODM117371, string targetPath)
 		{
-			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, VODM816460));
+			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, targetPath));
 			try
 			{
 				using (RichEditControl richEditControl = new RichEditControl())
 				{
-					richEditControl.BeforeExport += PqtmWp37ul;
+					richEditControl.BeforeExport += OnBeforeExport;
 					richEditControl.LoadDocument(VODM117371);
 					// The source format is detected from the file itself, and the output is always
 					// plain text. Missing folders on the target path are created first. Any
 					// failure is logged and not rethrown.
 					richEditControl.Options.DocumentSaveOptions.CurrentFormat = DocumentFormat.PlainText;
-					string directoryName = Path.GetDirectoryName(VODM816460);
+					string directoryName = Path.GetDirectoryName(targetPath);
 					if (!string.IsNullOrEmpty(directoryName) && !Directory.Exists(directoryName))
 					{
 						Directory.CreateDirectory(directoryName);
 					}
-					richEditControl.SaveDocument(VODM816460, DocumentFormat.PlainText);
+					richEditControl.SaveDocument(targetPath, DocumentFormat.PlainText);
 					richEditControl.CreateNewDocument(false);
 				}
 			}
 			catch (Exception e)
 			{
-				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, VODM816460), e, 0);
+				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, targetPath), e, 0);
 			}
 		}
 	}

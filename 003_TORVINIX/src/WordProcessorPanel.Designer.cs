@@ -19,7 +19,7 @@ namespace TORVINIX
     using System.Globalization;
     using System.Windows.Forms;
     
-    public partial class VODM965596 : UserControl
+    public partial class WordProcessorPanel : UserControl
     {
         /// <summary>
         /// Builds the whole panel in one pass. It creates every component, then sets its
@@ -90,8 +90,8 @@ namespace TORVINIX
             // Created with the container. Its culture is set below.
             this.spellChecker = new SpellChecker(this.components);
             // The editor is created before the repository items and the contextual categories,
-            // because they read its VODM893819 member during setup.
-            this.RichEditControl1 = new VODM787920();
+            // because they read its Editor member during setup.
+            this.RichEditControl1 = new DocumentPanel();
             this.ribbonControl = new RibbonControl();
             this.undoItem1 = new UndoItem();
             this.redoItem1 = new RedoItem();
@@ -965,7 +965,7 @@ namespace TORVINIX
             // The font size box reads from the editor, so it can show the size at the caret and
             // apply changes to that document. The same cast is used for every editor-bound
             // component below.
-            this.repositoryItemRichEditFontSizeEdit1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemRichEditFontSizeEdit1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemRichEditFontSizeEdit1.Name = "repositoryItemRichEditFontSizeEdit1";
             // 
             // FontSizeIncrease
@@ -1858,7 +1858,7 @@ namespace TORVINIX
             this.repositoryItemBorderLineStyle1.AutoHeight = false;
             this.repositoryItemBorderLineStyle1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemBorderLineStyle1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemBorderLineStyle1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemBorderLineStyle1.Name = "repositoryItemBorderLineStyle1";
             // 
             // ChangeTableBorderLineWeightItem
@@ -1876,7 +1876,7 @@ namespace TORVINIX
             this.repositoryItemBorderLineWeight1.AutoHeight = false;
             this.repositoryItemBorderLineWeight1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemBorderLineWeight1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemBorderLineWeight1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemBorderLineWeight1.Name = "repositoryItemBorderLineWeight1";
             // 
             // ChangeTableBorderColorItem
@@ -2158,7 +2158,7 @@ namespace TORVINIX
             this.repositoryItemFloatingObjectOutlineWeight1.AutoHeight = false;
             this.repositoryItemFloatingObjectOutlineWeight1.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.repositoryItemFloatingObjectOutlineWeight1.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.repositoryItemFloatingObjectOutlineWeight1.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.repositoryItemFloatingObjectOutlineWeight1.Name = "repositoryItemFloatingObjectOutlineWeight1";
             // 
             // ChangeFloatingObjectTextWrapType
@@ -2617,7 +2617,7 @@ namespace TORVINIX
             this.headerFooterToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
             // The category is tied to the editor, so it shows or hides as the editor's context
             // changes.
-            this.headerFooterToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.headerFooterToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.headerFooterToolsContextualTabGroup.Name = "headerFooterToolsContextualTabGroup";
             this.headerFooterToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.headerFooterToolsDesignTab});
@@ -2659,7 +2659,7 @@ namespace TORVINIX
             // 
             this.tableToolsContextualTabGroup.Appearance.BackColor = Color.FromArgb(252, 233, 20);
             this.tableToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
-            this.tableToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.tableToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.tableToolsContextualTabGroup.Name = "tableToolsContextualTabGroup";
             this.tableToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.tableDesignTab,
@@ -2769,7 +2769,7 @@ namespace TORVINIX
             // 
             this.floatingPictureToolsContextualTabGroup.Appearance.BackColor = Color.FromArgb(201, 0, 119);
             this.floatingPictureToolsContextualTabGroup.Appearance.Options.UseBackColor = true;
-            this.floatingPictureToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.floatingPictureToolsContextualTabGroup.Control = (RichEditControl)this.RichEditControl1.Editor;
             this.floatingPictureToolsContextualTabGroup.Name = "floatingPictureToolsContextualTabGroup";
             this.floatingPictureToolsContextualTabGroup.Pages.AddRange(new RibbonPage[] {
             this.floatingPictureToolsFormatTab});
@@ -3422,7 +3422,7 @@ namespace TORVINIX
             // command and updates its enabled and checked state. The custom buttons are left out
             // on purpose, since their click handlers drive them. This is set after all BarItems
             // have been added.
-            this.richEditBarController.Control = (RichEditControl)this.RichEditControl1.VODM893819;
+            this.richEditBarController.Control = (RichEditControl)this.RichEditControl1.Editor;
             // 
             // xtraTabControl
             // 
@@ -3520,7 +3520,7 @@ namespace TORVINIX
             this.barButtonItem4.Id = 268;
             this.barButtonItem4.Name = "barButtonItem4";
             // 
-            // VODM965596
+            // WordProcessorPanel
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -3537,7 +3537,7 @@ namespace TORVINIX
             // 1242 x 548 is the ribbon (150) plus the tab area (398).
             this.Size = new Size(1242, 548);
             // Runs once when the control first loads, after everything above has been set up.
-            this.Load += new EventHandler(this.GcAWrHC7UR);
+            this.Load += new EventHandler(this.WordProcessorPanel_Load);
             ((ISupportInitialize)(this.repositoryItemButtonEdit)).EndInit();
             ((ISupportInitialize)(this.repositoryItemZoomTrackBar3)).EndInit();
             ((ISupportInitialize)(this.ribbonControl)).EndInit();
