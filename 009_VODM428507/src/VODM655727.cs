@@ -14,7 +14,7 @@ namespace VODM428507
         internal static object FhEFhdpKWVRBPH4WKGmd(object a)
         {
 #pragma warning disable CS0618
-            return MISANO.VODM133380.VODM644605((byte[])a);
+            return MISANO.VODM133380.BytesToString((byte[])a);
 #pragma warning restore CS0618
         }
 
@@ -40,7 +40,7 @@ namespace VODM428507
         internal static object kyvsiUpKJqTWCdeMfLXb(object a)
         {
 #pragma warning disable CS0618
-            return MISANO.VODM133380.VODM859617((string)a);
+            return MISANO.VODM133380.HexToBytes((string)a);
 #pragma warning restore CS0618
         }
 
@@ -521,7 +521,7 @@ namespace VODM428507
         {
             // The string argument is passed through unchanged after the cast, so null reaches the
             // callee as null.
-            return MISANO.VODM133380.VODM102796((string)a, b);
+            return MISANO.VODM133380.TruncateText((string)a, b);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -529,7 +529,7 @@ namespace VODM428507
         {
             // The ten arguments are forwarded in the same order. Swapping any two string
             // parameters compiles but silently mixes up values.
-            return MISANO.VODM133380.VODM472501((string)a, (string)b, (string)c, (string)d, (string)e, (string)f, (int)g,
+            return MISANO.VODM133380.SendMail((string)a, (string)b, (string)c, (string)d, (string)e, (string)f, (int)g,
                 (string)h, (bool)i, (bool)j);
         }
 

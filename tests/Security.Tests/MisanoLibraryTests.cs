@@ -107,19 +107,19 @@ namespace Security.Tests
 		[Fact]
 		public void CryptoAndImageHelpers()
 		{
-			string secret = VODM133380.VODM858383("plain text", "key");
-			Assert.Equal("plain text", VODM133380.VODM802154(secret, "key"));
+			string secret = VODM133380.EncryptTripleDes("plain text", "key");
+			Assert.Equal("plain text", VODM133380.DecryptTripleDes(secret, "key"));
 			// Bad input gives the error's message instead of throwing.
-			Assert.NotEqual("", VODM133380.VODM802154("not base64!", "key"));
+			Assert.NotEqual("", VODM133380.DecryptTripleDes("not base64!", "key"));
 
 			byte[] hash = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes("abc"));
-			Assert.Equal(string.Concat(hash.Select(b => b.ToString())), VODM133380.VODM541054("abc"));
-			Assert.Null(VODM133380.VODM903888(null));
+			Assert.Equal(string.Concat(hash.Select(b => b.ToString())), VODM133380.TextMd5("abc"));
+			Assert.Null(VODM133380.BytesMd5(null));
 
 			using (var bitmap = new Bitmap(20, 10))
-			using (Image back = VODM133380.VODM223196(VODM133380.VODM424565(bitmap)))
+			using (Image back = VODM133380.BytesToImage(VODM133380.ImageToJpegBytes(bitmap)))
 				Assert.Equal(new Size(20, 10), back.Size);
-			Assert.Null(VODM133380.VODM223196(new byte[0]));
+			Assert.Null(VODM133380.BytesToImage(new byte[0]));
 		}
 
 		[Fact]

@@ -56,7 +56,7 @@ namespace MISANO
         /// Every address set through this property is normalized, which lets Find, Remove and
         /// IndexOf compare with plain string equality.
         /// </summary>
-        public string Address { get { return AddressValue; } set { AddressValue = VODM133380.VODM622518(value); } }
+        public string Address { get { return AddressValue; } set { AddressValue = VODM133380.FirstWord(value); } }
 
         public ListFunctionPage()
         {
@@ -127,7 +127,7 @@ namespace MISANO
         /// </summary>
         public ListFunctionPage Find(string address)
         {
-            address = VODM133380.VODM622518(address);
+            address = VODM133380.FirstWord(address);
             for (int i = 0; i < Pages.Count; i++)
             {
                 if (Pages[i].Address == address)
@@ -144,7 +144,7 @@ namespace MISANO
         /// </summary>
         public bool Remove(string address)
         {
-            address = VODM133380.VODM622518(address);
+            address = VODM133380.FirstWord(address);
             for (int i = 0; i < Pages.Count; i++)
             {
                 if (Pages[i].Address == address)

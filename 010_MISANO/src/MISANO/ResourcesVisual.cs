@@ -130,8 +130,8 @@ namespace MISANO
             VODM410280 = string.Empty;
             VODM023481 = string.Empty;
             // This overwrites the empty string assigned just above, so VODM350039 starts with the
-            // value VODM255528 returns.
-            VODM023481 = VODM133380.VODM255528();
+            // value NewLowerGuid returns.
+            VODM023481 = VODM133380.NewLowerGuid();
         }
 
         /// <summary>
@@ -289,12 +289,12 @@ namespace MISANO
         private PictureBox VODM209607;
 
         /// <summary>
-        /// This hides PictureBox.Load(string), so the image comes from VODM336544 and not from the
+        /// This hides PictureBox.Load(string), so the image comes from LoadImage and not from the
         /// base loader. The base method still runs when called through a PictureBox reference.
         /// </summary>
         public void Load(string path)
         {
-            Image = VODM133380.VODM336544(path);
+            Image = VODM133380.LoadImage(path);
         }
 
         public VODM675390()

@@ -30,7 +30,7 @@ namespace MISANO
             }
         }
         /// <summary>
-        /// Every address assigned here goes through VODM133380.VODM622518, so stored addresses are
+        /// Every address assigned here goes through VODM133380.FirstWord, so stored addresses are
         /// always in that normalized form.
         /// </summary>
         public string VODM126537
@@ -38,7 +38,7 @@ namespace MISANO
             get { return addressValue; }
             set
             {
-                addressValue = VODM133380.VODM622518(value);
+                addressValue = VODM133380.FirstWord(value);
             }
         }
         public VODM083407()

@@ -27,7 +27,7 @@ namespace MISANO
         public void VODM675603(string name, string address)
         {
             bool isSame = false;
-            address = VODM133380.VODM622518(address);
+            address = VODM133380.FirstWord(address);
             VODM615518 = true;
             int index;
 

@@ -29,7 +29,7 @@ namespace MISANO
 		/// </summary>
 		/// <returns>本机的IP地址</returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static String VODM484686 ()
+		public static String GetLocalIPAddress ()
 		{
 			var hostIP = string .Empty;
 
@@ -52,7 +52,7 @@ namespace MISANO
 		/// <param name="maxSize"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM235381 (int maxSize)
+		public static string RandomString (int maxSize)
 		{
 			char[] chars = new char[62];
 			chars = "abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789" .ToCharArray ();
@@ -73,7 +73,7 @@ namespace MISANO
 		/// 获取指定时间距离现在的描述
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM801050 (DateTime dt)
+		public static string DescribeTimeAgo (DateTime dt)
 		{
 			string strAgo = string .Empty;
 			TimeSpan span = DateTime .Now - dt;
@@ -124,9 +124,9 @@ namespace MISANO
 		/// HTML转纯文本并解码
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM854914 (string HTMLCode)
+		public static string HtmlToDecodedText (string HTMLCode)
 		{
-			string text = WebUtility .HtmlDecode (VODM062054 (HTMLCode));
+			string text = WebUtility .HtmlDecode (StripHtmlTags (HTMLCode));
 			text = text .Replace ("", "");
 			text = text .Replace ("", "");
 			return text .Replace ("", "");
@@ -136,7 +136,7 @@ namespace MISANO
 		/// 去除HTML标签
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM062054 (string HTMLCode)
+		public static string StripHtmlTags (string HTMLCode)
 		{
 			HTMLCode = HTMLCode .Replace ("", "");
 			HTMLCode = HTMLCode .Replace ("", "");
@@ -161,7 +161,7 @@ namespace MISANO
 		/// HTML转换为纯文本，失败时返回原文
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM074347 (string source)
+		public static string HtmlToPlainText (string source)
 		{
 			try {
 				string text = source .Replace ("", "");
@@ -223,7 +223,7 @@ namespace MISANO
 		/// 线程安全地获取指定范围内的随机数
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM178778 (int min, int max)
+		public static int NextRandom (int min, int max)
 		{
 			lock (randomLock) {
 				return randomGenerator .Next (min, max);
@@ -234,7 +234,7 @@ namespace MISANO
 		/// 字节数组转字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM644605 (byte[] value)
+		public static string BytesToString (byte[] value)
 		{
 			StringBuilder sb = new StringBuilder ();
 			foreach (byte b in value) {
@@ -247,7 +247,7 @@ namespace MISANO
 		/// 16进制字符串转字节数组，无法解析的字节为0
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static byte[] VODM859617 (string value)
+		public static byte[] HexToBytes (string value)
 		{
 			int nLen = value .Length;
 			string strByte = string .Empty;
@@ -269,7 +269,7 @@ namespace MISANO
 		/// 给过长的单词插入空格以便换行
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM320414 (string value, int nMaxWordLen, bool bEvenWithBlank = false)
+		public static string BreakLongWords (string value, int nMaxWordLen, bool bEvenWithBlank = false)
 		{
 			if (value == null) {
 				return value;
@@ -312,7 +312,7 @@ namespace MISANO
 		/// 生成小写的GUID字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM255528 ()
+		public static string NewLowerGuid ()
 		{
 			return Guid .NewGuid () .ToString ("") .ToLower ();
 		}
@@ -339,7 +339,7 @@ namespace MISANO
 		/// TripleDES加密字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM858383 (string strToEncrypt, string strKey)
+		public static string EncryptTripleDes (string strToEncrypt, string strKey)
 		{
 			try {
 				TripleDESCryptoServiceProvider des = new TripleDESCryptoServiceProvider ();
@@ -359,7 +359,7 @@ namespace MISANO
 		/// TripleDES解密字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM802154 (string strEncrypted, string strKey)
+		public static string DecryptTripleDes (string strEncrypted, string strKey)
 		{
 			try {
 				TripleDESCryptoServiceProvider des = new TripleDESCryptoServiceProvider ();
@@ -381,7 +381,7 @@ namespace MISANO
 		/// 图片转JPEG字节数组
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static byte[] VODM424565 (Image image)
+		public static byte[] ImageToJpegBytes (Image image)
 		{
 			byte[] data = new byte[0];
 			if (image != null) {
@@ -396,7 +396,7 @@ namespace MISANO
 		/// 字节数组转图片
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static Image VODM223196 (byte[] imageData)
+		public static Image BytesToImage (byte[] imageData)
 		{
 			if (imageData == null || imageData .Length == 0) {
 				return null;
@@ -417,7 +417,7 @@ namespace MISANO
 		/// 截断过长的字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM102796 (string strValue, int nAtLeastLen)
+		public static string TruncateText (string strValue, int nAtLeastLen)
 		{
 			if (strValue .Length <= nAtLeastLen) {
 				return strValue;
@@ -429,20 +429,20 @@ namespace MISANO
 		/// 截断过长的文件名，保留扩展名
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM895076 (string VODM423016, int nAtLeastLen)
+		public static string TruncateFileName (string strFileName, int nAtLeastLen)
 		{
-			if (VODM423016 .Length <= nAtLeastLen) {
-				return VODM423016;
+			if (strFileName .Length <= nAtLeastLen) {
+				return strFileName;
 			}
-			string strExt = Path .GetExtension (VODM423016);
-			return VODM423016 .Substring (0, nAtLeastLen - 3 - strExt .Length) + "" + strExt;
+			string strExt = Path .GetExtension (strFileName);
+			return strFileName .Substring (0, nAtLeastLen - 3 - strExt .Length) + "" + strExt;
 		}
 
 		/// <summary>
 		/// 去掉路径末尾的反斜杠
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM638560 (string strPath)
+		public static string TrimTrailingBackslash (string strPath)
 		{
 			if (strPath .Length == 0) {
 				return strPath;
@@ -457,18 +457,18 @@ namespace MISANO
 		/// 计算目录下文件的整体校验值，并列出各文件的校验值
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM212572 (string VODM047621, ref List<string> VODM951569)
+		public static string ComputeFolderHash (string strFolder, ref List<string> fileHashes)
 		{
-			if (!Directory .Exists (VODM047621)) {
+			if (!Directory .Exists (strFolder)) {
 				return string .Empty;
 			}
 
-			var files = Directory .GetFiles (VODM047621, "", SearchOption .AllDirectories) .Select (fn => new FileInfo (fn)) .OrderBy (f => f .Extension);
+			var files = Directory .GetFiles (strFolder, "", SearchOption .AllDirectories) .Select (fn => new FileInfo (fn)) .OrderBy (f => f .Extension);
 			List<string> fileNames = new List<string> ();
 			foreach (FileInfo fi in files) {
 				fileNames .Add (fi .FullName);
 			}
-			VODM951569 .Clear ();
+			fileHashes .Clear ();
 
 			string[] skipExtensions = new string[] { "", "", "", "", "", "", "", "", "", "", "", "" };
 			string[] skipPaths = new string[] { "", "", "", "", "" };
@@ -488,35 +488,35 @@ namespace MISANO
 				if (bSkip) {
 					continue;
 				}
-				string strHash = VODM679353 (file, true, true) .ToLower ();
+				string strHash = FileMd5 (file, true, true) .ToLower ();
 				sb .Append (strHash);
-				VODM951569 .Add (String .Format ("", VODM951569 .Count + 1, Path .GetFileName (file), strHash));
+				fileHashes .Add (String .Format ("", fileHashes .Count + 1, Path .GetFileName (file), strHash));
 			}
 
-			return VODM541054 (sb .ToString () + "");
+			return TextMd5 (sb .ToString () + "");
 		}
 
 		/// <summary>
 		/// 计算文本的MD5
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM541054 (string strText)
+		public static string TextMd5 (string strText)
 		{
-			return VODM815292 (MD5 .Create () .ComputeHash (Encoding .ASCII .GetBytes (strText)));
+			return HashToString (MD5 .Create () .ComputeHash (Encoding .ASCII .GetBytes (strText)));
 		}
 
 		/// <summary>
 		/// 计算文件的MD5，文件不存在、过大或为系统文件时返回当前时间
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM679353 (string VODM132988, bool bSystem, bool bHuge)
+		public static string FileMd5 (string strFileName, bool bSystem, bool bHuge)
 		{
 			string result = DateTime .Now .ToString ("");
 			try {
-				if (!File .Exists (VODM132988)) {
+				if (!File .Exists (strFileName)) {
 					return result;
 				}
-				FileInfo fi = new FileInfo (VODM132988);
+				FileInfo fi = new FileInfo (strFileName);
 				if (!fi .Exists) {
 					return result;
 				}
@@ -529,7 +529,7 @@ namespace MISANO
 				FileStream fs = fi .OpenRead ();
 				byte[] hash = MD5 .Create () .ComputeHash (fs);
 				fs .Close ();
-				result = VODM815292 (hash);
+				result = HashToString (hash);
 			}
 			catch {
 			}
@@ -540,20 +540,20 @@ namespace MISANO
 		/// 计算内存数据的MD5
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM903888 (byte[] bMemory)
+		public static string BytesMd5 (byte[] bMemory)
 		{
 			MD5 md5 = MD5 .Create ();
 			if (bMemory == null) {
 				return null;
 			}
-			return VODM815292 (md5 .ComputeHash (bMemory));
+			return HashToString (md5 .ComputeHash (bMemory));
 		}
 
 		/// <summary>
 		/// 字节数组转字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM815292 (byte[] array)
+		public static string HashToString (byte[] array)
 		{
 			StringBuilder sb = new StringBuilder ();
 			foreach (byte b in array) {
@@ -566,7 +566,7 @@ namespace MISANO
 		/// 生成图片缩略图，返回缩略图文件名
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM378442 (string strImageFullName, int nWidth = 120)
+		public static string MakeThumbnail (string strImageFullName, int nWidth = 120)
 		{
 			using (Image image = Image .FromFile (strImageFullName)) {
 				int nHeight = (int) ((double) nWidth / (double) image .Width * image .Height);
@@ -582,7 +582,7 @@ namespace MISANO
 		/// 获取国家和地区的英文名列表
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static List<string> VODM209101 ()
+		public static List<string> GetCountryNames ()
 		{
 			List<string> countries = new List<string> ();
 			foreach (CultureInfo ci in CultureInfo .GetCultures (CultureTypes .SpecificCultures)) {
@@ -625,7 +625,7 @@ namespace MISANO
 			if (nLen < 2) {
 				return string .Empty;
 			}
-			string strGuid = VODM255528 ();
+			string strGuid = NewLowerGuid ();
 			string strCode = string .Empty;
 			Random rnd = new Random ();
 			for (int i = 0; i < nLen - 2; i++) {
@@ -639,7 +639,7 @@ namespace MISANO
 		/// 发送邮件（SSL），忽略发送错误
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM726670 (string strFrom, string strTo, string strSubject, string strBody, string strUser, string strPwd, int nPort, string strSmtpHost)
+		public static void SendMailSsl (string strFrom, string strTo, string strSubject, string strBody, string strUser, string strPwd, int nPort, string strSmtpHost)
 		{
 			MailMessage message = new MailMessage (strFrom, strTo);
 			SmtpClient client = new SmtpClient ();
@@ -660,7 +660,7 @@ namespace MISANO
 		/// 发送邮件，返回发送结果
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static Exception VODM472501 (string strFrom, string strTo, string strSubject, string strBody, string strUser, string strPwd, int nPort, string strSmtpHost, bool bSSL, bool bIsHtml = false)
+		public static Exception SendMail (string strFrom, string strTo, string strSubject, string strBody, string strUser, string strPwd, int nPort, string strSmtpHost, bool bSSL, bool bIsHtml = false)
 		{
 			Exception result = null;
 			if (VODM262821 && strTo .ToLower () .IndexOf ("") == -1) {
@@ -1072,7 +1072,7 @@ namespace MISANO
 		/// <param name="strValue">要被转换的字符串</param>
 		/// <param name="nDefValue">默认值,转换失败时使用</param>		
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM523024 (String strValue, int nDefValue = 0)
+		public static int ParseInt (String strValue, int nDefValue = 0)
 		{
 			int nOutValue = nDefValue;
 			if (!int .TryParse (strValue, out nOutValue)) {
@@ -1086,7 +1086,7 @@ namespace MISANO
 		/// </summary>
 		/// <returns>返回类似15:23的时间格式字符串</returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static String VODM586328 (int nSeconds, bool bHaveHour = true)
+		public static String SecondsToTimeText (int nSeconds, bool bHaveHour = true)
 		{
 			if (bHaveHour) {
 				return String .Format ("{0:00}:{1:00}:{2:00}", nSeconds / 3600, (nSeconds / 60) % 60, (nSeconds % 60));
@@ -1132,7 +1132,7 @@ namespace MISANO
 		/// <param name="strDockingCtrlName">停靠窗口名称</param>
 		/// <returns>停靠窗口序号，找不到时为-1</returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM302833 (String strDockingCtrlName)
+		public static int FindDockingWindowIndex (String strDockingCtrlName)
 		{
 			int i;
 			for (i = 1; i < VODM897685 .Length; i++) {
@@ -1151,7 +1151,7 @@ namespace MISANO
 		/// <param name="name">菜单名</param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static ToolStripMenuItem VODM053977 (ContextMenuStrip cms, String name)
+		public static ToolStripMenuItem FindMenuItem (ContextMenuStrip cms, String name)
 		{
 			int i;
 			for (i = 0; i < cms .Items .Count; i++) {
@@ -1169,7 +1169,7 @@ namespace MISANO
 		/// <param name="cms"></param>
 		/// <param name="Tsmi_Click"></param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM767989 (ContextMenuStrip cms, EventHandler Tsmi_Click)
+		public static void RebindMenuClick (ContextMenuStrip cms, EventHandler Tsmi_Click)
 		{
 			int i;
 			for (i = 0; i < cms .Items .Count; i++) {
@@ -1185,7 +1185,7 @@ namespace MISANO
 		/// <param name="b"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM443543 (int a, int b)
+		public static int GreatestCommonDivisor (int a, int b)
 		{
 			if (a < b) {
 				int t = a;
@@ -1196,7 +1196,7 @@ namespace MISANO
 				return b;
 			}
 			else {
-				return VODM443543 (a % b, b);
+				return GreatestCommonDivisor (a % b, b);
 			}
 		}
 
@@ -1207,9 +1207,9 @@ namespace MISANO
 		/// <param name="b"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM683632 (int a, int b)
+		public static int LeastCommonMultiple (int a, int b)
 		{
-			return a * b / VODM443543 (a, b);
+			return a * b / GreatestCommonDivisor (a, b);
 		}
 
 		/// <summary>
@@ -1217,9 +1217,9 @@ namespace MISANO
 		/// </summary>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static Tuple<string, string> VODM162041 (int index)
+		public static Tuple<string, string> GetCoverAndAuthor (int index)
 		{
-			int kind = VODM683632 (VODM565183 .Length, VODM475358 .Length);
+			int kind = LeastCommonMultiple (VODM565183 .Length, VODM475358 .Length);
 			int tmp = index % kind;
 			int num1 = tmp % (VODM565183 .Length);
 			int num2 = tmp % (VODM475358 .Length);
@@ -1231,19 +1231,19 @@ namespace MISANO
 		/// </summary>
 		/// <returns>0:版本1等于版本2 负数:版本1小于版本2 正数:版本1大于版本2</returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM648331 (String strVer1, String strVer2)
+		public static int CompareVersions (String strVer1, String strVer2)
 		{
 			String[] strV1 = strVer1 .Split (new string[] { "." }, StringSplitOptions .RemoveEmptyEntries);
 			String[] strV2 = strVer2 .Split (new string[] { "." }, StringSplitOptions .RemoveEmptyEntries);
 			if (strV1 .Length == strV2 .Length) {
 				if (strV1[0] != strV2[0]) {
-					return VODM760621 (strV1[0], strV2[0]);
+					return CompareAsNumbers (strV1[0], strV2[0]);
 				}
 				if (strV1[1] != strV2[1]) {
-					return VODM760621 (strV1[1], strV2[1]);
+					return CompareAsNumbers (strV1[1], strV2[1]);
 				}
 				if (strV1[2] != strV2[2]) {
-					return VODM760621 (strV1[2], strV2[2]);
+					return CompareAsNumbers (strV1[2], strV2[2]);
 				}
 				return 0;
 			}
@@ -1259,7 +1259,7 @@ namespace MISANO
 		/// <param name="strValue2">被比较的字符串2</param>
 		/// <returns>字符串转数字后再减发后的大小,若转换不成功则为0</returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static int VODM760621 (String strValue1, String strValue2)
+		public static int CompareAsNumbers (String strValue1, String strValue2)
 		{
 			int nValue1;
 			int .TryParse (strValue1, out nValue1);
@@ -1307,7 +1307,7 @@ namespace MISANO
 		/// 判断程序是否以管理员身份来运行
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static bool VODM655760 ()
+		public static bool IsRunAsAdministrator ()
 		{
 			try {
 				return new WindowsPrincipal ((WindowsIdentity .GetCurrent ())).IsInRole (WindowsBuiltInRole .Administrator);
@@ -1323,12 +1323,12 @@ namespace MISANO
 		/// <summary>
 		/// 去除系统前缀
 		/// </summary>
-		/// <param name="VODM230248"></param>
+		/// <param name="value"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static String VODM229380 (String VODM230248)
+		public static String RemoveSystemPrefix (String value)
 		{
-			return VODM230248 .Replace (CSFS .MAKSTR (CSFS .VODM811415 .VODM036367, CSFS .VODM811415 .VODM595070, CSFS .VODM811415 .VODM192903, CSFS .VODM811415 .VODM198617, CSFS .VODM811415 .VODM383173, CSFS .VODM811415 .VODM013376, CSFS .VODM811415 .VODM160044, CSFS .VODM811415 .VODM595070, CSFS .VODM811415 .VODM486860, CSFS .VODM811415 .VODM486860), "");
+			return value .Replace (CSFS .MAKSTR (CSFS .VODM811415 .VODM036367, CSFS .VODM811415 .VODM595070, CSFS .VODM811415 .VODM192903, CSFS .VODM811415 .VODM198617, CSFS .VODM811415 .VODM383173, CSFS .VODM811415 .VODM013376, CSFS .VODM811415 .VODM160044, CSFS .VODM811415 .VODM595070, CSFS .VODM811415 .VODM486860, CSFS .VODM811415 .VODM486860), "");
 		}
 
 		/// <summary>
@@ -1357,7 +1357,7 @@ namespace MISANO
 		/// 拷贝并覆盖文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM842285 (string source, string target, bool overwrite)
+		public static void CopyFile (string source, string target, bool overwrite)
 		{
 			try {
 				File .Copy (source, target, overwrite);
@@ -1371,7 +1371,7 @@ namespace MISANO
 		/// 写文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM878673 (string path, string[] strLines, Encoding coding = null)
+		public static void WriteLines (string path, string[] strLines, Encoding coding = null)
 		{
 			try {
 				if (coding == null) {
@@ -1390,7 +1390,7 @@ namespace MISANO
 		/// 删除文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM267648 (string path)
+		public static void DeleteFile (string path)
 		{
 			try {
 				File .Delete (path);
@@ -1403,7 +1403,7 @@ namespace MISANO
 		/// 删除路径
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM009244 (string path)
+		public static void DeleteFolder (string path)
 		{
 			try {
 				Directory .Delete (path);
@@ -1416,10 +1416,10 @@ namespace MISANO
 		/// 删除多个文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM049455 (List<string> paths)
+		public static void DeleteFiles (List<string> paths)
 		{
 			foreach (var file_or_path in paths) {
-				VODM267648 (file_or_path);
+				DeleteFile (file_or_path);
 			}
 		}
 
@@ -1427,7 +1427,7 @@ namespace MISANO
 		/// 读取文件文本
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM540119 (string path, Encoding coding = null)
+		public static string ReadText (string path, Encoding coding = null)
 		{
 			try {
 				if (coding == null) {
@@ -1449,7 +1449,7 @@ namespace MISANO
 		/// <param name="destFolder"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static Exception VODM258753 (string destFolder)
+		public static Exception ClearFolder (string destFolder)
 		{
 			try {
 				if (Directory .Exists (destFolder)) {
@@ -1477,7 +1477,7 @@ namespace MISANO
 		/// 写文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM274437 (string path, byte[] dbs)
+		public static void WriteBytes (string path, byte[] dbs)
 		{
 			try {
 				File .WriteAllBytes (path, dbs);
@@ -1492,7 +1492,7 @@ namespace MISANO
 		/// </summary>
 		/// <param name="strFileAddress"></param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM540842 (String strFileAddress)
+		public static void DeleteFileForce (String strFileAddress)
 		{
 			try {
 				File .SetAttributes (strFileAddress, FileAttributes .Normal);
@@ -1509,7 +1509,7 @@ namespace MISANO
 		/// <param name="value">数据元素</param>
 		/// <param name="coding">保存编码</param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM614328 (string path, string value, Encoding coding = null)
+		public static void WriteTextKeepingAttributes (string path, string value, Encoding coding = null)
 		{
 			bool bFileExist = File .Exists (path);
 			FileAttributes attributes = FileAttributes .Normal;
@@ -1532,7 +1532,7 @@ namespace MISANO
 		/// 写文件
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM544854 (string path, string[] strLines, Encoding coding = null)
+		public static void WriteLinesKeepingAttributes (string path, string[] strLines, Encoding coding = null)
 		{
 			try {
 				bool bFileExist = File .Exists (path);
@@ -1561,7 +1561,7 @@ namespace MISANO
 		/// <param name="path">文件名称</param>
 		/// <param name="value">数据元素</param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM319008 (string path, byte[] value)
+		public static void WriteBytesKeepingAttributes (string path, byte[] value)
 		{
 			bool bFileExist = File .Exists (path);
 			FileAttributes attributes = FileAttributes .Normal;
@@ -1584,7 +1584,7 @@ namespace MISANO
 		/// <param name="strToAddress"></param>
 		/// <param name="bOverWrite"></param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM578678 (String strFromAddress, String strToAddress, Boolean bOverWrite = false)
+		public static void CopyFileIgnoringErrors (String strFromAddress, String strToAddress, Boolean bOverWrite = false)
 		{
 			try {
 				if (File .Exists (strToAddress) && bOverWrite) {
@@ -1602,7 +1602,7 @@ namespace MISANO
 		/// <param name="strFromAddress"></param>
 		/// <param name="strToAddress"></param>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static void VODM036225 (String strFromAddress, String strToAddress)
+		public static void MoveFile (String strFromAddress, String strToAddress)
 		{
 			FileAttributes attributes = File .GetAttributes (strFromAddress);
 			File .SetAttributes (strFromAddress, FileAttributes .Normal);
@@ -1615,7 +1615,7 @@ namespace MISANO
 		/// 从文件读取图片
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static Image VODM336544 (String path)
+		public static Image LoadImage (String path)
 		{
 			return Image .FromStream (new MemoryStream (File .ReadAllBytes (path)));
 		}
@@ -1626,7 +1626,7 @@ namespace MISANO
 		/// <param name="value"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static String VODM622518 (String value)
+		public static String FirstWord (String value)
 		{
 			value = value .Trim ();
 			if (value .IndexOf (" ") == -1) {

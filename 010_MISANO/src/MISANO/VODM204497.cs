@@ -125,7 +125,7 @@ namespace MISANO
         /// <param name="source"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM074347(string source)
+        public static string HtmlToPlainText(string source)
         {
             string result = string.Empty;
             try
@@ -187,7 +187,7 @@ namespace MISANO
         {
             // The HTML is turned into text first, then numbered segments are converted, and the
             // remaining "<br>" markers become newlines.
-            return VODM527658(VODM074347(source).Trim()).Replace("<br>", "\n");
+            return VODM527658(HtmlToPlainText(source).Trim()).Replace("<br>", "\n");
         }
 
         /// <summary>
@@ -487,12 +487,12 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM644605(byte[] value)
+        public static string BytesToString(byte[] value)
         {
             StringBuilder _StringBuilder = new StringBuilder();
             for (int i = 0; i < value.Length; i++)
             {
-                byte bValue = ((byte[])value)[i];
+                byte bValue = value[i];
                 // Each byte is written in decimal with no separator, so 1 followed by 23 and 12
                 // followed by 3 both give "123".
                 _StringBuilder.Append(string.Format("{0}", bValue));
@@ -500,7 +500,7 @@ namespace MISANO
             return _StringBuilder.ToString();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM859617(string value)
+        public static byte[] HexToBytes(string value)
         {
             // An odd length drops the final character, because only whole pairs up to nTotal are
             // read.
@@ -550,7 +550,7 @@ namespace MISANO
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static string VODM710718(string value)
         {
-            return VODM251156(VODM859617(value));
+            return VODM251156(HexToBytes(value));
         }
 
         /// <summary>

@@ -57,7 +57,7 @@ namespace MISANO
             // ChangeExtension swaps the file's own extension for the timestamped one, so the
             // backup lands in the same folder as the data file.
             string backupPath = Path.ChangeExtension(VODM133380.VODM273694, extension);
-            VODM133380.VODM036225(VODM133380.VODM273694, backupPath);
+            VODM133380.MoveFile(VODM133380.VODM273694, backupPath);
             VODM079396.VODM034196(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), VODM037386.VODM113286(VODM305844.GetString(830174), VODM037386.VODM188014.VODM765832), Path.GetFileName(backupPath)), 0f, false);
             try
             {
@@ -84,7 +84,7 @@ namespace MISANO
                 {
                     try
                     {
-                        VODM133380.VODM036225(text, VODM133380.VODM273694);
+                        VODM133380.MoveFile(text, VODM133380.VODM273694);
                     }
                     catch
                     {
@@ -100,7 +100,7 @@ namespace MISANO
                 {
                     try
                     {
-                        VODM133380.VODM036225(b, VODM133380.VODM507848);
+                        VODM133380.MoveFile(b, VODM133380.VODM507848);
                     }
                     catch
                     {

@@ -231,7 +231,7 @@ return nRet;
 }
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public string VODM614366(
-int nProcessId = 0, int nMenuId = 0) { return VODM133380.VODM586328((int)VODM720050(nProcessId, nMenuId), false);
+int nProcessId = 0, int nMenuId = 0) { return VODM133380.SecondsToTimeText((int)VODM720050(nProcessId, nMenuId), false);
  }
 [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]internal static void InitializeRuntime(

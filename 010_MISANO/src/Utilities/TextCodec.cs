@@ -18,7 +18,7 @@ namespace Utilities
         /// <summary>The MD5 digest text of <paramref name="text"/>, cut to <paramref name="length"/> characters.</summary>
         internal static string Digest(string text, int length)
         {
-            string digest = VODM133380.VODM541054(text);
+            string digest = VODM133380.TextMd5(text);
             return digest.Length > length ? digest.Substring(0, length) : digest;
         }
     }
