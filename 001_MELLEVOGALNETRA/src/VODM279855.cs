@@ -107,7 +107,7 @@ public partial class VODM279855 : System.Windows.Forms.ListView, System.Componen
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     internal static object CreateFont(object a, float b, System.Drawing.FontStyle c, System.Drawing.GraphicsUnit d, byte e) =>
-        MISANO.VODM287856.VODM581038((string)a, b, c, d, e);
+        MISANO.FontLibrary.GetFont((string)a, b, c, d, e);
 
     /// <summary>
     /// FocusedItem is null when no item has focus.

@@ -167,7 +167,7 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         public void VODM626865()
         {
-            MISANO.VODM049981.VODM024107( string.Format( "{0}", VODM651653.VODM939771 ) );
+            MISANO.VODM049981.Debug( string.Format( "{0}", VODM651653.VODM939771 ) );
             VODM651653.VODM389513();
         }
 
@@ -202,7 +202,7 @@ namespace TORVINIX
                 // An empty path, the default from the parameterless constructor, opens nothing.
                 if ( initialDocumentPath.Length > 0 )
                 {
-                    MISANO.VODM049981.VODM024107( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
+                    MISANO.VODM049981.Debug( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
 
                     if ( VODM651653 != null )
                         VODM651653.VODM543430( initialDocumentPath, false, true );

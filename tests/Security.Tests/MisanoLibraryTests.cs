@@ -21,8 +21,8 @@ namespace Security.Tests
 
 		private static string Record(string hid)
 		{
-			return string.Join(",", VODM684497.VODM917893(When), hid, "CN", "10.1.2.3", "PC1", "user",
-				VODM204497.VODM564023("find a,find b"), VODM204497.VODM564023("prod"));
+			return string.Join(",", Base62Time.ToTimeCode(When), hid, "CN", "10.1.2.3", "PC1", "user",
+				VODM204497.EncodeBase64("find a,find b"), VODM204497.EncodeBase64("prod"));
 		}
 
 		[Fact]
@@ -35,11 +35,11 @@ namespace Security.Tests
 			Assert.Equal(new[] { "find a", "find b" }, info.SearchList);
 			Assert.Equal(new[] { "prod" }, info.ProductList);
 
-			var list = new VODM101208(VODM204497.VODM564023(Record("H1") + "|" + Record("H2")));
-			Assert.Equal(2, list.VODM093718.Count);
-			Assert.False(list.VODM035777(new ClientInfo(Record("H2"))));
-			Assert.False(list.VODM035777(new ClientInfo("")));
-			Assert.True(list.VODM035777(new ClientInfo(Record("H3"))));
+			var list = new ClientList(VODM204497.EncodeBase64(Record("H1") + "|" + Record("H2")));
+			Assert.Equal(2, list.Clients.Count);
+			Assert.False(list.Add(new ClientInfo(Record("H2"))));
+			Assert.False(list.Add(new ClientInfo("")));
+			Assert.True(list.Add(new ClientInfo(Record("H3"))));
 		}
 
 		[Fact]
@@ -50,7 +50,7 @@ namespace Security.Tests
 			Assert.Equal(0, new UsageData("99 5 20240101 12 hash mail").ProcessId);
 
 			var usage = new VODM387414();
-			usage.VODM880545(VODM204497.VODM564023("3 5 20240101 12 h m,3 7 20240102 3 h m,0 1 20240101 40 h m"));
+			usage.VODM880545(VODM204497.EncodeBase64("3 5 20240101 12 h m,3 7 20240102 3 h m,0 1 20240101 40 h m"));
 			Assert.Equal(15d, usage.VODM720050(3, 0));
 			Assert.Equal(3d, usage.VODM720050(3, 7));
 			Assert.Equal(15d, usage.VODM720050());
@@ -89,7 +89,7 @@ namespace Security.Tests
 		public void TimeCodesRoundTripAndBadTextGivesMinValue()
 		{
 			Assert.Equal(When, Base36Time.FromTimeCode(Base36Time.ToTimeCode(When)));
-			Assert.Equal(When, VODM684497.VODM286603(VODM684497.VODM917893(When)));
+			Assert.Equal(When, Base62Time.FromTimeCode(Base62Time.ToTimeCode(When)));
 			Assert.Equal(When, DateTextConverter.ParseDateTime("20240305060708"));
 			Assert.Equal(DateTime.MinValue, DateTextConverter.ParseDateTime("2024-03-05"));
 			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), VODM725767.VODM617426("2024-03-05 06:07", VODM725767.VODM311701.VODM814963));
@@ -127,9 +127,9 @@ namespace Security.Tests
 		{
 			// The cache key's format is hidden (string.Empty), so the first font made is
 			// returned for every later request.
-			Font first = VODM287856.VODM581038("DejaVu Sans", 10);
+			Font first = FontLibrary.GetFont("DejaVu Sans", 10);
 			Assert.NotNull(first);
-			Assert.Same(first, VODM287856.VODM581038("", 20, FontStyle.Bold));
+			Assert.Same(first, FontLibrary.GetFont("", 20, FontStyle.Bold));
 		}
 	}
 }

@@ -196,7 +196,7 @@ namespace MISANO
             }
         }
 
-        public string VODM406608()
+        public string ToDataString()
         {
             // The line is "0", then the two flags as 1/0, then ten text fields: 13 tab-separated
             // fields in all. A tab inside any text field moves every later field along by one when
@@ -204,7 +204,7 @@ namespace MISANO
             return $"0\t{(VODM450184 ? 1 : 0)}\t{(VODM039675 ? 1 : 0)}\t{VODM273538}\t{VODM023617}\t{VODM128259}\t{VODM226024}\t{VODM533840}\t{VODM643264}\t{VODM863640}\t{VODM999259}\t{VODM304760}\t{VODM350039}";
         }
 
-        public void VODM038251(string value)
+        public void Parse(string value)
         {
             string[] values;
             int index = 0;

@@ -307,10 +307,10 @@ namespace MISANO
                     strResult = strResult.ToUpper();
                     break;
                 case VODM588185.VODM617975:
-                    strResult = VODM204497.VODM479982(strResult);
+                    strResult = VODM204497.CapitalizeFirst(strResult);
                     break;
                 default:
-                    strResult = VODM204497.VODM135987(strResult);
+                    strResult = VODM204497.ToTitleCase(strResult);
                     break;
             }
             return strResult;

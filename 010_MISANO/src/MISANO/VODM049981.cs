@@ -43,7 +43,7 @@ namespace MISANO
             Write("ERROR", string.Format("{0}: {1} [{2}] {3}", strSource, strMsg, nStep, ex));
         }
 
-        public static void VODM024107(string strMsg)
+        public static void Debug(string strMsg)
         {
             Write("DEBUG", strMsg);
         }

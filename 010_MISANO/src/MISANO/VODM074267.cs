@@ -51,7 +51,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM038251(string strValue)
+        public void Parse(string strValue)
         {
             // The list is cleared before parsing, so a call replaces the members rather than
             // adding to them.
@@ -66,20 +66,20 @@ namespace MISANO
             {
                 string text = array[i];
                 VODM425847 member = new VODM425847();
-                member.VODM038251(text);
+                member.Parse(text);
                 m_lstMember.Add(member);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM406608()
+        public string ToDataString()
         {
             string text = string.Empty;
             foreach (VODM425847 current in m_lstMember)
             {
                 // Every member, the last one included, is followed by a separator; the split on
                 // read ignores the trailing empty piece.
-                text = text + current.VODM406608() + GetText(825116);
+                text = text + current.ToDataString() + GetText(825116);
             }
             return text;
         }
@@ -100,7 +100,7 @@ namespace MISANO
             {
                 string text = array[i];
                 VODM425847 member = new VODM425847();
-                member.VODM038251(text);
+                member.Parse(text);
                 m_lstMember.Add(member);
             }
         }
@@ -114,7 +114,7 @@ namespace MISANO
             string text = m_strHead.PadRight(8);
             foreach (VODM425847 current in m_lstMember)
             {
-                text = text + current.VODM406608() + GetText(825116);
+                text = text + current.ToDataString() + GetText(825116);
             }
             return text;
         }

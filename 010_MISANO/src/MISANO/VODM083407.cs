@@ -77,7 +77,7 @@ namespace MISANO
         /// Produces three CRLF-separated lines: name, address, then the time as yyyyMMddHHmmss. A
         /// name or address containing CRLF would break the line layout when read back.
         /// </summary>
-        public string VODM406608()
+        public string ToDataString()
         {
             List<string> values = new List<string>();
             values.Add(VODM273538);
@@ -87,7 +87,7 @@ namespace MISANO
             return string.Join("\r\n", values);
         }
 
-        public void VODM038251(string value)
+        public void Parse(string value)
         {
             VODM617207 = DateTime.MinValue;
             VODM273538 = "";

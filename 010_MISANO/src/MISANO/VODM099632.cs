@@ -65,14 +65,14 @@ namespace MISANO
             VODM927747.Clear();
         }
 
-        public string VODM406608()
+        public string ToDataString()
         {
             List<string> values = new List<string>();
             foreach (VODM083407 one in VODM927747)
             {
-                values.Add(one.VODM406608());
+                values.Add(one.ToDataString());
             }
-            // Records are separated by a blank line, which is what VODM038251 splits on.
+            // Records are separated by a blank line, which is what Parse splits on.
             return string.Join("\r\n\r\n", values);
         }
 
@@ -80,7 +80,7 @@ namespace MISANO
         /// Loading does not apply the 40-entry cap. A malformed record yields an entry with default
         /// values.
         /// </summary>
-        public void VODM038251(string value)
+        public void Parse(string value)
         {
             VODM927747.Clear();
             string[] records = value.Split(new string[] { "\r\n\r\n" }, StringSplitOptions.RemoveEmptyEntries);
@@ -90,7 +90,7 @@ namespace MISANO
             {
                 str = records[index];
                 one = new VODM083407();
-                one.VODM038251(str);
+                one.Parse(str);
                 VODM927747.Add(one);
             }
         }

@@ -82,7 +82,7 @@ namespace MISANO
         /// <param name="s"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM135987(string s)
+        public static string ToTitleCase(string s)
         {
             // The text is lowered first so that all-caps words are title cased too; the casing
             // rules come from the current thread culture.
@@ -95,7 +95,7 @@ namespace MISANO
         /// <param name="str"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM479982(string str)
+        public static string CapitalizeFirst(string str)
         {
             if (str.Length == 0) return str;
             if (str.Length == 1)
@@ -114,7 +114,7 @@ namespace MISANO
         /// <param name="dt2"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM732278(DateTime dt1, DateTime dt2)
+        public static string FormatTimeRange(DateTime dt1, DateTime dt2)
         {
             return string.Format("{0} - {1}", dt1.ToString("yyyy-MM-dd HH:mm:ss"), dt2.ToString("yyyy-MM-dd HH:mm:ss"));
         }
@@ -253,7 +253,7 @@ namespace MISANO
         /// <param name="size"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM302842(string value, int size = 1)
+        public static string SplitBase64(string value, int size = 1)
         {
             // The chunk size is kept between 1 and 100 before splitting.
             if (size < 1) size = 1;
@@ -262,7 +262,7 @@ namespace MISANO
             // The chunks are taken from the Base64 form of the UTF-16 bytes, not from the text
             // itself. For example, "ab" becomes the 4 bytes 61 00 62 00, which is "YQBiAA==", and
             // size 3 gives "YQB|iAA|==".
-            string _ReturnString = VODM564023(value);
+            string _ReturnString = EncodeBase64(value);
             List<string> _ListString = new List<string>();
             for (int i = 0; i < _ReturnString.Length;)
             {
@@ -288,12 +288,12 @@ namespace MISANO
         /// <param name="bEmptyToDot"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM564023(string value, bool bEmptyToDot = false)
+        public static string EncodeBase64(string value, bool bEmptyToDot = false)
         {
             if (bEmptyToDot)
             {
                 // An empty string is stored as "." so it can be told apart from a failed decode;
-                // VODM024953 with bDotToEmpty turns it back into an empty string.
+                // DecodeBase64 with bDotToEmpty turns it back into an empty string.
                 if (value == string.Empty) value = ".";
             }
             return Convert.ToBase64String(Encoding.Unicode.GetBytes(value));
@@ -305,7 +305,7 @@ namespace MISANO
         /// <param name="bDotToEmpty"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM024953(string value, bool bDotToEmpty = false)
+        public static string DecodeBase64(string value, bool bDotToEmpty = false)
         {
             string CopyString = string.Empty;
             try
@@ -329,7 +329,7 @@ namespace MISANO
         /// <param name="value"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM934874(byte[] value)
+        public static string BytesToBase64(byte[] value)
         {
             return Convert.ToBase64String(value, Base64FormattingOptions.None);
         }
@@ -339,7 +339,7 @@ namespace MISANO
         /// <param name="value"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM626138(string value)
+        public static byte[] Base64ToBytes(string value)
         {
             return Convert.FromBase64String(value);
         }
@@ -350,7 +350,7 @@ namespace MISANO
         /// <param name="structObj"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM555855(object structObj)
+        public static byte[] StructToBytes(object structObj)
         {
             int rawsize = Marshal.SizeOf(structObj);
             IntPtr buffer = Marshal.AllocHGlobal(rawsize);
@@ -377,7 +377,7 @@ namespace MISANO
         /// <param name="strcutType"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static object VODM029427(byte[] bytes, Type strcutType)
+        public static object BytesToStruct(byte[] bytes, Type strcutType)
         {
             int size = Marshal.SizeOf(strcutType);
             IntPtr buffer = Marshal.AllocHGlobal(size);
@@ -402,7 +402,7 @@ namespace MISANO
         /// <param name="bReverLimit"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM733865(string strValue, int nLen, bool bReverLimit)
+        public static string TruncateWithEllipsis(string strValue, int nLen, bool bReverLimit)
         {
             string Halftwo;
             if (nLen <= 0) return strValue;
@@ -453,7 +453,7 @@ namespace MISANO
         /// <param name="hexString"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM632152(string hexString)
+        public static byte[] ParseHex(string hexString)
         {
             // The length must be even: with an odd length the last Substring(i, 2) throws, and a
             // pair that is not hex makes byte.Parse throw.
@@ -467,7 +467,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM703230(string value)
+        public static byte[] ToUnicodeBytes(string value)
         {
             byte[] _ByteArray = null;
             try
@@ -480,7 +480,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM251156(byte[] value)
+        public static string FromUnicodeBytes(byte[] value)
         {
             // The bytes are read as UTF-16 little endian, two bytes to each character.
             return Encoding.Unicode.GetString(value);
@@ -528,7 +528,7 @@ namespace MISANO
             return bResult;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM031242(string value)
+        public static string CharCodesToString(string value)
         {
             StringBuilder _StringBuilder = new StringBuilder();
             string str = value;
@@ -542,15 +542,15 @@ namespace MISANO
             return _StringBuilder.ToString().Trim();
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM765539(string value)
+        public static string ToUnicodeHex(string value)
         {
-            return BitConverter.ToString(VODM703230(value)).Replace("-", string.Empty);
+            return BitConverter.ToString(ToUnicodeBytes(value)).Replace("-", string.Empty);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM710718(string value)
+        public static string FromUnicodeHex(string value)
         {
-            return VODM251156(HexToBytes(value));
+            return FromUnicodeBytes(HexToBytes(value));
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace MISANO
         /// <param name="strValue">字符串</param> 
         /// <param name="nLen">长度</param> 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM979109(string strValue, int nLen)
+        public static string TruncateFirstLine(string strValue, int nLen)
         {
             if (strValue.Length == 0) return strValue;
             // A newline is searched first; the upper case "<BR>" marker is only looked for when
@@ -596,8 +596,8 @@ namespace MISANO
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Test1()
         {
-            var vv1 = VODM765539("VODM204497+" + "VODM204497");
-            var vv2 = VODM710718(vv1);
+            var vv1 = ToUnicodeHex("VODM204497+" + "VODM204497");
+            var vv2 = FromUnicodeHex(vv1);
         }
     }
 }

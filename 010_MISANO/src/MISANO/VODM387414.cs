@@ -45,7 +45,7 @@ string value64, bool VODM662250 = true) {
 // By default a load replaces the current entries. Passing false appends to them instead.
 if (VODM662250) {ClearEntries(
 );}
-string decoded = VODM204497.VODM024953(value64, false);
+string decoded = VODM204497.DecodeBase64(value64, false);
 VODM894934(decoded);
 }
         [System.Runtime.CompilerServices.MethodImpl(
@@ -71,7 +71,7 @@ System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public string VODM
 { return BuildEncodedString(false, "", true); }
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private string BuildEncodedString(
-bool showAll, string strVoleProfileGush, bool includeCurrent) {return VODM204497.VODM564023(BuildString(showAll, strVoleProfileGush, includeCurrent), 
+bool showAll, string strVoleProfileGush, bool includeCurrent) {return VODM204497.EncodeBase64(BuildString(showAll, strVoleProfileGush, includeCurrent), 
 false);}
         [System.Runtime.CompilerServices.MethodImpl(
 System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]private string BuildString(

@@ -96,7 +96,7 @@ namespace MISANO
     /// {회의참가자이름},{회의참가자 핸드폰번호},{회의참가자 이메일},
     /// {HID},{마지막사용일시15자리}
     /// </param>
-    public void VODM038251(string strValue)
+    public void Parse(string strValue)
     {
       // 초기화
       VODM051563();
@@ -114,7 +114,7 @@ namespace MISANO
         VODM916790 = saTemp[0];
         VODM934233 = saTemp[1];
         VODM482169 = saTemp[2];
-        VODM192274 = VODM684497.VODM286603(saTemp[3]);
+        VODM192274 = Base62Time.FromTimeCode(saTemp[3]);
       }
       else if (saTemp.Length == 6)
       {
@@ -125,7 +125,7 @@ namespace MISANO
         // Index 2 of this layout is never read, so the phone stays empty.
         VODM934233 = saTemp[3];
         VODM482169 = saTemp[4];
-        VODM192274 = VODM684497.VODM286603(saTemp[5]);
+        VODM192274 = Base62Time.FromTimeCode(saTemp[5]);
       }
       else if (saTemp.Length == 9)
       {
@@ -139,17 +139,17 @@ namespace MISANO
         VODM908190 = saTemp[5];
         VODM934233 = saTemp[6];
         VODM482169 = saTemp[7];
-        VODM192274 = VODM684497.VODM286603(saTemp[8]);
+        VODM192274 = Base62Time.FromTimeCode(saTemp[8]);
       }
     }
 
     #endregion
 
-    #region VODM406608
+    #region ToDataString
 
     /// <summary>회의 참가자 정보를 파일에 쓰기 위해 문자열 변경</summary>
     /// <returns>회의 참가자 정보를 파일에 쓰기 위해 문자열 변경</returns>
-    public string VODM406608()
+    public string ToDataString()
     {
       // 순서
       //
@@ -171,7 +171,7 @@ namespace MISANO
         , VODM213206
         , VODM443938
         , VODM058522
-        , VODM684497.VODM917893(VODM034254));
+        , Base62Time.ToTimeCode(VODM034254));
     }
 
     #endregion

@@ -7,12 +7,12 @@ namespace Utilities
     {
         internal static string Encode(string text, bool emptyToDot)
         {
-            return VODM204497.VODM564023(text, emptyToDot);
+            return VODM204497.EncodeBase64(text, emptyToDot);
         }
 
         internal static string Decode(string text, bool dotToEmpty)
         {
-            return VODM204497.VODM024953(text, dotToEmpty);
+            return VODM204497.DecodeBase64(text, dotToEmpty);
         }
 
         /// <summary>The MD5 digest text of <paramref name="text"/>, cut to <paramref name="length"/> characters.</summary>

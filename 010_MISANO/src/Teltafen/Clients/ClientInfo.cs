@@ -151,7 +151,7 @@ namespace Teltafen.Clients
             int i = 0;
             // Columns are split on every comma, so HID, Nation, IP and the names must not contain
             // one.
-            if (lstCustoms.Length > i) { Time = VODM684497.VODM286603(lstCustoms[i++]); }
+            if (lstCustoms.Length > i) { Time = Base62Time.FromTimeCode(lstCustoms[i++]); }
             if (lstCustoms.Length > i) { HID = lstCustoms[i++]; }
             if (lstCustoms.Length > i) { Nation = lstCustoms[i++]; }
             if (lstCustoms.Length > i) { IP = lstCustoms[i++]; }
@@ -162,12 +162,12 @@ namespace Teltafen.Clients
                 // The search and product columns are decoded before a second split on commas, so
                 // entries can hold the list separator without breaking the outer columns; empty
                 // entries are dropped.
-                SearchList.AddRange(VODM204497.VODM024953(lstCustoms[i++], false)
+                SearchList.AddRange(VODM204497.DecodeBase64(lstCustoms[i++], false)
                     .Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             }
             if (lstCustoms.Length > i)
             {
-                ProductList.AddRange(VODM204497.VODM024953(lstCustoms[i++], false)
+                ProductList.AddRange(VODM204497.DecodeBase64(lstCustoms[i++], false)
                     .Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
             }
         }
@@ -176,10 +176,10 @@ namespace Teltafen.Clients
         {
             // Both lists are joined and encoded with the VODM204497 pair that Parse decodes, so
             // ToRecord and Parse stay symmetric only while these calls match.
-            return string.Format(GetString(824952), VODM684497.VODM917893(Time),
+            return string.Format(GetString(824952), Base62Time.ToTimeCode(Time),
                 HID, Nation, IP, PcName, PcAccountName,
-                VODM204497.VODM564023(string.Join(GetString(2472), SearchList), false),
-                VODM204497.VODM564023(string.Join(GetString(2472), ProductList), false));
+                VODM204497.EncodeBase64(string.Join(GetString(2472), SearchList), false),
+                VODM204497.EncodeBase64(string.Join(GetString(2472), ProductList), false));
         }
 
         /// <summary>

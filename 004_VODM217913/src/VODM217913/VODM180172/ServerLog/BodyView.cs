@@ -140,7 +140,7 @@ namespace VODM217913.VODM180172.ServerLog
 			rawPage.Text = "原始视图";
 			rawPage.UseVisualStyleBackColor = true;
 			rawTextBox.Dock = DockStyle.Fill;
-			rawTextBox.Font = MISANO.VODM287856.VODM581038("宋体", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			rawTextBox.Font = MISANO.FontLibrary.GetFont("宋体", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			rawTextBox.Location = new Point(3, 3);
 			rawTextBox.Name = "";
 			rawTextBox.ReadOnly = true;
@@ -158,7 +158,7 @@ namespace VODM217913.VODM180172.ServerLog
 			binaryPage.Text = "二进制数";
 			binaryPage.UseVisualStyleBackColor = true;
 			binaryTextBox.Dock = DockStyle.Fill;
-			binaryTextBox.Font = MISANO.VODM287856.VODM581038("宋体", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			binaryTextBox.Font = MISANO.FontLibrary.GetFont("宋体", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			binaryTextBox.Location = new Point(3, 3);
 			binaryTextBox.Name = "";
 			binaryTextBox.ReadOnly = true;

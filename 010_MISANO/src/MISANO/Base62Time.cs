@@ -6,9 +6,9 @@ namespace MISANO
     /// <summary>
     /// Base-62 codes use digits 0-9, then A-Z for 10-35, then a-z for 36-61.
     /// </summary>
-    public class VODM684497
+    public class Base62Time
     {
-        public static string VODM709519(long value10, int nLen = 1)
+        public static string ToBase62(long value10, int nLen = 1)
         {
             var strResult = "";
             var v = value10;
@@ -42,7 +42,7 @@ namespace MISANO
                 ch = (char)('a' + d - 10 - 26);
             return ch;
         }
-        public static long VODM901052(string strValue62)
+        public static long FromBase62(string strValue62)
         {
             long value10 = 0;
             var num = 1L;
@@ -78,22 +78,22 @@ namespace MISANO
             }
             return value10;
         }
-        public static string VODM783369(DateTime dtTime)
+        public static string ToTimeOfDayCode(DateTime dtTime)
         {
             // A day has at most 86399 seconds, which fits in three digits because 62^3 - 1 =
             // 238327.
-            return VODM709519(dtTime.Hour * 60 * 60 + dtTime.Minute * 60 + dtTime.Second, 3);
+            return ToBase62(dtTime.Hour * 60 * 60 + dtTime.Minute * 60 + dtTime.Second, 3);
         }
-        public static string VODM917893(DateTime dtTime)
+        public static string ToTimeCode(DateTime dtTime)
         {
             if (dtTime.Year < 2000)
                 return String.Empty;
             // Seconds since 2000-01-01 fill five digits up to 916132831, which is about 29 years.
-            return VODM709519((long)(dtTime - new DateTime(2000, 01, 01)).TotalSeconds, 5);
+            return ToBase62((long)(dtTime - new DateTime(2000, 01, 01)).TotalSeconds, 5);
         }
-        public static DateTime VODM286603(string strValue62)
+        public static DateTime FromTimeCode(string strValue62)
         {
-            var nSeconds = VODM901052(strValue62);
+            var nSeconds = FromBase62(strValue62);
             var dt = new DateTime(2000, 1, 1);
             try
             {
@@ -105,15 +105,15 @@ namespace MISANO
             }
             return dt;
         }
-        public static string VODM627658(ref string strLastOrderId)
+        public static string NextOrderId(ref string strLastOrderId)
         {
-            string orderIdNew = VODM917893(DateTime.Now);
+            string orderIdNew = ToTimeCode(DateTime.Now);
             // Codes have one-second resolution, so this polls until the second changes and a new
             // code differs from the last one.
             while (strLastOrderId == orderIdNew)
             {
                 Thread.Sleep(250);
-                orderIdNew = VODM917893(DateTime.Now);
+                orderIdNew = ToTimeCode(DateTime.Now);
             }
             // Stores the new code through ref so the next call compares against it.
             return (strLastOrderId = orderIdNew);

@@ -7,8 +7,8 @@ using System.IO;
 using System.Runtime.CompilerServices;
 
 namespace MISANO {
-    public static class VODM287856 {
-        public static String VODM563969;
+    public static class FontLibrary {
+        public static String LoadSummary;
         private static PrivateFontCollection privateFonts;
         private static Dictionary<String, Font> fontCache;
 
@@ -29,7 +29,7 @@ namespace MISANO {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static Font VODM581038(String familyName, float size, FontStyle fs = FontStyle.Regular, GraphicsUnit gu = GraphicsUnit.Point, byte gc = 134) {
+        public static Font GetFont(String familyName, float size, FontStyle fs = FontStyle.Regular, GraphicsUnit gu = GraphicsUnit.Point, byte gc = 134) {
             // The key uses the lower-cased family name, so requests differing only in case share
             // one cached Font.
             String key = String.Format((String)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(2410), new object[]{
@@ -66,7 +66,7 @@ namespace MISANO {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void VODM144541(String fontDirectory) {
+        public static void LoadFontFolder(String fontDirectory) {
             // A missing folder leaves the collection and the summary as they were.
             if (!Directory.Exists(fontDirectory)) {
                 return;
@@ -88,16 +88,16 @@ namespace MISANO {
                 familyNames.Add(family.Name);
             }
             String joinedNames = String.Join((String)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(2472), familyNames);
-            VODM563969 = String.Format(
+            LoadSummary = String.Format(
                 (String)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(2478), new object[] { fontFiles.Length,
                 privateFonts.Families.Length, familyNames.Count, joinedNames });
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static VODM287856() {
+        static FontLibrary() {
             fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
             PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
-            VODM563969 = String.Empty;
+            LoadSummary = String.Empty;
             privateFonts = null;
             fontCache = new Dictionary<string, Font>();
         }
