@@ -27,7 +27,7 @@ namespace MISANO
             set => VODM074140 = value;
         }
 
-        public DateTime VODM617207
+        public DateTime Time
         {
             get => VODM364354;
             set => VODM364354 = value;
@@ -45,7 +45,7 @@ namespace MISANO
             set => VODM324964 = value;
         }
 
-        public string VODM273538
+        public string Name
         {
             get => VODM238875;
             set => VODM238875 = value;
@@ -135,7 +135,7 @@ namespace MISANO
         }
 
         /// <summary>
-        /// Copies the three flags and all eleven text fields from pkcs12. The date VODM617207 is
+        /// Copies the three flags and all eleven text fields from pkcs12. The date Time is
         /// not copied and keeps its own value. A null pkcs12 throws NullReferenceException.
         /// </summary>
         public void VODM556392(VODM746506 pkcs12)
@@ -143,7 +143,7 @@ namespace MISANO
             VODM738589 = pkcs12.VODM738589;
             VODM450184 = pkcs12.VODM450184;
             VODM039675 = pkcs12.VODM039675;
-            VODM273538 = pkcs12.VODM273538;
+            Name = pkcs12.Name;
             VODM023617 = pkcs12.VODM023617;
             VODM128259 = pkcs12.VODM128259;
             VODM226024 = pkcs12.VODM226024;
@@ -201,7 +201,7 @@ namespace MISANO
             // The line is "0", then the two flags as 1/0, then ten text fields: 13 tab-separated
             // fields in all. A tab inside any text field moves every later field along by one when
             // the line is read back.
-            return $"0\t{(VODM450184 ? 1 : 0)}\t{(VODM039675 ? 1 : 0)}\t{VODM273538}\t{VODM023617}\t{VODM128259}\t{VODM226024}\t{VODM533840}\t{VODM643264}\t{VODM863640}\t{VODM999259}\t{VODM304760}\t{VODM350039}";
+            return $"0\t{(VODM450184 ? 1 : 0)}\t{(VODM039675 ? 1 : 0)}\t{Name}\t{VODM023617}\t{VODM128259}\t{VODM226024}\t{VODM533840}\t{VODM643264}\t{VODM863640}\t{VODM999259}\t{VODM304760}\t{VODM350039}";
         }
 
         public void Parse(string value)
@@ -234,7 +234,7 @@ namespace MISANO
 
             if (values.Length > ++index)
             {
-                VODM273538 = values[index];
+                Name = values[index];
             }
 
             if (values.Length > ++index)

@@ -51,7 +51,7 @@ namespace MISANO
         }
         public int VODM943622 { get; set; }
         public int VODM655096 { get; set; }
-        public DateTime VODM617207 { get; set;}
+        public DateTime Time { get; set;}
         public string VODM930842 { get; set; }
         public string VODM324703 { get; set; }
         /// <summary>
@@ -61,7 +61,7 @@ namespace MISANO
         public CVdcLogItem(string strMsg)
         {
             this.VODM655096 = 0;
-            this.VODM617207 = DateTime.Now;
+            this.Time = DateTime.Now;
             this.VODM930842 = strMsg;
             this.VODM324703 = String.Empty;
             this.VODM758074 = 0;

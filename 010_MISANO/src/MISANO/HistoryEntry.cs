@@ -8,12 +8,12 @@ namespace MISANO
     /// One history entry: a name, an address and the time it was recorded. It round-trips through a
     /// three-line text form.
     /// </summary>
-    public class VODM083407
+    public class HistoryEntry
     {
         private DateTime timeValue;
         private string nameValue;
         private string addressValue;
-        public DateTime VODM617207
+        public DateTime Time
         {
             get { return timeValue; }
             set
@@ -21,7 +21,7 @@ namespace MISANO
                 timeValue = value;
             }
         }
-        public string VODM273538
+        public string Name
         {
             get { return nameValue; }
             set
@@ -33,7 +33,7 @@ namespace MISANO
         /// Every address assigned here goes through VODM133380.FirstWord, so stored addresses are
         /// always in that normalized form.
         /// </summary>
-        public string VODM126537
+        public string Address
         {
             get { return addressValue; }
             set
@@ -41,7 +41,7 @@ namespace MISANO
                 addressValue = VODM133380.FirstWord(value);
             }
         }
-        public VODM083407()
+        public HistoryEntry()
         {
             timeValue = DateTime.MinValue;
             nameValue = "";
@@ -52,24 +52,24 @@ namespace MISANO
         /// Fields are reset before the setters run, so the address is normalized and the time is
         /// the moment of creation.
         /// </summary>
-        public VODM083407(string name, string address)
+        public HistoryEntry(string name, string address)
         {
             timeValue = DateTime.MinValue;
             nameValue = "";
             addressValue = "";
-            VODM273538 = name;
-            VODM126537 = address;
-            VODM617207 = DateTime.Now;
+            Name = name;
+            Address = address;
+            Time = DateTime.Now;
         }
 
         /// <summary>
         /// Matches when the names are equal and the given address starts with the stored one. A
         /// stored empty address matches any address with the same name.
         /// </summary>
-        public bool VODM932804(string name, string address)
+        public bool Matches(string name, string address)
         {
-            return (VODM273538 == name &&
-                    address.IndexOf(VODM126537) == 0
+            return (Name == name &&
+                    address.IndexOf(Address) == 0
                     );
         }
 
@@ -80,18 +80,18 @@ namespace MISANO
         public string ToDataString()
         {
             List<string> values = new List<string>();
-            values.Add(VODM273538);
-            values.Add(VODM126537);
-            values.Add(this.VODM617207.ToString("yyyyMMddHHmmss"));
+            values.Add(Name);
+            values.Add(Address);
+            values.Add(this.Time.ToString("yyyyMMddHHmmss"));
 
             return string.Join("\r\n", values);
         }
 
         public void Parse(string value)
         {
-            VODM617207 = DateTime.MinValue;
-            VODM273538 = "";
-            VODM126537 = "";
+            Time = DateTime.MinValue;
+            Name = "";
+            Address = "";
 
             // With RemoveEmptyEntries, an empty name drops its line, so the address moves to index
             // 0. Fewer than three lines leave the cleared defaults in place.
@@ -100,9 +100,9 @@ namespace MISANO
             {
                 // ParseExact throws if the third line is not exactly 14 digits in yyyyMMddHHmmss
                 // form.
-                VODM617207 = DateTime.ParseExact(values[2], "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
-                VODM273538 = values[0];
-                VODM126537 = values[1];
+                Time = DateTime.ParseExact(values[2], "yyyyMMddHHmmss", System.Globalization.CultureInfo.InvariantCulture);
+                Name = values[0];
+                Address = values[1];
             }
         }
     }

@@ -5,41 +5,41 @@ using System.Linq;
 namespace MISANO
 {
     /// <summary>
-    /// Recent-address history, newest first, capped at VODM931457 entries.
+    /// Recent-address history, newest first, capped at MaxEntries entries.
     /// </summary>
-    public class VODM099632
+    public class AddressHistory
     {
-        public const int VODM931457 = 40;
+        public const int MaxEntries = 40;
         private bool changed;
-        public List<VODM083407> VODM927747;
-        public bool VODM615518
+        public List<HistoryEntry> Entries;
+        public bool Changed
         {
             set { changed = value; }
             get { return changed; }
         }
-        public VODM099632()
+        public AddressHistory()
         {
-            VODM927747 = new List<VODM083407>();
+            Entries = new List<HistoryEntry>();
         }
         /// <summary>
         /// The changed flag is set even when the call ends up leaving the list as it was.
         /// </summary>
-        public void VODM675603(string name, string address)
+        public void Add(string name, string address)
         {
             bool isSame = false;
             address = VODM133380.FirstWord(address);
-            VODM615518 = true;
+            Changed = true;
             int index;
 
             // An address that equals the newest entry's address is ignored, whatever the name.
-            if (VODM927747.Count > 0 && VODM927747[0].VODM126537 == address)
+            if (Entries.Count > 0 && Entries[0].Address == address)
             {
                 return;
             }
 
-            for (index = 0; index < VODM927747.Count; index++)
+            for (index = 0; index < Entries.Count; index++)
             {
-                isSame = VODM927747[index].VODM932804(name, address);
+                isSame = Entries[index].Matches(name, address);
                 if (isSame == true)
                 {
                     break;
@@ -49,26 +49,26 @@ namespace MISANO
             // go in at index 0.
             if (isSame == false)
             {
-                VODM927747.Insert(0, new VODM083407(name, address));
+                Entries.Insert(0, new HistoryEntry(name, address));
             }
 
             // Trims the oldest entries so that at most 40 remain.
-            while (VODM927747.Count > VODM931457)
+            while (Entries.Count > MaxEntries)
             {
-                VODM927747.RemoveAt(VODM931457);
+                Entries.RemoveAt(MaxEntries);
             }
         }
 
-        public void VODM997353()
+        public void Clear()
         {
-            VODM615518 = true;
-            VODM927747.Clear();
+            Changed = true;
+            Entries.Clear();
         }
 
         public string ToDataString()
         {
             List<string> values = new List<string>();
-            foreach (VODM083407 one in VODM927747)
+            foreach (HistoryEntry one in Entries)
             {
                 values.Add(one.ToDataString());
             }
@@ -82,16 +82,16 @@ namespace MISANO
         /// </summary>
         public void Parse(string value)
         {
-            VODM927747.Clear();
+            Entries.Clear();
             string[] records = value.Split(new string[] { "\r\n\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            VODM083407 one;
+            HistoryEntry one;
             string str;
             for (int index = 0; index < records.Length; index++)
             {
                 str = records[index];
-                one = new VODM083407();
+                one = new HistoryEntry();
                 one.Parse(str);
-                VODM927747.Add(one);
+                Entries.Add(one);
             }
         }
     }
