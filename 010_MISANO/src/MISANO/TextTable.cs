@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 namespace MISANO
 {
-    public partial class VODM037386
+    public partial class TextTable
     {
         #region Enums
 
         public enum VODM188014 : int
         {
-            VODM765832 = 0,
+            None = 0,
             VODM482113 = 1,
             VODM096994 = 2,
             VODM360975 = 3,
@@ -46,11 +46,11 @@ namespace MISANO
         #endregion
 
         #region Fields
-        private static Dictionary<object, VODM236328> textItems;
-        private static Dictionary<object, VODM236328> toolTipItems;
+        private static Dictionary<object, TextEntry> textItems;
+        private static Dictionary<object, TextEntry> toolTipItems;
         private static Dictionary<string, string[]> entries;
         private static string[] entryLines;
-        public static string[] VODM981064;
+        public static string[] SiteClassKeys;
         #endregion
 
         #region Properties
@@ -61,7 +61,7 @@ namespace MISANO
             {
                 // Builds a text from a template and two looked-up parts, the second followed by
                 // the VODM372601 suffix.
-                return string.Format(GetString(5332), VODM113286(GetString(5388), VODM188014.VODM765832), VODM113286(GetString(5398), VODM188014.VODM372601));
+                return string.Format(GetString(5332), Translate(GetString(5388), VODM188014.None), Translate(GetString(5398), VODM188014.VODM372601));
             }
         }
         public static string VODM745525
@@ -69,7 +69,7 @@ namespace MISANO
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return string.Format(GetString(5420), VODM113286(GetString(5388), VODM188014.VODM765832), VODM113286(GetString(5486), VODM188014.VODM372601));
+                return string.Format(GetString(5420), Translate(GetString(5388), VODM188014.None), Translate(GetString(5486), VODM188014.VODM372601));
             }
         }
         public static string VODM478350
@@ -77,7 +77,7 @@ namespace MISANO
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return string.Format(GetString(5514), VODM113286(GetString(5388), VODM188014.VODM765832), VODM113286(GetString(5570), VODM188014.VODM372601));
+                return string.Format(GetString(5514), Translate(GetString(5388), VODM188014.None), Translate(GetString(5570), VODM188014.VODM372601));
             }
         }
         public static string VODM263037
@@ -86,7 +86,7 @@ namespace MISANO
             get
             {
                 // Uses the same template as VODM478350 but with a different second part.
-                return string.Format(GetString(5514), VODM113286(GetString(5388), VODM188014.VODM765832), VODM113286(GetString(5598), VODM188014.VODM372601));
+                return string.Format(GetString(5514), Translate(GetString(5388), VODM188014.None), Translate(GetString(5598), VODM188014.VODM372601));
             }
         }
         #endregion
@@ -101,7 +101,7 @@ namespace MISANO
 
         #region
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM356397()
+        public static void LoadTextTable()
         {
             entries = new Dictionary<string, string[]>();
             string separator = GetString(5672);
@@ -190,13 +190,13 @@ namespace MISANO
 
         #region
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ApplyText(object a, Dictionary<object, VODM236328> b)
+        private static void ApplyText(object a, Dictionary<object, TextEntry> b)
         {
-            VODM236328 item = b[a];
+            TextEntry item = b[a];
             // The current language value is used directly as the column index. Rows in this
             // dictionary were checked to have at least 22 columns when registered.
-            string strFormat = item.VODM519705[(int)VODM133380.VODM467262.VODM870977];
-            string strSubfix = GetSuffix(item.VODM213108);
+            string strFormat = item.Values[(int)VODM133380.VODM467262.VODM870977];
+            string strSubfix = GetSuffix(item.Sign);
             if (b == textItems)
             {
                 if (a is ToolStripItem)
@@ -218,18 +218,18 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void Register(object a, string b, Dictionary<object, VODM236328> c, VODM188014 e)
+        private static void Register(object a, string b, Dictionary<object, TextEntry> c, VODM188014 e)
         {
             if (!c.ContainsKey(a))
             {
                 if (entries.ContainsKey(b))
                 {
                     string[] values = entries[b];
-                    // Rows built by VODM356397 always have 22 or more columns, so this mainly
+                    // Rows built by LoadTextTable always have 22 or more columns, so this mainly
                     // guards rows placed in the table some other way.
                     if (values != null && values.Length >= 22)
                     {
-                        c.Add(a, new VODM236328(values, e));
+                        c.Add(a, new TextEntry(values, e));
                         ApplyText(a, c);
                     }
                     else
@@ -241,26 +241,26 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM566962()
+        public static void ApplyAllTexts()
         {
-            foreach (KeyValuePair<object, VODM236328> a1 in textItems)
+            foreach (KeyValuePair<object, TextEntry> a1 in textItems)
             {
                 ApplyText(a1.Key, textItems);
             }
-            foreach (KeyValuePair<object, VODM236328> a1 in toolTipItems)
+            foreach (KeyValuePair<object, TextEntry> a1 in toolTipItems)
             {
                 ApplyText(a1.Key, toolTipItems);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM961073(object obj, string strKey, VODM188014 sign = VODM188014.VODM765832)
+        public static void RegisterText(object obj, string strKey, VODM188014 sign = VODM188014.None)
         {
             Register(obj, strKey, textItems, sign);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM250426(object obj, string strKey, VODM188014 sign = VODM188014.VODM765832)
+        public static void RegisterToolTip(object obj, string strKey, VODM188014 sign = VODM188014.None)
         {
             Register(obj, strKey, toolTipItems, sign);
         }
@@ -274,7 +274,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string VODM113286(string strKey, bool bForceEng)
+        public static string Translate(string strKey, bool bForceEng)
         {
             if (bForceEng)
             {
@@ -286,16 +286,16 @@ namespace MISANO
                 }
             }
             else
-                return VODM113286(strKey, VODM188014.VODM765832);
+                return Translate(strKey, VODM188014.None);
         }
 
         /// <summary>
         /// 将制定的字段进行转换
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string VODM530166(string strKey, VODM588185 ecap = VODM588185.VODM821916)
+        public static string TranslateWithCase(string strKey, VODM588185 ecap = VODM588185.VODM821916)
         {
-            string strResult = VODM113286(strKey, VODM188014.VODM765832);
+            string strResult = Translate(strKey, VODM188014.None);
             switch (ecap)
             {
                 case VODM588185.VODM821916:
@@ -317,7 +317,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string VODM113286(string strKey, VODM188014 sign = VODM188014.VODM765832)
+        public static string Translate(string strKey, VODM188014 sign = VODM188014.None)
         {
             string strLanguageSubfix = GetSuffix(sign);
             if (!entries.ContainsKey(strKey))
@@ -331,7 +331,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool VODM758683(string strKey, string strCompare, bool bWholeWord = true)
+        public static bool MatchesTranslation(string strKey, string strCompare, bool bWholeWord = true)
         {
             if (!entries.ContainsKey(strKey))
                 return false;
@@ -354,7 +354,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static int VODM472553(string strKey, string strContent, bool bIgnoreCase = true)
+        public static int IndexOfTranslation(string strKey, string strContent, bool bIgnoreCase = true)
         {
             if (!entries.ContainsKey(strKey))
                 return -1;
@@ -389,60 +389,60 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool VODM521494(string strOperation)
+        public static bool Confirm(string strOperation)
         {
             // When this flag is set, the confirmation is skipped and the action is treated as
             // confirmed.
             if (VODM133380.VODM531901)
                 return true;
-            string strContent = string.Format(GetString(5800), VODM113286(GetString(5824), VODM188014.VODM765832), strOperation);
-            string strTitle = VODM113286(GetString(5836), VODM188014.VODM765832);
+            string strContent = string.Format(GetString(5800), Translate(GetString(5824), VODM188014.None), strOperation);
+            string strTitle = Translate(GetString(5836), VODM188014.None);
             // The second button is the default, so pressing Enter answers No.
             return MessageBox.Show(strContent, strTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool VODM521494(object sender)
+        public static bool Confirm(object sender)
         {
             if (VODM133380.VODM531901)
                 return true;
-            string strContent = string.Format(GetString(5800), VODM113286(GetString(5848), VODM188014.VODM765832), GetDisplayText(sender));
-            string strTitle = VODM113286(GetString(5836), VODM188014.VODM765832);
+            string strContent = string.Format(GetString(5800), Translate(GetString(5848), VODM188014.None), GetDisplayText(sender));
+            string strTitle = Translate(GetString(5836), VODM188014.None);
             return MessageBox.Show(strContent, strTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM445910(object sender, bool bSuccess)
+        public static void ShowResult(object sender, bool bSuccess)
         {
             // The outcome only changes the message text and the icon. The title is the same in
             // both cases.
             if (!bSuccess)
             {
-                string strContent = GetDisplayText(sender) + GetString(5864) + VODM113286(GetString(5882), VODM188014.VODM372601);
-                string strTitle = VODM113286(GetString(5836), VODM188014.VODM765832);
+                string strContent = GetDisplayText(sender) + GetString(5864) + Translate(GetString(5882), VODM188014.VODM372601);
+                string strTitle = Translate(GetString(5836), VODM188014.None);
                 MessageBox.Show(strContent, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             else
             {
-                string strContent = GetDisplayText(sender) + GetString(5864) + VODM113286(GetString(5870), VODM188014.VODM372601);
-                string strTitle = VODM113286(GetString(5836), VODM188014.VODM765832);
+                string strContent = GetDisplayText(sender) + GetString(5864) + Translate(GetString(5870), VODM188014.VODM372601);
+                string strTitle = Translate(GetString(5836), VODM188014.None);
                 MessageBox.Show(strContent, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool VODM930557(object sender)
+        public static bool AskYesNo(object sender)
         {
-            // Unlike VODM521494, this always asks, and its default button is the first one.
-            string strContent = string.Format(GetString(5800), VODM113286(GetString(5894), VODM188014.VODM765832), sender.ToString());
-            string strTitle = VODM113286(GetString(5836), VODM188014.VODM765832);
+            // Unlike Confirm, this always asks, and its default button is the first one.
+            string strContent = string.Format(GetString(5800), Translate(GetString(5894), VODM188014.None), sender.ToString());
+            string strTitle = Translate(GetString(5836), VODM188014.None);
             return MessageBox.Show(strContent, strTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
         }
         #endregion
 
         #region
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static ToolStripMenuItem VODM541472(string strFullPath, ToolStripDropDownButton tsddb, ImageList il, bool bFolder)
+        public static ToolStripMenuItem AddMenuPath(string strFullPath, ToolStripDropDownButton tsddb, ImageList il, bool bFolder)
         {
             // The second-to-last image is the folder icon and the last is the leaf icon.
             int iFolder = il.Images.Count - 2;
@@ -475,7 +475,7 @@ namespace MISANO
             {
                 // A new top-level entry takes its image from the site class of the first segment.
                 // Deeper new entries get the folder image.
-                int sI = VODM077002(strFullPaths[0]);
+                int sI = FindSiteClass(strFullPaths[0]);
                 if (tsmi != null)
                     tsmi = (ToolStripMenuItem)tsmi.DropDownItems.Add(strFullPaths[j], il.Images[iFolder]);
                 else
@@ -488,7 +488,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static ToolStripMenuItem VODM541472(string strFullPath, ContextMenuStrip cms, ImageList il, bool bFolder)
+        public static ToolStripMenuItem AddMenuPath(string strFullPath, ContextMenuStrip cms, ImageList il, bool bFolder)
         {
             int iFolder = il.Images.Count - 2;
             int iEnd = il.Images.Count - 1;
@@ -513,7 +513,7 @@ namespace MISANO
             }
             for (int j = i; j < strFullPaths.Length; j++)
             {
-                int sI = VODM077002(strFullPaths[0]);
+                int sI = FindSiteClass(strFullPaths[0]);
                 if (tsmi != null)
                     tsmi = (ToolStripMenuItem)tsmi.DropDownItems.Add(strFullPaths[j], il.Images[iFolder]);
                 else
@@ -526,42 +526,42 @@ namespace MISANO
 
         #region
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static int VODM077002(string strSiteClassName)
+        public static int FindSiteClass(string strSiteClassName)
         {
             if (strSiteClassName.Length == 0)
                 return 3;
-            for (int retVal = 0; retVal < VODM981064.Length; retVal++)
+            for (int retVal = 0; retVal < SiteClassKeys.Length; retVal++)
             {
-                if (VODM758683(VODM981064[retVal], strSiteClassName, true))
+                if (MatchesTranslation(SiteClassKeys[retVal], strSiteClassName, true))
                     return retVal;
             }
             return 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string VODM899939(int nSiteClass)
+        public static string SiteClassName(int nSiteClass)
         {
-            return VODM113286(VODM981064[nSiteClass], VODM188014.VODM765832);
+            return Translate(SiteClassKeys[nSiteClass], VODM188014.None);
         }
         #endregion
 
         #region
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM037386()
+        public TextTable()
         {
             PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
             pPQadOjHir2mMQClgFO(this);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static VODM037386()
+        static TextTable()
         {
             fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
             PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
             // The maps are created before the text lines are loaded. The table stays empty until
-            // VODM356397 runs.
-            textItems = new Dictionary<object, VODM236328>();
-            toolTipItems = new Dictionary<object, VODM236328>();
+            // LoadTextTable runs.
+            textItems = new Dictionary<object, TextEntry>();
+            toolTipItems = new Dictionary<object, TextEntry>();
             entries = new Dictionary<string, string[]>();
 
             int[] lineIds =
@@ -627,40 +627,40 @@ namespace MISANO
                 705962, 708906, 710504, 712334, 714390, 715586, 716974, 719994, 721444, 723524, 726576, 729546, 732980, 736482, 739632, 742480,
                 746352, 749958, 755012, 759080, 762190, 765816, 770820, 775366, 781448, 789086, 800036, 805440, 809218, 813418
             };
-            // Only the raw lines are stored here; splitting them into rows happens in VODM356397.
+            // Only the raw lines are stored here; splitting them into rows happens in LoadTextTable.
             entryLines = new string[lineIds.Length];
             for (int i = 0; i < lineIds.Length; i++)
                 entryLines[i] = GetString(lineIds[i]);
 
             int[] siteClassIds = { 818738, 818750, 818760, 818770, 818778, 818786, 818794, 818802, 818810 };
-            // Index positions in this array are the site class numbers used by VODM077002 and
-            // VODM899939.
-            VODM981064 = new string[siteClassIds.Length];
+            // Index positions in this array are the site class numbers used by FindSiteClass and
+            // SiteClassName.
+            SiteClassKeys = new string[siteClassIds.Length];
             for (int i = 0; i < siteClassIds.Length; i++)
-                VODM981064[i] = GetString(siteClassIds[i]);
+                SiteClassKeys[i] = GetString(siteClassIds[i]);
         }
         #endregion
 
         #region
-        public partial class VODM236328
+        public partial class TextEntry
         {
             private string[] values;
             private VODM188014 sign;
 
-            public string[] VODM519705
+            public string[] Values
             {
                 get { return values; }
                 set { values = value; }
             }
 
-            public VODM188014 VODM213108
+            public VODM188014 Sign
             {
                 get { return sign; }
                 set { sign = value; }
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            public VODM236328(string[] strValues, VODM188014 sign)
+            public TextEntry(string[] strValues, VODM188014 sign)
             {
                 PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
                 // An empty array is set first so the field is never null before strValues is
@@ -672,7 +672,7 @@ namespace MISANO
             }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-            static VODM236328()
+            static TextEntry()
             {
                 fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
             }

@@ -165,14 +165,14 @@ namespace MISANO {
             if (emt == VODM387922.VODM368558)
             {
                 // _ error
-                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleError1", VODM037386.VODM188014.VODM372601) +
-                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.VODM896947 + TextTable.Translate("VODM252011_MsgTitleError1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.VODM677938;
             }
             else if (emt == VODM387922.VODM599715)
             {
                 // _ warning
-                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit1", VODM037386.VODM188014.VODM372601) +
-                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.VODM896947 + TextTable.Translate("VODM252011_MsgTitleDailyLimit1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.VODM677938;
             }
             else
             {
@@ -196,35 +196,35 @@ namespace MISANO {
             if (emt != VODM387922.VODM547659)
             {
                 mtbSend = new VODM719542();
-                mtbSend.Text = VODM037386.VODM113286("VODM765832_VODM176090B", VODM037386.VODM188014.VODM765832);
+                mtbSend.Text = TextTable.Translate("VODM765832_VODM176090B", TextTable.VODM188014.None);
                 mtbSend.Value = "MTB_SEND";
                 msgbox.AddButton(mtbSend);
 
                 mtbTrace = new VODM719542();
-                mtbTrace.Text = VODM037386.VODM113286("VODM765832_VODM474430B", VODM037386.VODM188014.VODM765832);
+                mtbTrace.Text = TextTable.Translate("VODM765832_VODM474430B", TextTable.VODM188014.None);
                 mtbTrace.Value = "MTB_TRACE";
                 msgbox.AddButton(mtbTrace);
 
                 mbtCopy = new VODM719542();
-                mbtCopy.Text = VODM037386.VODM113286("VODM765832_CopyB", VODM037386.VODM188014.VODM765832);
+                mbtCopy.Text = TextTable.Translate("VODM765832_CopyB", TextTable.VODM188014.None);
                 mbtCopy.Value = "MTB_COPY";
                 msgbox.AddButton(mbtCopy);
 
                 mbtSave = new VODM719542();
-                mbtSave.Text = VODM037386.VODM113286("VODM765832_VODM871727B", VODM037386.VODM188014.VODM765832);
+                mbtSave.Text = TextTable.Translate("VODM765832_VODM871727B", TextTable.VODM188014.None);
                 mbtSave.Value = "MTB_SAVE";
                 msgbox.AddButton(mbtSave);
             }
 
             mbtCancel = new VODM719542();
-            mbtCancel.Text = VODM037386.VODM113286("VODM765832_CancelB", VODM037386.VODM188014.VODM765832);
+            mbtCancel.Text = TextTable.Translate("VODM765832_CancelB", TextTable.VODM188014.None);
             mbtCancel.Value = "MTB_CANCEL";
             msgbox.AddButton(mbtCancel);
 
             if (emt == VODM387922.VODM368558)
             {
                 mtbQuit = new VODM719542();
-                mtbQuit.Text = VODM037386.VODM113286("VODM765832_VODM864215B", VODM037386.VODM188014.VODM765832);
+                mtbQuit.Text = TextTable.Translate("VODM765832_VODM864215B", TextTable.VODM188014.None);
                 mtbQuit.Value = "MTB_QUIT";
                 msgbox.AddButton(mtbQuit);
             }

@@ -15,7 +15,7 @@ namespace MISANO
         public DateTime VODM732585;
 
         /// <summary>
-        /// Picks between two hidden text suffixes in VODM037386; what it tests is not in the first
+        /// Picks between two hidden text suffixes in TextTable; what it tests is not in the first
         /// commit, so it is taken as "the first (default) language column is in use".
         /// </summary>
         public bool VODM366874()

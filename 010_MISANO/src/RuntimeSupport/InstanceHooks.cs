@@ -2,11 +2,11 @@
 // They did the protection tool's set-up only; here they do nothing.
 namespace MISANO
 {
-    partial class VODM037386
+    partial class TextTable
     {
         static void pPQadOjHir2mMQClgFO(object o) { }
 
-        partial class VODM236328
+        partial class TextEntry
         {
             static void z5tILJthDjyrISBVAiS(object o) { }
         }

@@ -29,7 +29,7 @@ namespace Startup
 			VODM133380.VODM835661 = folder;
 			VODM133380.VODM677938 = folder;
 			VODM133380.VODM896947 = "Security";
-			VODM037386.VODM356397();
+			TextTable.LoadTextTable();
 
 			var window = new MainWindow();
 			VODM133380.VODM538910 = window;
