@@ -47,7 +47,7 @@ namespace TORVINIX
                 {
                     // Reads the language name at the same index as the table row, so the name and
                     // the returned texts always refer to the same language.
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -71,7 +71,7 @@ namespace TORVINIX
                 // The language index is read once, here. If the selection changes later, this
                 // instance keeps the old row, so a new localizer has to be created and activated
                 // to switch languages.
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM527363 : DevExpress.XtraLayout.Localization.LayoutLocalizer
@@ -85,7 +85,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -101,7 +101,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM527363()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
 
@@ -116,7 +116,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM941255()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM211795 : DevExpress.Office.Localization.OfficeLocalizer
@@ -146,7 +146,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM211795()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM888069 : DevExpress.XtraRichEdit.Localization.RichEditExtensionsLocalizer
@@ -176,7 +176,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM888069()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM298154 : DevExpress.XtraSpellChecker.Localization.SpellCheckerLocalizer
@@ -206,7 +206,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -222,7 +222,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM298154()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM599884 : DevExpress.XtraEditors.Controls.Localizer
@@ -236,7 +236,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -252,7 +252,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM599884()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM780062 : DevExpress.XtraRichEdit.Localization.XtraRichEditLocalizer
@@ -266,7 +266,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -282,7 +282,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM780062()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM725916 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetCellErrorNameLocalizer
@@ -296,7 +296,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM725916()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM849151 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetFunctionNameLocalizer
@@ -326,7 +326,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM849151()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class VODM981855 : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetLocalizer
@@ -356,7 +356,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public VODM981855()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
 

@@ -313,10 +313,10 @@ namespace TORVINIX
                 xtraTabControl.TabPages.RemoveAt(0);
             }
 
-            if (k1yDDupLdh < MISANO.VODM133380.VODM467262.VODM732585)
+            if (k1yDDupLdh < MISANO.VODM133380.Language.SettingsTime)
             {
                 k1yDDupLdh = DateTime.Now;
-                J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+                J88mJe50LR(MISANO.VODM133380.Language.Index);
             }
 
             // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q

@@ -143,7 +143,7 @@ namespace TORVINIX
 				spellChecker.ParentContainer = this;
 				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
 				spellChecker.Culture = CultureInfo.InvariantCulture;
-				J88mJe50LR((int)MISANO.VODM133380.VODM467262.VODM870977);
+				J88mJe50LR(MISANO.VODM133380.Language.Index);
 				timer.Enabled = true;
 			}
 		}
@@ -259,7 +259,7 @@ namespace TORVINIX
 			// The language name is used as a folder name, a file name and a culture name. For
 			// example, "en" gives Resource/Dictionaries/en/en.dic and Correction.aff in that
 			// folder. An unknown culture name makes the CultureInfo constructor throw.
-			string language = MISANO.VODM273183.VODM650195[e];
+			string language = MISANO.LanguageSettings.Names[e];
 			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = new SpellCheckerOpenOfficeDictionary();
 			string dictionaryPath = string.Format("{0}/Resource/Dictionaries/{1}/{1}.dic", appDirectory, language);
 			string grammarPath = string.Format("{0}/Resource/Dictionaries/{1}/Correction.aff", appDirectory, language);

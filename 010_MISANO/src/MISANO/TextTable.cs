@@ -145,25 +145,25 @@ namespace MISANO
             switch (a)
             {
                 case VODM188014.VODM482113:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5680);
                     else
                         suffix = GetString(5686);
                     break;
                 case VODM188014.VODM096994:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5704);
                     else
                         suffix = GetString(2588);
                     break;
                 case VODM188014.VODM360975:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5722);
                     else
                         suffix = GetString(5728);
                     break;
                 case VODM188014.VODM372601:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5710);
                     else
                         suffix = GetString(5716);
@@ -172,13 +172,13 @@ namespace MISANO
                     suffix = GetString(5734);
                     break;
                 case VODM188014.VODM772125:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5750);
                     else
                         suffix = GetString(2472);
                     break;
                 case VODM188014.VODM389344:
-                    if (VODM133380.VODM467262.VODM366874())
+                    if (VODM133380.Language.IsDefault())
                         suffix = GetString(5692);
                     else
                         suffix = GetString(5698);
@@ -195,7 +195,7 @@ namespace MISANO
             TextEntry item = b[a];
             // The current language value is used directly as the column index. Rows in this
             // dictionary were checked to have at least 22 columns when registered.
-            string strFormat = item.Values[(int)VODM133380.VODM467262.VODM870977];
+            string strFormat = item.Values[VODM133380.Language.Index];
             string strSubfix = GetSuffix(item.Sign);
             if (b == textItems)
             {
@@ -323,7 +323,7 @@ namespace MISANO
             if (!entries.ContainsKey(strKey))
                 return strKey + strLanguageSubfix;
             string[] strResults = entries[strKey];
-            int index = (int)VODM133380.VODM467262.VODM870977;
+            int index = VODM133380.Language.Index;
             // A language index past the end of the row falls back to column 1.
             if (index >= strResults.Length)
                 index = 1;

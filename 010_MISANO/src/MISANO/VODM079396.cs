@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 
 using System.Xml.Serialization;
-using VODM719542 = Archive.DialogButton;
+using DialogButton = Archive.DialogButton;
 
 #pragma warning disable CS0168
 
@@ -185,7 +185,7 @@ namespace MISANO {
             VODM805243 msgbox = VODM023636.CreateMessageBox(VODM133380.VODM896947);
             if (msgbox == null) { return; }
 
-            VODM719542 mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
+            DialogButton mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
 
             msgbox.Caption = VODM133380.VODM896947;
             msgbox.Text = strFinal;
@@ -195,35 +195,35 @@ namespace MISANO {
             // buttons are added for the other two kinds, and quit is added only for VODM368558.
             if (emt != VODM387922.VODM547659)
             {
-                mtbSend = new VODM719542();
+                mtbSend = new DialogButton();
                 mtbSend.Text = TextTable.Translate("VODM765832_VODM176090B", TextTable.VODM188014.None);
                 mtbSend.Value = "MTB_SEND";
                 msgbox.AddButton(mtbSend);
 
-                mtbTrace = new VODM719542();
+                mtbTrace = new DialogButton();
                 mtbTrace.Text = TextTable.Translate("VODM765832_VODM474430B", TextTable.VODM188014.None);
                 mtbTrace.Value = "MTB_TRACE";
                 msgbox.AddButton(mtbTrace);
 
-                mbtCopy = new VODM719542();
+                mbtCopy = new DialogButton();
                 mbtCopy.Text = TextTable.Translate("VODM765832_CopyB", TextTable.VODM188014.None);
                 mbtCopy.Value = "MTB_COPY";
                 msgbox.AddButton(mbtCopy);
 
-                mbtSave = new VODM719542();
+                mbtSave = new DialogButton();
                 mbtSave.Text = TextTable.Translate("VODM765832_VODM871727B", TextTable.VODM188014.None);
                 mbtSave.Value = "MTB_SAVE";
                 msgbox.AddButton(mbtSave);
             }
 
-            mbtCancel = new VODM719542();
+            mbtCancel = new DialogButton();
             mbtCancel.Text = TextTable.Translate("VODM765832_CancelB", TextTable.VODM188014.None);
             mbtCancel.Value = "MTB_CANCEL";
             msgbox.AddButton(mbtCancel);
 
             if (emt == VODM387922.VODM368558)
             {
-                mtbQuit = new VODM719542();
+                mtbQuit = new DialogButton();
                 mtbQuit.Text = TextTable.Translate("VODM765832_VODM864215B", TextTable.VODM188014.None);
                 mtbQuit.Value = "MTB_QUIT";
                 msgbox.AddButton(mtbQuit);

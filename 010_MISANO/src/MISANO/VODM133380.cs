@@ -1063,7 +1063,7 @@ namespace MISANO
 		/// </summary>
 		//================================
 		public static List<VODM460957> VODM117527 = new List<VODM460957> ();
-		public static VODM273183 VODM467262 = new VODM273183 ();
+		public static LanguageSettings Language = new LanguageSettings ();
 		public static bool VODM531901 = false;
 
 		/// <summary>
@@ -1295,11 +1295,11 @@ namespace MISANO
 		/// <summary>
 		/// 获取当前目录自然集的公钥，其共有时间元素
 		/// </summary>
-		public static DateTime VODM732585
+		public static DateTime SettingsTime
 		{
 			get
 			{
-				return VODM467262 .VODM732585;
+				return Language .SettingsTime;
 			}
 		}
 

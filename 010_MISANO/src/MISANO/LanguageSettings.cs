@@ -4,23 +4,23 @@ using System.Linq;
 namespace MISANO
 {
     /// <summary>The user's language settings: the language column and the settings' time.</summary>
-    public class VODM273183
+    public class LanguageSettings
     {
         /// <summary>Language names by language column; their text is hidden, so every entry is empty.</summary>
-        public static string[] VODM650195 = Enumerable.Repeat(string.Empty, 22).ToArray();
+        public static string[] Names = Enumerable.Repeat(string.Empty, 22).ToArray();
 
         /// <summary>The current language, used as the column index 0..21 of the text tables.</summary>
-        public int VODM870977;
+        public int Index;
 
-        public DateTime VODM732585;
+        public DateTime SettingsTime;
 
         /// <summary>
         /// Picks between two hidden text suffixes in TextTable; what it tests is not in the first
         /// commit, so it is taken as "the first (default) language column is in use".
         /// </summary>
-        public bool VODM366874()
+        public bool IsDefault()
         {
-            return VODM870977 == 0;
+            return Index == 0;
         }
     }
 }
