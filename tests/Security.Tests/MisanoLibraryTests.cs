@@ -92,8 +92,8 @@ namespace Security.Tests
 			Assert.Equal(When, Base62Time.FromTimeCode(Base62Time.ToTimeCode(When)));
 			Assert.Equal(When, DateTextConverter.ParseDateTime("20240305060708"));
 			Assert.Equal(DateTime.MinValue, DateTextConverter.ParseDateTime("2024-03-05"));
-			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), VODM725767.VODM617426("2024-03-05 06:07", VODM725767.VODM311701.VODM814963));
-			Assert.Equal(DateTime.MinValue, VODM725767.VODM617426("2024-13-05 06:07", VODM725767.VODM311701.VODM814963));
+			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), TimeText.Parse("2024-03-05 06:07", TimeText.Layout.Minutes));
+			Assert.Equal(DateTime.MinValue, TimeText.Parse("2024-13-05 06:07", TimeText.Layout.Minutes));
 		}
 
 		[Fact]

@@ -182,7 +182,7 @@ namespace MISANO {
 
             // The message box is created and deleted under the fixed name VODM133380.VODM896947.
             // If creation returns null, nothing is shown, but the message has already been logged.
-            VODM805243 msgbox = VODM023636.CreateMessageBox(VODM133380.VODM896947);
+            ChoiceMessageBox msgbox = MessageBoxRegistry.CreateMessageBox(VODM133380.VODM896947);
             if (msgbox == null) { return; }
 
             DialogButton mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
@@ -250,7 +250,7 @@ namespace MISANO {
 
                 if (nAnsWhich == 0)
                 {
-                    VODM023636.DeleteMessageBox(VODM133380.VODM896947);
+                    MessageBoxRegistry.DeleteMessageBox(VODM133380.VODM896947);
                     return;
                 }
                 else if (nAnsWhich == 1)

@@ -12,7 +12,7 @@ namespace MISANO
         }
     }
 
-    partial class VODM055505
+    partial class ShellHelper
     {
         static void asdfHmTHqCWN6DrUYi9(object o) { }
     }
@@ -27,12 +27,12 @@ namespace MISANO
         static void DKN7WLKhT6TOTvFsMat(object o) { }
     }
 
-    partial class VODM523786
+    partial class ElapsedTimer
     {
         static void OXGJr1TdT2ArXboJHwc(object o) { }
     }
 
-    partial class VODM725767
+    partial class TimeText
     {
         static void hs0iMnvO3Fik2ckcQsa(object o) { }
     }

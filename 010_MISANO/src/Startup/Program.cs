@@ -33,7 +33,7 @@ namespace Startup
 
 			var window = new MainWindow();
 			VODM133380.VODM538910 = window;
-			new VODM803915 { CustomRender = Renderer.ColorDarkness };
+			new RendererManager { CustomRender = Renderer.ColorDarkness };
 			return window;
 		}
 	}

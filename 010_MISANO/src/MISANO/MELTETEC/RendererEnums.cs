@@ -1,6 +1,6 @@
 namespace MISANO.MELTETEC
 {
-    /// <summary>The ToolStrip themes VODM803915.CustomRender switches between.</summary>
+    /// <summary>The ToolStrip themes RendererManager.CustomRender switches between.</summary>
     public enum Renderer
     {
         ColorDarkness,

@@ -6,14 +6,14 @@ namespace MISANO
     using System.Runtime.CompilerServices;
     using fYFuNPiJFy6EoD1Js3p;
 
-    public partial class VODM725767
+    public partial class TimeText
     {
         /// <summary>
         /// Parses strTime by the fixed layout eFormat selects; a value with no branch below reaches
         /// the constructor with zeros and so returns DateTime.MinValue.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DateTime VODM617426(string strTime, VODM311701 eFormat)
+        public static DateTime Parse(string strTime, Layout eFormat)
         {
             // Parts a layout does not carry stay 0, so minute-only layouts yield second 0 and only
             // the 17-character layout sets milliseconds.
@@ -27,7 +27,7 @@ namespace MISANO
 
             // Each branch first checks the exact length so every Substring below stays in range; a
             // wrong length returns DateTime.MinValue rather than throwing.
-            if (eFormat == VODM311701.VODM814963)
+            if (eFormat == Layout.Minutes)
             {
                 if (strTime.Length != 16)
                 {
@@ -41,7 +41,7 @@ namespace MISANO
                 int.TryParse(strTime.Substring(11, 2), out hour);
                 int.TryParse(strTime.Substring(14, 2), out minute);
             }
-            else if (eFormat == VODM311701.VODM316205)
+            else if (eFormat == Layout.Seconds)
             {
                 // Same dashed layout as above plus seconds at 17-18, for 19 characters in all.
                 if (strTime.Length != 19)
@@ -55,7 +55,7 @@ namespace MISANO
                 int.TryParse(strTime.Substring(14, 2), out minute);
                 int.TryParse(strTime.Substring(17, 2), out second);
             }
-            else if (eFormat == VODM311701.VODM830912)
+            else if (eFormat == Layout.CompactMinutes)
             {
                 // Compact layout of 12 digits with no separators, so the fields sit back to back
                 // at 0, 4, 6, 8 and 10.
@@ -69,7 +69,7 @@ namespace MISANO
                 int.TryParse(strTime.Substring(8, 2), out hour);
                 int.TryParse(strTime.Substring(10, 2), out minute);
             }
-            else if (eFormat == VODM311701.VODM440861)
+            else if (eFormat == Layout.CompactSeconds)
             {
                 if (strTime.Length != 14)
                 {
@@ -82,7 +82,7 @@ namespace MISANO
                 int.TryParse(strTime.Substring(10, 2), out minute);
                 int.TryParse(strTime.Substring(12, 2), out second);
             }
-            else if (eFormat == VODM311701.VODM381876)
+            else if (eFormat == Layout.CompactMilliseconds)
             {
                 if (strTime.Length != 17)
                 {
@@ -119,30 +119,30 @@ namespace MISANO
         /// matches.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM947211(DateTime dtTime, VODM311701 eFormat)
+        public static string Format(DateTime dtTime, Layout eFormat)
         {
             string str = string.Empty;
             // Values with no case here, including the first and last enum members, leave str
             // empty.
             switch (eFormat)
             {
-                case VODM311701.VODM814963:
+                case Layout.Minutes:
                     str = dtTime.ToString((string) GetString(824888));
                     break;
 
-                case VODM311701.VODM316205:
+                case Layout.Seconds:
                     str = dtTime.ToString((string) GetString(824846));
                     break;
 
-                case VODM311701.VODM830912:
+                case Layout.CompactMinutes:
                     str = dtTime.ToString((string) GetString(824924));
                     break;
 
-                case VODM311701.VODM440861:
+                case Layout.CompactSeconds:
                     str = dtTime.ToString((string) GetString(824814));
                     break;
 
-                case VODM311701.VODM381876:
+                case Layout.CompactMilliseconds:
                     str = dtTime.ToString((string) GetString(822548));
                     break;
             }
@@ -155,7 +155,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static VODM725767() {
+        static TimeText() {
             InitializeType();
         }
 
@@ -165,7 +165,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM725767() {
+        public TimeText() {
             InitializeRuntime();
             hs0iMnvO3Fik2ckcQsa(this);
         }
@@ -175,14 +175,14 @@ namespace MISANO
             F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
         }
 
-        public enum VODM311701
+        public enum Layout
         {
             VODM357523,
-            VODM814963,
-            VODM316205,
-            VODM830912,
-            VODM440861,
-            VODM381876,
+            Minutes,
+            Seconds,
+            CompactMinutes,
+            CompactSeconds,
+            CompactMilliseconds,
             VODM354212
         }
     }

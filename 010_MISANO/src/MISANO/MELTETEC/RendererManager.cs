@@ -19,16 +19,16 @@ using VS2012BlueRenderer = Renderers.Blue.BlueRenderer;
 
 namespace MISANO.MELTETEC
 {
-    public class VODM803915 : Component
+    public class RendererManager : Component
     {
         private IContainer components;
 
-        public VODM803915()
+        public RendererManager()
         {
             components = new Container();
         }
 
-        public VODM803915(IContainer container)
+        public RendererManager(IContainer container)
         {
             // The container disposes this component together with the form; the private container
             // is separate and is disposed in Dispose.

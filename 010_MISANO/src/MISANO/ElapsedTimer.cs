@@ -2,35 +2,35 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
 namespace MISANO {
-	public partial class VODM523786 {
-		public Stopwatch VODM947798;
+	public partial class ElapsedTimer {
+		public Stopwatch Watch;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public VODM523786() {
+		public ElapsedTimer() {
 			InitializeInstance();
 			OXGJr1TdT2ArXboJHwc(this);
 			// Timing starts at construction, so the elapsed time covers everything since the
 			// object was created.
-			VODM947798 = new Stopwatch();
-			VODM947798.Start();
+			Watch = new Stopwatch();
+			Watch.Start();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public double VODM221261() {
+		public double StopSeconds() {
 			// Stops the clock, so later calls report the same elapsed time.
-			VODM947798.Stop();
-			return VODM947798.Elapsed.TotalSeconds;
+			Watch.Stop();
+			return Watch.Elapsed.TotalSeconds;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public string VODM632573() {
-			VODM947798.Stop();
+		public string StopText() {
+			Watch.Stop();
 			// Seconds are written with the current culture's number format.
-			return string.Format("{0}", VODM947798.Elapsed.TotalSeconds);
+			return string.Format("{0}", Watch.Elapsed.TotalSeconds);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static VODM523786() {
+		static ElapsedTimer() {
 			InitializeModule();
 		}
 

@@ -6,17 +6,17 @@ using Archive;
 namespace MISANO
 {
     /// <summary>Keeps the named message boxes: one box per name at a time.</summary>
-    public static class VODM023636
+    public static class MessageBoxRegistry
     {
-        private static readonly Dictionary<string, VODM805243> boxes = new Dictionary<string, VODM805243>();
+        private static readonly Dictionary<string, ChoiceMessageBox> boxes = new Dictionary<string, ChoiceMessageBox>();
 
         /// <summary>A new box under <paramref name="name"/>, or null while one of that name exists.</summary>
-        public static VODM805243 CreateMessageBox(string name)
+        public static ChoiceMessageBox CreateMessageBox(string name)
         {
             lock (boxes)
             {
                 if (boxes.ContainsKey(name)) return null;
-                var box = new VODM805243();
+                var box = new ChoiceMessageBox();
                 boxes[name] = box;
                 return box;
             }
@@ -32,7 +32,7 @@ namespace MISANO
     }
 
     /// <summary>A message box with the caller's buttons; Show() returns the chosen button's Value.</summary>
-    public class VODM805243
+    public class ChoiceMessageBox
     {
         private readonly List<DialogButton> buttons = new List<DialogButton>();
 

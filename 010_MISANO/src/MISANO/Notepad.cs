@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 namespace MISANO
 {
-    public class VODM611258
+    public class Notepad
     {
         /// <summary>
         /// Sequential layout matches the native POINT pair of ints so it can be marshalled inside
@@ -97,7 +97,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM291278(string path, string message = null, string title = null)
+        public static string OpenInNotepad(string path, string message = null, string title = null)
         {
             string saveFileName = "";
             // The path is passed as Notepad's command-line argument, so Notepad opens that file

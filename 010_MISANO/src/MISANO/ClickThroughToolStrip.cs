@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace MISANO
 {
-    public class VODM019622 : ToolStrip
+    public class ClickThroughToolStrip : ToolStrip
     {
         private bool clickThrough = true;
         public bool ClickThrough

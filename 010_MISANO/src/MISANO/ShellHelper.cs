@@ -6,12 +6,12 @@ using System.IO;
 using System.Drawing;
 
 namespace MISANO {
-	public partial class VODM055505 {
+	public partial class ShellHelper {
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static string VODM769905(string VODM193859, string VODM186666) {
+		public static string RenameKeepingExtension(string path, string newName) {
 			// Keeps the folder and extension of the first path but takes only the base name of the
 			// second, so "C:\a\x.txt" and "y.log" give "C:\a\y.txt".
-			return Path.Combine(Path.GetDirectoryName(VODM193859), Path.GetFileNameWithoutExtension(VODM186666) + Path.GetExtension(VODM193859));
+			return Path.Combine(Path.GetDirectoryName(path), Path.GetFileNameWithoutExtension(newName) + Path.GetExtension(path));
 		}
 
 		public enum DeviceCap {
@@ -23,19 +23,19 @@ namespace MISANO {
 		static extern int GetDeviceCaps(IntPtr hdc, int nIndex);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static int VODM282309(string filename, string args, bool VODM029674 = true, bool VODM002062 = false) {
+		public static int RunProcess(string filename, string args, bool hidden = true, bool runAsAdmin = false) {
 			var startInfo = new ProcessStartInfo();
 			startInfo.Arguments = args;
 			startInfo.FileName = filename;
-			startInfo.CreateNoWindow = VODM029674;
+			startInfo.CreateNoWindow = hidden;
 			startInfo.WorkingDirectory = Environment.CurrentDirectory;
-			if (VODM029674) {
+			if (hidden) {
 				startInfo.WindowStyle = ProcessWindowStyle.Hidden;
 			}
 			// Shell execution is needed for the "RunAs" verb and a visible window, so elevation
 			// only takes effect when the window is not hidden.
-			startInfo.UseShellExecute = !VODM029674;
-			startInfo.Verb = VODM002062 ? "RunAs" : "";
+			startInfo.UseShellExecute = !hidden;
+			startInfo.Verb = runAsAdmin ? "RunAs" : "";
 
 			try {
 				// Returns -2 both when no process object is returned and when starting throws, so
@@ -53,7 +53,7 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void VODM078547(string VODM117371) {
+		public static void ShowInExplorer(string VODM117371) {
 			if (!File.Exists(VODM117371)) {
 				return;
 			}
@@ -63,11 +63,11 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void VODM079145(string path) {
+		public static void DeleteFolderTree(string path) {
 			string[] dirs = Directory.GetDirectories(path);
 			for (int i = 0; i < dirs.Length; i++) {
 				// Subfolders are removed depth first before the recursive delete of this folder.
-				VODM079145(dirs[i]);
+				DeleteFolderTree(dirs[i]);
 			}
 			try {
 				Directory.Delete(path, true);
@@ -79,12 +79,12 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static Exception VODM877159(string path, bool VODM505633) {
+		public static Exception EnsureFolder(string path, bool clear) {
 			try {
 				// Clearing only happens when asked and the folder exists; the folder is created
 				// afterwards either way.
-				if (VODM505633 && Directory.Exists(path)) {
-					VODM079145(path);
+				if (clear && Directory.Exists(path)) {
+					DeleteFolderTree(path);
 				}
 				if (!Directory.Exists(path)) {
 					Directory.CreateDirectory(path);
@@ -97,7 +97,7 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float VODM658146() {
+		public static float GetScreenScale() {
 			var graphics = Graphics.FromHwnd(IntPtr.Zero);
 			var hdc = graphics.GetHdc();
 			int LogicalScreenHeight = GetDeviceCaps(hdc, (int)DeviceCap.VERTRES);
@@ -113,13 +113,13 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public VODM055505() {
+		public ShellHelper() {
 			InitializeInstance();
 			asdfHmTHqCWN6DrUYi9(this);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static VODM055505() {
+		static ShellHelper() {
 			InitializeModule();
 		}
 
