@@ -28,7 +28,7 @@ namespace TORVINIX
         Timer refreshTimer;
 
         public event VODM383616 VODM066236;
-        public delegate void VODM383616( object sender, ref MISANO.VODM010534 e );
+        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
 
         /// <summary>
         /// Falls back to the shared context until one is set explicitly through VODM546360.
@@ -211,7 +211,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        void OnEditorRequest( object sender, ref MISANO.VODM010534 e )
+        void OnEditorRequest( object sender, ref MISANO.HostRequestEventArgs e )
         {
             VODM445061( ref e );
         }
@@ -221,7 +221,7 @@ namespace TORVINIX
         /// the original caller.
         /// </summary>
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public virtual void VODM445061( ref MISANO.VODM010534 e )
+        public virtual void VODM445061( ref MISANO.HostRequestEventArgs e )
         {
             if ( VODM066236 != null )
                 VODM066236( this, ref e );

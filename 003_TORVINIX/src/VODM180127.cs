@@ -646,7 +646,7 @@ namespace HyperlinkForms
             // Fills the box from the address as it was when the form opened. The load path passes
             // true and the button path passes false, so the two paths may render the same address
             // differently.
-            string text = (MISANO.VODM526580.VODM265341(this.btnEditAddress.Text, true));
+            string text = (MISANO.LinkText.Decode(this.btnEditAddress.Text, true));
             this.memoEdit.Text = text;
         }
         private void OnAddressLostFocus(object sender, EventArgs e)
@@ -678,7 +678,7 @@ namespace HyperlinkForms
         {
             // An empty address leaves the box unchanged instead of clearing it.
             if (this.btnEditAddress.Text.Length == 0) return;
-            this.memoEdit.Text = MISANO.VODM526580.VODM265341(this.btnEditAddress.Text, false);
+            this.memoEdit.Text = MISANO.LinkText.Decode(this.btnEditAddress.Text, false);
         }
 
         private void OnMemoToAddressClick(object sender, EventArgs e)
@@ -686,7 +686,7 @@ namespace HyperlinkForms
             // An empty box leaves the address unchanged. Writing the address raises
             // EditValueChanged, which updates the controller and enables OK.
             if (memoEdit.Text.Length == 0) return;
-            this.btnEditAddress.Text = MISANO.VODM526580.VODM411345(this.memoEdit.Text);
+            this.btnEditAddress.Text = MISANO.LinkText.Encode(this.memoEdit.Text);
         }
 
     }

@@ -16,7 +16,7 @@ namespace TORVINIX
         IContainer components;
 
         public event VODM383616 VODM066236;
-        public delegate void VODM383616( object sender, ref MISANO.VODM010534 e );
+        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
 
         public VODM841384.VODM721560 VODM844921
         {
@@ -76,7 +76,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        void OnEditorRequest( object sender, ref MISANO.VODM010534 e )
+        void OnEditorRequest( object sender, ref MISANO.HostRequestEventArgs e )
         {
             VODM445061( ref e );
         }
@@ -86,7 +86,7 @@ namespace TORVINIX
         /// the original caller.
         /// </summary>
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public virtual void VODM445061( ref MISANO.VODM010534 e )
+        public virtual void VODM445061( ref MISANO.HostRequestEventArgs e )
         {
             if ( VODM066236 != null )
                 VODM066236( this, ref e );

@@ -115,7 +115,7 @@ namespace TORVINIX
 
       // Raised with an empty argument, so handlers decide what to insert and may replace it
       // through the ref parameter.
-      var args = new MISANO.VODM010534("");
+      var args = new MISANO.HostRequestEventArgs("");
       VODM445061(ref args);
     }
 
@@ -270,7 +270,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void VODM445061(ref MISANO.VODM010534 e)
+    public virtual void VODM445061(ref MISANO.HostRequestEventArgs e)
     {
       if (wqJDTp0kaP != null)
       {

@@ -24,17 +24,17 @@ namespace MISANO {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void VODM738882()
         {
-            Monitor.Enter(VODM133380.VODM117527);
+            Monitor.Enter(VODM133380.PendingMessages);
             try
             {
-                foreach (VODM460957 compGroupItem in VODM133380.VODM117527)
+                foreach (PendingMessage compGroupItem in VODM133380.PendingMessages)
                 {
-                    VODM840706(compGroupItem.VODM280695, compGroupItem.VODM390128, compGroupItem.VODM005074, compGroupItem.VODM204762);
+                    VODM840706(compGroupItem.Source, compGroupItem.Text, compGroupItem.Kind, compGroupItem.Step);
                 }
             }
             finally
             {
-                Monitor.Exit(VODM133380.VODM117527);
+                Monitor.Exit(VODM133380.PendingMessages);
             }
         }
 
@@ -82,18 +82,18 @@ namespace MISANO {
         /// nothing and returns false.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM840706(string strSource, string strMsg, VODM211260 mt, int nExceptionStep = 0)
+        public static bool VODM840706(string strSource, string strMsg, MessageKind mt, int nExceptionStep = 0)
         {
             bool b = false;
             switch (mt)
             {
-                case VODM211260.VODM749853:
+                case MessageKind.VODM749853:
                     b = VODM531016(strSource, strMsg, nExceptionStep);
                     break;
-                case VODM211260.VODM972921:
+                case MessageKind.VODM972921:
                     b = VODM232638(strSource, strMsg, nExceptionStep);
                     break;
-                case VODM211260.VODM095312:
+                case MessageKind.VODM095312:
                     b = VODM034196(strSource, strMsg, nExceptionStep);
                     break;
                 default:

@@ -1062,7 +1062,7 @@ namespace MISANO
 		/// 文字转出问答堆栈数据
 		/// </summary>
 		//================================
-		public static List<VODM460957> VODM117527 = new List<VODM460957> ();
+		public static List<PendingMessage> PendingMessages = new List<PendingMessage> ();
 		public static LanguageSettings Language = new LanguageSettings ();
 		public static bool VODM531901 = false;
 

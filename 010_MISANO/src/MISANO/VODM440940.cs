@@ -30,30 +30,30 @@ namespace MISANO {
         /// </summary>
         public string VODM701434 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM123027, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837908))); }
+            get { return Path.Combine(VODM123027, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837908)); }
         }
         public string VODM154718 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837930))); }
+            get { return Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837930)); }
         }
         public string VODM043450 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837982))); }
+            get { return Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837982)); }
         }
         /// <summary>
         /// Built from VODM133380.VODM835661 instead of this object's base folder.
         /// </summary>
         public string VODM900063 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838036))); }
+            get { return Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838036)); }
         }
         public string VODM199783 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838082))); }
+            get { return Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838082)); }
         }
         public string VODM597360 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return (string)(Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838128))); }
+            get { return Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838128)); }
         }
         public string VODM581448 {
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -151,7 +151,7 @@ namespace MISANO.VODM870574 {
             // returns null.
             if (s_smallImageList.Images.ContainsKey(strKey.ToUpper()) == false) {
                 try {
-                    System.Drawing.Icon icon = VODM533224.VODM541972(strKey.ToUpper(), true, true);
+                    System.Drawing.Icon icon = ShellIcons.GetFileIcon(strKey.ToUpper(), true, true);
                     if (icon != null)
                         s_smallImageList.Images.Add(strKey.ToUpper(), icon);
                 } catch {
@@ -189,7 +189,7 @@ namespace MISANO.VODM870574 {
             }
 
             try {
-                System.Drawing.Icon icon = VODM533224.VODM541972(strKey.ToUpper(), true, true);
+                System.Drawing.Icon icon = ShellIcons.GetFileIcon(strKey.ToUpper(), true, true);
                 if (icon != null) {
                     s_smallImageList.Images.Add(strKey.ToUpper(), icon);
                 } else {

@@ -473,22 +473,22 @@ namespace MISANO
         {
             string value = String.Empty;
             const string subkey = @"\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\Word.exe";
-            var key = new VODM104041();
+            var key = new RegistryValueReader();
 
             try
             {
-                key.VODM913887 = subkey;
+                key.SubKey = subkey;
                 // value starts as String.Empty, not null, so the null-checked fallbacks below only
                 // run if this lookup returns null.
-                value = key.VODM771412(""); // The "" subkey means "(Default)".
+                value = key.Read(""); // The "" subkey means "(Default)".
             }
             catch { }
             try
             {
                 if (value == null)
                 {
-                    key.VODM913887 = subkey;
-                    value = key.VODM771412("");
+                    key.SubKey = subkey;
+                    value = key.Read("");
                 }
             }
             catch { }
@@ -524,12 +524,12 @@ namespace MISANO
             string value = String.Empty;
 
             const string prefixSubKey = @"\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\";
-            var key = new VODM104041();
+            var key = new RegistryValueReader();
 
             try
             {
-                key.VODM913887 = prefixSubKey + strPgmName;
-                value = key.VODM771412(""); // The "" subkey means "(Default)".
+                key.SubKey = prefixSubKey + strPgmName;
+                value = key.Read(""); // The "" subkey means "(Default)".
             }
             catch { }
 
@@ -537,8 +537,8 @@ namespace MISANO
             {
                 if (value == null)
                 {
-                    key.VODM913887 = prefixSubKey + strPgmName;
-                    value = key.VODM771412("");
+                    key.SubKey = prefixSubKey + strPgmName;
+                    value = key.Read("");
                 }
             }
             catch { }
@@ -726,7 +726,7 @@ namespace MISANO
         {
             // The key's default value is joined directly to the exe name, so it must already end
             // in a separator.
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\" + strShowName }.VODM771412("") + strExeName;
+            return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\" + strShowName }.Read("") + strExeName;
         }
 
         //////////////////////////////////////////////////
@@ -734,7 +734,7 @@ namespace MISANO
         // Desc : CU_SHOW's Installation Path
         public static String VODM361431()
         {
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Brisavio\CU_SHOW" }.VODM771412("") + "CU_SHOW.exe";
+            return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\CU_SHOW" }.Read("") + "CU_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
@@ -742,7 +742,7 @@ namespace MISANO
         // Desc : MP_SHOW's Installation Path
         public static String VODM320727()
         {
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Brisavio\MP_SHOW" }.VODM771412("") + "MP_SHOW.exe";
+            return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\MP_SHOW" }.Read("") + "MP_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
@@ -750,7 +750,7 @@ namespace MISANO
         // Desc : OF_SHOW's Installation Path
         public static String VODM361067()
         {
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Brisavio\OF_SHOW" }.VODM771412("") + "OF_SHOW.exe";
+            return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\OF_SHOW" }.Read("") + "OF_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
@@ -758,7 +758,7 @@ namespace MISANO
         // Desc : PowerPoint's Installation Path
         public static String VODM900793()
         {
-            return new VODM104041() { VODM059431 = Registry.CurrentUser, VODM913887 = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\POWERPNT.EXE" }.VODM771412("") ?? string.Empty;
+            return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\POWERPNT.EXE" }.Read("") ?? string.Empty;
         }
 
         //////////////////////////////////////////////////

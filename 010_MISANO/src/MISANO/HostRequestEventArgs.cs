@@ -3,11 +3,11 @@ using System;
 namespace MISANO
 {
     /// <summary>Arguments of the editor's host request: the text the request carries.</summary>
-    public class VODM010534 : EventArgs
+    public class HostRequestEventArgs : EventArgs
     {
         public string Text;
 
-        public VODM010534(string text)
+        public HostRequestEventArgs(string text)
         {
             Text = text;
         }

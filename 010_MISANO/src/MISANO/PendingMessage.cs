@@ -1,7 +1,7 @@
 namespace MISANO
 {
     /// <summary>Kind of a reported message.</summary>
-    public enum VODM211260
+    public enum MessageKind
     {
         VODM749853,
         VODM972921,
@@ -9,11 +9,11 @@ namespace MISANO
     }
 
     /// <summary>A message waiting to be reported: source, text, kind and exception step.</summary>
-    public class VODM460957
+    public class PendingMessage
     {
-        public string VODM280695 = string.Empty;
-        public string VODM390128 = string.Empty;
-        public VODM211260 VODM005074;
-        public int VODM204762;
+        public string Source = string.Empty;
+        public string Text = string.Empty;
+        public MessageKind Kind;
+        public int Step;
     }
 }
