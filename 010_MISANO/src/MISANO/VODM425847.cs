@@ -70,7 +70,7 @@ namespace MISANO
     )
     {
       // 초기화
-      VODM051563();
+      Clear();
 
       // The reset has already run, so the speaking flag, count and handout data start cleared;
       // only the given fields are set.
@@ -99,7 +99,7 @@ namespace MISANO
     public void Parse(string strValue)
     {
       // 초기화
-      VODM051563();
+      Clear();
 
       // 분리
       string[] saTemp = strValue.Split('\t');
@@ -179,7 +179,7 @@ namespace MISANO
     #region empty_data
 
     /// <summary>데이터를 초기화한다.</summary>
-    public void VODM051563()
+    public void Clear()
     {
       // Both constructors and the text reader call this first, so any field a layout does not
       // supply ends as false, 0, empty or DateTime.MinValue.

@@ -6,7 +6,7 @@ namespace MISANO
 	/// Event data that carries five untyped values. Each value can be replaced after construction
 	/// through its property, so a handler can change what a later handler sees.
 	/// </summary>
-	public class VODM379535 : EventArgs
+	public class FiveValueEventArgs : EventArgs
 	{
 		private object first;
 
@@ -21,7 +21,7 @@ namespace MISANO
 		/// <summary>
 		/// Wraps the value passed as arg1. No type or null check is made on get or set.
 		/// </summary>
-		public object VODM944153
+		public object Arg1
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -38,7 +38,7 @@ namespace MISANO
 		/// <summary>
 		/// Wraps the value passed as arg2.
 		/// </summary>
-		public object VODM222893
+		public object Arg2
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -55,7 +55,7 @@ namespace MISANO
 		/// <summary>
 		/// Wraps the value passed as arg3.
 		/// </summary>
-		public object VODM635681
+		public object Arg3
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -72,7 +72,7 @@ namespace MISANO
 		/// <summary>
 		/// Wraps the value passed as arg4.
 		/// </summary>
-		public object VODM869089
+		public object Arg4
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -89,7 +89,7 @@ namespace MISANO
 		/// <summary>
 		/// Wraps the value passed as arg5.
 		/// </summary>
-		public object VODM562058
+		public object Arg5
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -104,7 +104,7 @@ namespace MISANO
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public VODM379535(object arg1, object arg2, object arg3, object arg4, object arg5)
+		public FiveValueEventArgs(object arg1, object arg2, object arg3, object arg4, object arg5)
 		{
 			// Arguments map to fields by position, so callers must keep this order.
 			first = arg1;

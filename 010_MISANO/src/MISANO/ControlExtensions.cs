@@ -3,9 +3,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace MISANO {
-	public static class VODM356790 {
+	public static class ControlExtensions {
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void VODM379737(this Control control, Action action) {
+		public static void InvokeSafely(this Control control, Action action) {
 			if (control.Disposing || control.IsDisposed || !control.IsHandleCreated) {
 				return;
 			}
@@ -25,7 +25,7 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		static VODM356790() {
+		static ControlExtensions() {
 			InitializeModule();
 		}
 

@@ -2,17 +2,17 @@ namespace MISANO
 {
     using System;
     using System.Collections.Generic;
-    public class VODM415989
+    public class LogItemList
     {
         List<CVdcLogItem> _Items = new List<CVdcLogItem>();
-        public int VODM757846
+        public int Count
         {
             // The count is read without taking the lock.
             get { return _Items.Count; }
         }
-        public VODM415989()
+        public LogItemList()
         { }
-        public void VODM051563()
+        public void Clear()
         {
             // The list itself serves as the lock object for every change.
             lock (_Items)
@@ -20,19 +20,19 @@ namespace MISANO
                 _Items.Clear();
             }
         }
-        public void VODM868897(string strMsg)
+        public void Add(string strMsg)
         {
             var item = new CVdcLogItem(strMsg);
-            this.VODM868897(item);
+            this.Add(item);
         }
-        public void VODM868897(CVdcLogItem item)
+        public void Add(CVdcLogItem item)
         {
             lock (_Items)
             {
                 _Items.Add(item);
             }
         }
-        public List<CVdcLogItem> VODM529749()
+        public List<CVdcLogItem> Snapshot()
         {
             lock (_Items)
             {
@@ -52,7 +52,7 @@ namespace MISANO
         public int VODM943622 { get; set; }
         public int VODM655096 { get; set; }
         public DateTime Time { get; set;}
-        public string VODM930842 { get; set; }
+        public string Message { get; set; }
         public string VODM324703 { get; set; }
         /// <summary>
         /// The item is stamped with local time when it is created, and the other fields start at 0
@@ -62,7 +62,7 @@ namespace MISANO
         {
             this.VODM655096 = 0;
             this.Time = DateTime.Now;
-            this.VODM930842 = strMsg;
+            this.Message = strMsg;
             this.VODM324703 = String.Empty;
             this.VODM758074 = 0;
             this.VODM943622 = 0;

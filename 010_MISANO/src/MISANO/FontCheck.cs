@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 
 namespace MISANO
 {
-	public class VODM180030
+	public class FontCheck
 	{
 		private string[] names;
 
@@ -47,7 +47,7 @@ namespace MISANO
 		/// FontFamily constructor raises ArgumentException for unknown names.
 		/// </summary>
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public bool VODM005473(string fontFamilyName, FontStyle fontStyle)
+		public bool IsStyleInstalled(string fontFamilyName, FontStyle fontStyle)
 		{
 			bool result;
 			try
@@ -76,7 +76,7 @@ namespace MISANO
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public VODM180030()
+		public FontCheck()
 		{
 			// The first and last ids here match those used by the static constructor, so the
 			// shared entries equal names[0] and names[4] unless they are reassigned later.
@@ -91,7 +91,7 @@ namespace MISANO
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		static VODM180030()
+		static FontCheck()
 		{
 			// Runs once before first use of the type, so the static properties are filled before
 			// any instance exists.
