@@ -47,10 +47,10 @@ namespace MISANO
             }
         }
 
-        public static int VODM940856()
+        public static int GetWebBrowserMajorVersion()
         {
             int majorVersion = 0;
-            string version = VODM901310();
+            string version = GetWebBrowserVersion();
             // Only the text before the first separator is parsed. If there is no separator, or the
             // prefix is not a number, the result is 0.
             int separatorIndex = version.IndexOf(GetText(2588));
@@ -61,7 +61,7 @@ namespace MISANO
             return majorVersion;
         }
 
-        public static string VODM901310()
+        public static string GetWebBrowserVersion()
         {
             // This creates a WebBrowser control just to read its Version, so it needs the Windows
             // Forms runtime and runs on every call.

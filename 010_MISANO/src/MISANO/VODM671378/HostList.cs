@@ -2,20 +2,20 @@ using System.Collections.Generic;
 
 namespace MISANO.VODM671378
 {
-    public class VODM743845
+    public class HostList
     {
-        private VODM396865 hosts;
+        private SortedStrings hosts;
 
-        public VODM743845()
+        public HostList()
         {
-            hosts = new VODM396865();
+            hosts = new SortedStrings();
         }
 
         /// <summary>
         /// Keeps only lines that start with "#", end with "]" and contain no tab. Each replaces the
         /// whole list, so earlier loads are dropped.
         /// </summary>
-        public void VODM148047(string[] lines)
+        public void Load(string[] lines)
         {
             List<string> list = new List<string>();
 
@@ -34,13 +34,13 @@ namespace MISANO.VODM671378
                 list.Add(item.Substring(2, item.Length - 3));
             }
 
-            hosts.VODM910536(list);
+            hosts.Load(list);
         }
 
-        public bool VODM279347(string host)
+        public bool Contains(string host)
         {
             // Needs the exact, case-sensitive entry text.
-            return hosts.VODM165219(host) != -1;
+            return hosts.IndexOf(host) != -1;
         }
     }
 }

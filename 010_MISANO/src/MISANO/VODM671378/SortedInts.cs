@@ -3,14 +3,14 @@ using System.Linq;
 
 namespace MISANO.VODM671378
 {
-    public class VODM519120
+    public class SortedInts
     {
         private int[] values;
 
         /// <summary>
         /// Sorts the caller's list in place, then keeps a sorted copy for the search.
         /// </summary>
-        public void VODM910536(List<int> data)
+        public void Load(List<int> data)
         {
             data.Sort();
             values = data.ToArray();
@@ -19,7 +19,7 @@ namespace MISANO.VODM671378
         /// <summary>
         /// Copies before sorting, so the caller's array keeps its order.
         /// </summary>
-        public void VODM910536(int[] data)
+        public void Load(int[] data)
         {
             List<int> list;
 
@@ -31,11 +31,11 @@ namespace MISANO.VODM671378
             values = list.ToArray();
         }
 
-        public VODM519120()
+        public SortedInts()
         {
         }
 
-        public int VODM165219(int srh)
+        public int IndexOf(int srh)
         {
             // Before any load there is nothing to search, so the answer is "not found".
             if (values == null)

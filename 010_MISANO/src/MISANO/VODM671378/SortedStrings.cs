@@ -4,21 +4,21 @@ using System.Runtime.CompilerServices;
 
 namespace MISANO.VODM671378
 {
-    public class VODM396865
+    public class SortedStrings
     {
         private string[] items;
 
         /// <summary>
         /// Sorts the caller's list in place, then keeps a sorted copy for the search.
         /// </summary>
-        public void VODM910536(List<string> data)
+        public void Load(List<string> data)
         {
             data.Sort();
             items = data.ToArray();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM910536(string[] data)
+        public void Load(string[] data)
         {
             List<string> list;
             {
@@ -29,11 +29,11 @@ namespace MISANO.VODM671378
             items = list.ToArray();
         }
 
-        public VODM396865()
+        public SortedStrings()
         {
         }
 
-        public int VODM165219(string srh)
+        public int IndexOf(string srh)
         {
             // Before any load there is nothing to search, so the answer is "not found".
             if (items == null)
