@@ -228,7 +228,7 @@ namespace TORVINIX
 		{
 			// If the file cannot be created, the failure is only logged and the path is still
 			// returned. The spell checker then gets a path that may not exist.
-			string text = string.Format("{0}/UserDictionary.txt", MISANO.VODM133380.VODM835661);
+			string text = string.Format("{0}/UserDictionary.txt", MISANO.VODM133380.DataFolder);
 			if (!File.Exists(text))
 			{
 				try

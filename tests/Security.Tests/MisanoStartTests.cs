@@ -20,8 +20,8 @@ namespace Security.Tests
 		{
 			using (MainWindow window = Program.CreateMainWindow())
 			{
-				Assert.Same(window, VODM133380.VODM538910);
-				Assert.True(Directory.Exists(VODM133380.VODM835661));
+				Assert.Same(window, VODM133380.MainWindow);
+				Assert.True(Directory.Exists(VODM133380.DataFolder));
 				Assert.IsAssignableFrom<BaseRenderer>(ToolStripManager.Renderer);
 
 				// Painting the menu and an open drop-down goes through BaseRenderer (and its

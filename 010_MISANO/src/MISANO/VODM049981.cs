@@ -5,7 +5,7 @@ namespace MISANO
 {
     /// <summary>
     /// The program's log: each call appends one time-stamped line to a text file in the program's
-    /// folder (VODM133380.VODM835661, or the application folder while that is unset).
+    /// folder (VODM133380.DataFolder, or the application folder while that is unset).
     /// </summary>
     public static class VODM049981
     {
@@ -18,7 +18,7 @@ namespace MISANO
         {
             get
             {
-                string folder = string.IsNullOrEmpty(VODM133380.VODM835661) ? AppDomain.CurrentDomain.BaseDirectory : VODM133380.VODM835661;
+                string folder = string.IsNullOrEmpty(VODM133380.DataFolder) ? AppDomain.CurrentDomain.BaseDirectory : VODM133380.DataFolder;
                 return Path.Combine(folder, "Security.log");
             }
         }

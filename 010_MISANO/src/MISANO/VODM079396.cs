@@ -62,9 +62,9 @@ namespace MISANO {
 
             string strSaveFile = string.Format("{0}", VODM325013.VODM871727());
 
-            // The log entry has four newline-separated fields: the value of VODM133380.VODM896947,
+            // The log entry has four newline-separated fields: the value of VODM133380.AppName,
             // the source, the message, and the kind as its integer value (0, 1 or 2).
-            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.VODM896947, VODM790963, VODM233450, (int)VODM463082));
+            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.AppName, VODM790963, VODM233450, (int)VODM463082));
 
             if (VODM680130)
             {
@@ -165,14 +165,14 @@ namespace MISANO {
             if (emt == VODM387922.VODM368558)
             {
                 // _ error
-                strFinal = strSource + VODM133380.VODM896947 + TextTable.Translate("VODM252011_MsgTitleError1", TextTable.VODM188014.VODM372601) +
-                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleError1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.WorkFolder;
             }
             else if (emt == VODM387922.VODM599715)
             {
                 // _ warning
-                strFinal = strSource + VODM133380.VODM896947 + TextTable.Translate("VODM252011_MsgTitleDailyLimit1", TextTable.VODM188014.VODM372601) +
-                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleDailyLimit1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.WorkFolder;
             }
             else
             {
@@ -180,14 +180,14 @@ namespace MISANO {
                 strFinal = string.Format("{0}\n{1}", strSource, strExceptionOrWarning);
             }
 
-            // The message box is created and deleted under the fixed name VODM133380.VODM896947.
+            // The message box is created and deleted under the fixed name VODM133380.AppName.
             // If creation returns null, nothing is shown, but the message has already been logged.
-            ChoiceMessageBox msgbox = MessageBoxRegistry.CreateMessageBox(VODM133380.VODM896947);
+            ChoiceMessageBox msgbox = MessageBoxRegistry.CreateMessageBox(VODM133380.AppName);
             if (msgbox == null) { return; }
 
             DialogButton mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
 
-            msgbox.Caption = VODM133380.VODM896947;
+            msgbox.Caption = VODM133380.AppName;
             msgbox.Text = strFinal;
             msgbox.Icon = (emt == VODM387922.VODM368558) ? System.Windows.Forms.MessageBoxIcon.Error : ((emt == VODM387922.VODM599715) ? System.Windows.Forms.MessageBoxIcon.Warning : System.Windows.Forms.MessageBoxIcon.Information);
 
@@ -250,7 +250,7 @@ namespace MISANO {
 
                 if (nAnsWhich == 0)
                 {
-                    MessageBoxRegistry.DeleteMessageBox(VODM133380.VODM896947);
+                    MessageBoxRegistry.DeleteMessageBox(VODM133380.AppName);
                     return;
                 }
                 else if (nAnsWhich == 1)

@@ -860,11 +860,11 @@ namespace MISANO
 		/// <summary>
 		/// 状态条状态
 		/// </summary>
-		public static String VODM896947 = string .Empty;
+		public static String AppName = string .Empty;
 		/// <summary>
 		/// 工作目录
 		/// </summary>
-		public static String VODM677938 = string .Empty;
+		public static String WorkFolder = string .Empty;
 		/// <summary>
 		/// 停靠窗口名称集
 		/// </summary>
@@ -906,7 +906,7 @@ namespace MISANO
 		/// <summary>
 		/// 主窗口
 		/// </summary>
-		public static Form VODM538910 = null;
+		public static Form MainWindow = null;
 		/// <summary>
 		/// 封面名字
 		/// </summary>
@@ -1001,7 +1001,7 @@ namespace MISANO
 		/// </summary>
 		public static bool VODM275088 = true;
 		public static String VODM921494 = String .Empty;
-		public static String VODM835661 = string .Empty;
+		public static String DataFolder = string .Empty;
 		/// <summary>
 		/// 网络代理地址
 		/// </summary>

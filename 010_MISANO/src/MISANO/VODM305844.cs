@@ -79,7 +79,7 @@ namespace MISANO
             // stays missing.
             if (!File.Exists(VODM133380.VODM273694))
             {
-                string text = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
+                string text = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
                 if (File.Exists(text))
                 {
                     try
@@ -95,7 +95,7 @@ namespace MISANO
             // result does not affect it.
             if (!File.Exists(VODM133380.VODM507848))
             {
-                string b = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
+                string b = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
                 if (File.Exists(b))
                 {
                     try

@@ -41,15 +41,15 @@ namespace MISANO {
             get { return Path.Combine(VODM701434, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(837982)); }
         }
         /// <summary>
-        /// Built from VODM133380.VODM835661 instead of this object's base folder.
+        /// Built from VODM133380.DataFolder instead of this object's base folder.
         /// </summary>
         public string VODM900063 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838036)); }
+            get { return Path.Combine(VODM133380.DataFolder, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838036)); }
         }
         public string VODM199783 {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return Path.Combine(VODM133380.VODM835661, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838082)); }
+            get { return Path.Combine(VODM133380.DataFolder, (string)SOKsFPiQc3Pf4yZtCZd.J0Ux77i5VTgqPBRcZyS.n0d9OTpnxh(838082)); }
         }
         public string VODM597360 {
             [MethodImpl(MethodImplOptions.NoInlining)]

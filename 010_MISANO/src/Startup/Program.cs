@@ -26,13 +26,13 @@ namespace Startup
 		{
 			string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Security");
 			Directory.CreateDirectory(folder);
-			VODM133380.VODM835661 = folder;
-			VODM133380.VODM677938 = folder;
-			VODM133380.VODM896947 = "Security";
+			VODM133380.DataFolder = folder;
+			VODM133380.WorkFolder = folder;
+			VODM133380.AppName = "Security";
 			TextTable.LoadTextTable();
 
 			var window = new MainWindow();
-			VODM133380.VODM538910 = window;
+			VODM133380.MainWindow = window;
 			new RendererManager { CustomRender = Renderer.ColorDarkness };
 			return window;
 		}
