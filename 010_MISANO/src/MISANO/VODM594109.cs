@@ -203,9 +203,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM214466
+        // VODM594109 : int GetOsVersion
         // Desc : get OS version
-        public static int VODM214466(ref string strSystemProductName)
+        public static int GetOsVersion(ref string strSystemProductName)
         {
             // Starts at member 0 so an unrecognised platform or version returns 0.
             VODM594109.VODM168860 enSystemProduct = VODM594109.VODM168860.VODM038760;
@@ -340,9 +340,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM826874
+        // VODM594109 : String GetFrameworkPath
         // Desc : get Framework path
-        public static String VODM826874()
+        public static String GetFrameworkPath()
         {
             // A missing key makes OpenSubKey return null, and GetValue then throws; nothing here
             // catches it.
@@ -350,9 +350,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM378108
+        // VODM594109 : bool Is32BitProcess
         // Desc : is 32-bit process
-        public static bool VODM378108()
+        public static bool Is32BitProcess()
         {
             // IntPtr is 4 bytes in a 32-bit process and 8 bytes in a 64-bit process, whatever the
             // OS bitness.
@@ -360,9 +360,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM647446
+        // VODM594109 : bool Is64BitProcess
         // Desc : is X64 process
-        public static bool VODM647446()
+        public static bool Is64BitProcess()
         {
             return IntPtr.Size == 8;
         }
@@ -377,9 +377,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM574516
+        // VODM594109 : String GetInstalledFrameworks
         // Desc : Get Framework name 
-        public static String VODM574516(ref String strVersion462String)
+        public static String GetInstalledFrameworks(ref String strVersion462String)
         {
             strVersion462String = string.Empty;
             string strKeyPath = "<framework setup key>";
@@ -422,11 +422,11 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM803076
+        // VODM594109 : String GetBitnessText
         // Desc : return 64 or 32 bit
-        public static string VODM803076()
+        public static string GetBitnessText()
         {
-            return VODM378108() == false ? "64비트" : "32비트";
+            return Is32BitProcess() == false ? "64비트" : "32비트";
 
         }
 
@@ -720,9 +720,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM719711
+        // VODM594109 : String GetShowInstallPath
         // Desc : Installation Path of a show program
-        public static String VODM719711(String strShowName, String strExeName)
+        public static String GetShowInstallPath(String strShowName, String strExeName)
         {
             // The key's default value is joined directly to the exe name, so it must already end
             // in a separator.
@@ -730,33 +730,33 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM361431
+        // VODM594109 : String GetCuShowPath
         // Desc : CU_SHOW's Installation Path
-        public static String VODM361431()
+        public static String GetCuShowPath()
         {
             return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\CU_SHOW" }.Read("") + "CU_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM320727
+        // VODM594109 : String GetMpShowPath
         // Desc : MP_SHOW's Installation Path
-        public static String VODM320727()
+        public static String GetMpShowPath()
         {
             return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\MP_SHOW" }.Read("") + "MP_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM361067
+        // VODM594109 : String GetOfShowPath
         // Desc : OF_SHOW's Installation Path
-        public static String VODM361067()
+        public static String GetOfShowPath()
         {
             return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Brisavio\OF_SHOW" }.Read("") + "OF_SHOW.exe";
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM900793
+        // VODM594109 : String GetPowerPointPath
         // Desc : PowerPoint's Installation Path
-        public static String VODM900793()
+        public static String GetPowerPointPath()
         {
             return new RegistryValueReader() { Hive = Registry.CurrentUser, SubKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\POWERPNT.EXE" }.Read("") ?? string.Empty;
         }
