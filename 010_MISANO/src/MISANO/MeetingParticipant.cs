@@ -1,20 +1,20 @@
 namespace MISANO
 {
   /// <summary>부속 회의 참가자 정보.</summary>
-  public class VODM425847
+  public class MeetingParticipant
   {
     #region 참가자 유형
 
     /// <summary>참가자 유형</summary>
-    public enum VODM660100
+    public enum ParticipantType
     {
-      VODM276137  // 회의주관
+      Host  // 회의주관
       ,
-      VODM029167  // 발언자
+      Speaker  // 발언자
       ,
-      VODM325074  // 토론자(발언 가능)
+      Discussant  // 토론자(발언 가능)
       ,
-      VODM926339  // 청취자(발언 불가능)
+      Listener  // 청취자(발언 불가능)
     }
 
     #endregion
@@ -39,7 +39,7 @@ namespace MISANO
     #region 기본 생성자
 
     /// <summary>기본 생성자.</summary>
-    public VODM425847()
+    public MeetingParticipant()
     {
     }
 
@@ -58,7 +58,7 @@ namespace MISANO
     /// <param name="strCellPhone"></param>
     /// <param name="strHID"></param>
     /// <param name="dtActive"></param>
-    public VODM425847(
+    public MeetingParticipant(
        int nMemberIndex
     , int nMemberType
     , long lMemeberAuthority
@@ -86,7 +86,7 @@ namespace MISANO
 
     #endregion
 
-    #region VODM425847
+    #region MeetingParticipant
 
     /// <summary>
     /// 파일에서 읽은 문자열로 회의 참가자 정보를 설정
@@ -164,13 +164,13 @@ namespace MISANO
       // {마지막사용일시15자리}
       return string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}"
         , VODM582777
-        , VODM448736
+        , Number
         , VODM442992
         , VODM776712
-        , VODM330612
+        , ParticipantName
         , VODM213206
         , VODM443938
-        , VODM058522
+        , HID
         , Base62Time.ToTimeCode(VODM034254));
     }
 
@@ -189,28 +189,28 @@ namespace MISANO
       VODM761880 = string.Empty;
       VODM637159 = 0;
 
-      VODM448736 = 0;
+      Number = 0;
       VODM442992 = 0;
       VODM776712 = 0;
 
-      VODM330612 = string.Empty; // 이름
+      ParticipantName = string.Empty; // 이름
       VODM213206 = string.Empty; // 핸드폰
       VODM443938 = string.Empty; // 이메일
-      VODM058522 = string.Empty; // HID
+      HID = string.Empty; // HID
 
       VODM034254 = System.DateTime.MinValue; // 마지막 사용 일시
     }
 
     #endregion
 
-    #region VODM374739
+    #region Clone
 
     /// <summary>복사생성자.</summary>
-    public VODM425847 VODM374739()
+    public MeetingParticipant Clone()
     {
       // A new object already holds the default values, so no reset is needed. All twelve stored
       // values are copied, including the speaking and handout data.
-      return new VODM425847()
+      return new MeetingParticipant()
       {
         VODM850989 = VODM206986,
 
@@ -220,19 +220,19 @@ namespace MISANO
 
         VODM637159 = VODM637159,
 
-        VODM448736 = VODM448736,
+        Number = Number,
 
         VODM442992 = VODM442992,
 
         VODM776712 = VODM776712,
 
-        VODM330612 = VODM330612,
+        ParticipantName = ParticipantName,
 
         VODM213206 = VODM213206,
 
         VODM443938 = VODM443938,
 
-        VODM058522 = VODM058522,
+        HID = HID,
 
         VODM034254 = VODM034254
       };
@@ -247,7 +247,7 @@ namespace MISANO
     /// </summary>
     /// <param name="rui"></param>
     /// <returns></returns>
-    public bool VODM793804(VODM425847 rui)
+    public bool IsSame(MeetingParticipant rui)
     {
       // rui must not be null, or the first access throws NullReferenceException. Strings compare
       // by value, and the time compares by its ticks.
@@ -255,13 +255,13 @@ namespace MISANO
       if (VODM318243 != rui.VODM318243) return false;
       if (VODM769748 != rui.VODM769748) return false;
       if (VODM582777 != rui.VODM582777) return false;
-      if (VODM448736 != rui.VODM448736) return false;
+      if (Number != rui.Number) return false;
       if (VODM442992 != rui.VODM442992) return false;
       if (VODM776712 != rui.VODM776712) return false;
-      if (VODM330612 != rui.VODM330612) return false;
+      if (ParticipantName != rui.ParticipantName) return false;
       if (VODM213206 != rui.VODM213206) return false;
       if (VODM443938 != rui.VODM443938) return false;
-      if (VODM058522 != rui.VODM058522) return false;
+      if (HID != rui.HID) return false;
       if (VODM034254 != rui.VODM034254) return false;
 
       return true;
@@ -334,7 +334,7 @@ namespace MISANO
     }
 
     /// <summary>고유 번호. 객체 생성 순서에 따라 순차적으로 부여된다.</summary>
-    public int VODM448736
+    public int Number
     {
       get
       {
@@ -403,7 +403,7 @@ namespace MISANO
     }
 
     /// <summary>이름</summary>
-    public string VODM330612
+    public string ParticipantName
     {
       get
       {
@@ -442,7 +442,7 @@ namespace MISANO
     }
 
     /// <summary>사용자 고유번호(HDAC ID)</summary>
-    public string VODM058522
+    public string HID
     {
       get
       {

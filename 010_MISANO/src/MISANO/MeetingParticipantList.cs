@@ -7,13 +7,13 @@ namespace MISANO
     /// Keeps an eight-character header and the ordered member list parsed from and written back to
     /// text.
     /// </summary>
-    public class VODM074267
+    public class MeetingParticipantList
     {
         private string m_strHead;
 
-        private List<VODM425847> m_lstMember;
+        private List<MeetingParticipant> m_lstMember;
 
-        public VODM425847 VODM489279;
+        public MeetingParticipant VODM489279;
 
         public string VODM769748
         {
@@ -29,7 +29,7 @@ namespace MISANO
             }
         }
 
-        public List<VODM425847> VODM588020
+        public List<MeetingParticipant> Participants
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
@@ -44,10 +44,10 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM074267()
+        public MeetingParticipantList()
         {
             m_strHead = string.Empty;
-            m_lstMember = new List<VODM425847>();
+            m_lstMember = new List<MeetingParticipant>();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,7 +65,7 @@ namespace MISANO
             for (int i = 0; i < array.Length; i++)
             {
                 string text = array[i];
-                VODM425847 member = new VODM425847();
+                MeetingParticipant member = new MeetingParticipant();
                 member.Parse(text);
                 m_lstMember.Add(member);
             }
@@ -75,7 +75,7 @@ namespace MISANO
         public string ToDataString()
         {
             string text = string.Empty;
-            foreach (VODM425847 current in m_lstMember)
+            foreach (MeetingParticipant current in m_lstMember)
             {
                 // Every member, the last one included, is followed by a separator; the split on
                 // read ignores the trailing empty piece.
@@ -99,7 +99,7 @@ namespace MISANO
             for (int i = 0; i < array.Length; i++)
             {
                 string text = array[i];
-                VODM425847 member = new VODM425847();
+                MeetingParticipant member = new MeetingParticipant();
                 member.Parse(text);
                 m_lstMember.Add(member);
             }
@@ -112,7 +112,7 @@ namespace MISANO
             // the result back takes the same header; a longer header is written whole and would
             // shift the entries.
             string text = m_strHead.PadRight(8);
-            foreach (VODM425847 current in m_lstMember)
+            foreach (MeetingParticipant current in m_lstMember)
             {
                 text = text + current.ToDataString() + GetText(825116);
             }
@@ -123,15 +123,15 @@ namespace MISANO
         public string VODM755087(int nMemberIndex)
         {
             string text = string.Empty;
-            foreach (VODM425847 current in m_lstMember)
+            foreach (MeetingParticipant current in m_lstMember)
             {
                 // Only the first member with a matching index is formatted; when none matches the
                 // result is an empty string.
-                if (current.VODM448736 != nMemberIndex)
+                if (current.Number != nMemberIndex)
                 {
                     continue;
                 }
-                text = string.Format(GetText(825018), nMemberIndex, current.VODM330612);
+                text = string.Format(GetText(825018), nMemberIndex, current.ParticipantName);
                 break;
             }
             return text;
@@ -157,11 +157,11 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM425847 VODM971341(string strUid)
+        public MeetingParticipant VODM971341(string strUid)
         {
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
+                MeetingParticipant member = m_lstMember[i];
                 // Lookups return the first match in list order, so duplicate values after it are
                 // never reached; null is returned when nothing matches.
                 if (member.VODM651109 == strUid)
@@ -173,12 +173,12 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM425847 VODM075305(string strName)
+        public MeetingParticipant VODM075305(string strName)
         {
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
-                if (member.VODM330612 == strName)
+                MeetingParticipant member = m_lstMember[i];
+                if (member.ParticipantName == strName)
                 {
                     return member;
                 }
@@ -191,10 +191,10 @@ namespace MISANO
         {
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
-                if (member.VODM448736 == nMemberIndex)
+                MeetingParticipant member = m_lstMember[i];
+                if (member.Number == nMemberIndex)
                 {
-                    return member.VODM058522;
+                    return member.HID;
                 }
             }
             return string.Empty;
@@ -211,12 +211,12 @@ namespace MISANO
             }
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
-                if (member.VODM058522 == strCurHID)
+                MeetingParticipant member = m_lstMember[i];
+                if (member.HID == strCurHID)
                 {
                     // True only when the member with this hardware id has index 1; an unknown id
                     // gives false, while a null list gives true.
-                    return member.VODM448736 == 1;
+                    return member.Number == 1;
                 }
             }
             return false;
@@ -231,18 +231,18 @@ namespace MISANO
             }
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
-                if (member.VODM058522 == strCurHID)
+                MeetingParticipant member = m_lstMember[i];
+                if (member.HID == strCurHID)
                 {
                     // Returns -1 both for a null list and for a hardware id that no member holds.
-                    return member.VODM448736;
+                    return member.Number;
                 }
             }
             return -1;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM425847 VODM971577(string strCurHID)
+        public MeetingParticipant VODM971577(string strCurHID)
         {
             if (m_lstMember == null)
             {
@@ -250,8 +250,8 @@ namespace MISANO
             }
             for (int i = 0; i < m_lstMember.Count; i++)
             {
-                VODM425847 member = m_lstMember[i];
-                if (member.VODM058522 == strCurHID)
+                MeetingParticipant member = m_lstMember[i];
+                if (member.HID == strCurHID)
                 {
                     return member;
                 }
