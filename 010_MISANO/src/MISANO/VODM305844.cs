@@ -14,7 +14,7 @@ namespace MISANO
         private static bool hasMissingValue;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM337360(params object[] values)
+        public static void CheckForNull(params object[] values)
         {
             // Stops at the first null, since one is enough to set the flag. An empty argument list
             // leaves the flag as it was. A null array itself, rather than a null element, throws
@@ -23,22 +23,22 @@ namespace MISANO
             {
                 if (values[i] == null)
                 {
-                    VODM305844.VODM708568();
+                    VODM305844.MarkMissingValue();
                     return;
                 }
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM708568()
+        public static void MarkMissingValue()
         {
             // Setting the flag alone does nothing. The backup and restart happen only when
-            // VODM139039 runs later.
+            // BackupAndRestartIfMissing runs later.
             VODM305844.hasMissingValue = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM139039()
+        public static void BackupAndRestartIfMissing()
         {
             // Does nothing unless some earlier check found a null value.
             if (!VODM305844.hasMissingValue)
@@ -110,7 +110,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM491221()
+        public static void RestoreData()
         {
             // Public entry point for restoring the data files from the other folder.
             VODM305844.RestoreDataFiles();

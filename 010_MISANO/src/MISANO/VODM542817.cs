@@ -10,7 +10,7 @@ namespace MISANO
     public class VODM542817
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void VODM992236(string folder, string root)
+        public static void WriteFolderIndex(string folder, string root)
         {
             List<string> csList = new List<string>();
             List<string> gameList = new List<string>();
@@ -57,7 +57,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static byte[] VODM425803(string path)
+        public static byte[] ReadFileBytes(string path)
         {
             byte[] data = new byte[0];
             try
@@ -81,16 +81,16 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM534543(string VODM117371)
+        public static bool IsFileLocked(string VODM117371)
         {
             // A missing file counts as not locked.
             if(File.Exists(VODM117371))
-                return VODM534543(new FileInfo(VODM117371));
+                return IsFileLocked(new FileInfo(VODM117371));
             return false;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM534543(FileInfo file)
+        public static bool IsFileLocked(FileInfo file)
         {
             try
             {
@@ -110,13 +110,13 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM377198(string path, string ext, bool VODM119240 = false)
+        public static string FindFileByExtension(string path, string ext, bool includeSubfolders = false)
         {
             if (Directory.Exists(path))
             {
                 // Only the first match in the order GetFiles returns is used; an empty string
                 // means no folder or no match.
-                var files = Directory.GetFiles(path, "*." + ext, VODM119240 ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
+                var files = Directory.GetFiles(path, "*." + ext, includeSubfolders ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
                 if (files.Length == 0)
                     return "";
                 return files[0];
