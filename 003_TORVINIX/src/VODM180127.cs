@@ -47,7 +47,7 @@ namespace TORVINIX
                 {
                     // Reads the language name at the same index as the table row, so the name and
                     // the returned texts always refer to the same language.
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -71,7 +71,7 @@ namespace TORVINIX
                 // The language index is read once, here. If the selection changes later, this
                 // instance keeps the old row, so a new localizer has to be created and activated
                 // to switch languages.
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageLayoutLocalizer : DevExpress.XtraLayout.Localization.LayoutLocalizer
@@ -85,7 +85,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -101,7 +101,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageLayoutLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
 
@@ -116,7 +116,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -132,7 +132,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageNavBarLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageOfficeLocalizer : DevExpress.Office.Localization.OfficeLocalizer
@@ -146,7 +146,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -162,7 +162,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageOfficeLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageRichEditExtensionsLocalizer : DevExpress.XtraRichEdit.Localization.RichEditExtensionsLocalizer
@@ -176,7 +176,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -192,7 +192,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageRichEditExtensionsLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageSpellCheckerLocalizer : DevExpress.XtraSpellChecker.Localization.SpellCheckerLocalizer
@@ -206,7 +206,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -222,7 +222,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageSpellCheckerLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageEditorsLocalizer : DevExpress.XtraEditors.Controls.Localizer
@@ -236,7 +236,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -252,7 +252,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageEditorsLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageRichEditLocalizer : DevExpress.XtraRichEdit.Localization.XtraRichEditLocalizer
@@ -266,7 +266,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -282,7 +282,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageRichEditLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageSpreadsheetCellErrorNameLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetCellErrorNameLocalizer
@@ -296,7 +296,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageSpreadsheetCellErrorNameLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageSpreadsheetFunctionNameLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetFunctionNameLocalizer
@@ -326,7 +326,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -342,7 +342,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageSpreadsheetFunctionNameLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
         public class LanguageSpreadsheetLocalizer : DevExpress.XtraSpreadsheet.Localization.XtraSpreadsheetLocalizer
@@ -356,7 +356,7 @@ namespace TORVINIX
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    return MISANO.VODM273183.VODM650195[_languageId];
+                    return MISANO.LanguageSettings.Names[_languageId];
                 }
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
@@ -372,7 +372,7 @@ namespace TORVINIX
             [MethodImpl(MethodImplOptions.NoInlining)]
             public LanguageSpreadsheetLocalizer()
             {
-                _languageId = (int)MISANO.VODM133380.VODM467262.VODM870977;
+                _languageId = MISANO.VODM133380.Language.Index;
             }
         }
 
@@ -646,7 +646,7 @@ namespace HyperlinkForms
             // Fills the box from the address as it was when the form opened. The load path passes
             // true and the button path passes false, so the two paths may render the same address
             // differently.
-            string text = (MISANO.VODM526580.VODM265341(this.btnEditAddress.Text, true));
+            string text = (MISANO.LinkText.Decode(this.btnEditAddress.Text, true));
             this.memoEdit.Text = text;
         }
         private void OnAddressLostFocus(object sender, EventArgs e)
@@ -678,7 +678,7 @@ namespace HyperlinkForms
         {
             // An empty address leaves the box unchanged instead of clearing it.
             if (this.btnEditAddress.Text.Length == 0) return;
-            this.memoEdit.Text = MISANO.VODM526580.VODM265341(this.btnEditAddress.Text, false);
+            this.memoEdit.Text = MISANO.LinkText.Decode(this.btnEditAddress.Text, false);
         }
 
         private void OnMemoToAddressClick(object sender, EventArgs e)
@@ -686,7 +686,7 @@ namespace HyperlinkForms
             // An empty box leaves the address unchanged. Writing the address raises
             // EditValueChanged, which updates the controller and enables OK.
             if (memoEdit.Text.Length == 0) return;
-            this.btnEditAddress.Text = MISANO.VODM526580.VODM411345(this.memoEdit.Text);
+            this.btnEditAddress.Text = MISANO.LinkText.Encode(this.memoEdit.Text);
         }
 
     }

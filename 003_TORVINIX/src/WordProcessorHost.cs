@@ -28,7 +28,7 @@ namespace TORVINIX
         Timer refreshTimer;
 
         public event VODM383616 VODM066236;
-        public delegate void VODM383616( object sender, ref MISANO.VODM010534 e );
+        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
 
         /// <summary>
         /// Falls back to the shared context until one is set explicitly through VODM546360.
@@ -167,7 +167,7 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         public void VODM626865()
         {
-            MISANO.VODM049981.VODM024107( string.Format( "{0}", Panel.VODM939771 ) );
+            MISANO.VODM049981.Debug( string.Format( "{0}", Panel.VODM939771 ) );
             Panel.AskToSaveAllDocuments();
         }
 
@@ -202,7 +202,7 @@ namespace TORVINIX
                 // An empty path, the default from the parameterless constructor, opens nothing.
                 if ( initialDocumentPath.Length > 0 )
                 {
-                    MISANO.VODM049981.VODM024107( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
+                    MISANO.VODM049981.Debug( string.Format( "{0} {1}", initialDocumentPath, 9 ) );
 
                     if ( Panel != null )
                         Panel.SwitchDocument( initialDocumentPath, false, true );
@@ -211,7 +211,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        void OnEditorRequest( object sender, ref MISANO.VODM010534 e )
+        void OnEditorRequest( object sender, ref MISANO.HostRequestEventArgs e )
         {
             VODM445061( ref e );
         }
@@ -221,7 +221,7 @@ namespace TORVINIX
         /// the original caller.
         /// </summary>
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public virtual void VODM445061( ref MISANO.VODM010534 e )
+        public virtual void VODM445061( ref MISANO.HostRequestEventArgs e )
         {
             if ( VODM066236 != null )
                 VODM066236( this, ref e );

@@ -143,7 +143,7 @@ namespace TORVINIX
 				spellChecker.ParentContainer = this;
 				spellChecker.CheckAsYouTypeOptions.CheckControlsInParentContainer = true;
 				spellChecker.Culture = CultureInfo.InvariantCulture;
-				LoadDictionaries((int)MISANO.VODM133380.VODM467262.VODM870977);
+				LoadDictionaries(MISANO.VODM133380.Language.Index);
 				timer.Enabled = true;
 			}
 		}
@@ -228,7 +228,7 @@ namespace TORVINIX
 		{
 			// If the file cannot be created, the failure is only logged and the path is still
 			// returned. The spell checker then gets a path that may not exist.
-			string text = string.Format("{0}/UserDictionary.txt", MISANO.VODM133380.VODM835661);
+			string text = string.Format("{0}/UserDictionary.txt", MISANO.VODM133380.DataFolder);
 			if (!File.Exists(text))
 			{
 				try
@@ -259,7 +259,7 @@ namespace TORVINIX
 			// The language name is used as a folder name, a file name and a culture name. For
 			// example, "en" gives Resource/Dictionaries/en/en.dic and Correction.aff in that
 			// folder. An unknown culture name makes the CultureInfo constructor throw.
-			string language = MISANO.VODM273183.VODM650195[e];
+			string language = MISANO.LanguageSettings.Names[e];
 			SpellCheckerOpenOfficeDictionary spellCheckerOpenOfficeDictionary = new SpellCheckerOpenOfficeDictionary();
 			string dictionaryPath = string.Format("{0}/Resource/Dictionaries/{1}/{1}.dic", appDirectory, language);
 			string grammarPath = string.Format("{0}/Resource/Dictionaries/{1}/Correction.aff", appDirectory, language);

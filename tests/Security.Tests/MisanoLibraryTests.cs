@@ -21,8 +21,8 @@ namespace Security.Tests
 
 		private static string Record(string hid)
 		{
-			return string.Join(",", VODM684497.VODM917893(When), hid, "CN", "10.1.2.3", "PC1", "user",
-				VODM204497.VODM564023("find a,find b"), VODM204497.VODM564023("prod"));
+			return string.Join(",", Base62Time.ToTimeCode(When), hid, "CN", "10.1.2.3", "PC1", "user",
+				VODM204497.EncodeBase64("find a,find b"), VODM204497.EncodeBase64("prod"));
 		}
 
 		[Fact]
@@ -35,11 +35,11 @@ namespace Security.Tests
 			Assert.Equal(new[] { "find a", "find b" }, info.SearchList);
 			Assert.Equal(new[] { "prod" }, info.ProductList);
 
-			var list = new VODM101208(VODM204497.VODM564023(Record("H1") + "|" + Record("H2")));
-			Assert.Equal(2, list.VODM093718.Count);
-			Assert.False(list.VODM035777(new ClientInfo(Record("H2"))));
-			Assert.False(list.VODM035777(new ClientInfo("")));
-			Assert.True(list.VODM035777(new ClientInfo(Record("H3"))));
+			var list = new ClientList(VODM204497.EncodeBase64(Record("H1") + "|" + Record("H2")));
+			Assert.Equal(2, list.Clients.Count);
+			Assert.False(list.Add(new ClientInfo(Record("H2"))));
+			Assert.False(list.Add(new ClientInfo("")));
+			Assert.True(list.Add(new ClientInfo(Record("H3"))));
 		}
 
 		[Fact]
@@ -50,7 +50,7 @@ namespace Security.Tests
 			Assert.Equal(0, new UsageData("99 5 20240101 12 hash mail").ProcessId);
 
 			var usage = new VODM387414();
-			usage.VODM880545(VODM204497.VODM564023("3 5 20240101 12 h m,3 7 20240102 3 h m,0 1 20240101 40 h m"));
+			usage.VODM880545(VODM204497.EncodeBase64("3 5 20240101 12 h m,3 7 20240102 3 h m,0 1 20240101 40 h m"));
 			Assert.Equal(15d, usage.VODM720050(3, 0));
 			Assert.Equal(3d, usage.VODM720050(3, 7));
 			Assert.Equal(15d, usage.VODM720050());
@@ -89,11 +89,11 @@ namespace Security.Tests
 		public void TimeCodesRoundTripAndBadTextGivesMinValue()
 		{
 			Assert.Equal(When, Base36Time.FromTimeCode(Base36Time.ToTimeCode(When)));
-			Assert.Equal(When, VODM684497.VODM286603(VODM684497.VODM917893(When)));
+			Assert.Equal(When, Base62Time.FromTimeCode(Base62Time.ToTimeCode(When)));
 			Assert.Equal(When, DateTextConverter.ParseDateTime("20240305060708"));
 			Assert.Equal(DateTime.MinValue, DateTextConverter.ParseDateTime("2024-03-05"));
-			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), VODM725767.VODM617426("2024-03-05 06:07", VODM725767.VODM311701.VODM814963));
-			Assert.Equal(DateTime.MinValue, VODM725767.VODM617426("2024-13-05 06:07", VODM725767.VODM311701.VODM814963));
+			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), TimeText.Parse("2024-03-05 06:07", TimeText.Layout.Minutes));
+			Assert.Equal(DateTime.MinValue, TimeText.Parse("2024-13-05 06:07", TimeText.Layout.Minutes));
 		}
 
 		[Fact]
@@ -107,19 +107,19 @@ namespace Security.Tests
 		[Fact]
 		public void CryptoAndImageHelpers()
 		{
-			string secret = VODM133380.VODM858383("plain text", "key");
-			Assert.Equal("plain text", VODM133380.VODM802154(secret, "key"));
+			string secret = VODM133380.EncryptTripleDes("plain text", "key");
+			Assert.Equal("plain text", VODM133380.DecryptTripleDes(secret, "key"));
 			// Bad input gives the error's message instead of throwing.
-			Assert.NotEqual("", VODM133380.VODM802154("not base64!", "key"));
+			Assert.NotEqual("", VODM133380.DecryptTripleDes("not base64!", "key"));
 
 			byte[] hash = MD5.Create().ComputeHash(Encoding.ASCII.GetBytes("abc"));
-			Assert.Equal(string.Concat(hash.Select(b => b.ToString())), VODM133380.VODM541054("abc"));
-			Assert.Null(VODM133380.VODM903888(null));
+			Assert.Equal(string.Concat(hash.Select(b => b.ToString())), VODM133380.TextMd5("abc"));
+			Assert.Null(VODM133380.BytesMd5(null));
 
 			using (var bitmap = new Bitmap(20, 10))
-			using (Image back = VODM133380.VODM223196(VODM133380.VODM424565(bitmap)))
+			using (Image back = VODM133380.BytesToImage(VODM133380.ImageToJpegBytes(bitmap)))
 				Assert.Equal(new Size(20, 10), back.Size);
-			Assert.Null(VODM133380.VODM223196(new byte[0]));
+			Assert.Null(VODM133380.BytesToImage(new byte[0]));
 		}
 
 		[Fact]
@@ -127,9 +127,9 @@ namespace Security.Tests
 		{
 			// The cache key's format is hidden (string.Empty), so the first font made is
 			// returned for every later request.
-			Font first = VODM287856.VODM581038("DejaVu Sans", 10);
+			Font first = FontLibrary.GetFont("DejaVu Sans", 10);
 			Assert.NotNull(first);
-			Assert.Same(first, VODM287856.VODM581038("", 20, FontStyle.Bold));
+			Assert.Same(first, FontLibrary.GetFont("", 20, FontStyle.Bold));
 		}
 	}
 }

@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 
 using System.Xml.Serialization;
-using VODM719542 = Archive.DialogButton;
+using DialogButton = Archive.DialogButton;
 
 #pragma warning disable CS0168
 
@@ -24,17 +24,17 @@ namespace MISANO {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void VODM738882()
         {
-            Monitor.Enter(VODM133380.VODM117527);
+            Monitor.Enter(VODM133380.PendingMessages);
             try
             {
-                foreach (VODM460957 compGroupItem in VODM133380.VODM117527)
+                foreach (PendingMessage compGroupItem in VODM133380.PendingMessages)
                 {
-                    VODM840706(compGroupItem.VODM280695, compGroupItem.VODM390128, compGroupItem.VODM005074, compGroupItem.VODM204762);
+                    VODM840706(compGroupItem.Source, compGroupItem.Text, compGroupItem.Kind, compGroupItem.Step);
                 }
             }
             finally
             {
-                Monitor.Exit(VODM133380.VODM117527);
+                Monitor.Exit(VODM133380.PendingMessages);
             }
         }
 
@@ -62,9 +62,9 @@ namespace MISANO {
 
             string strSaveFile = string.Format("{0}", VODM325013.VODM871727());
 
-            // The log entry has four newline-separated fields: the value of VODM133380.VODM896947,
+            // The log entry has four newline-separated fields: the value of VODM133380.AppName,
             // the source, the message, and the kind as its integer value (0, 1 or 2).
-            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.VODM896947, VODM790963, VODM233450, (int)VODM463082));
+            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.AppName, VODM790963, VODM233450, (int)VODM463082));
 
             if (VODM680130)
             {
@@ -82,18 +82,18 @@ namespace MISANO {
         /// nothing and returns false.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM840706(string strSource, string strMsg, VODM211260 mt, int nExceptionStep = 0)
+        public static bool VODM840706(string strSource, string strMsg, MessageKind mt, int nExceptionStep = 0)
         {
             bool b = false;
             switch (mt)
             {
-                case VODM211260.VODM749853:
+                case MessageKind.VODM749853:
                     b = VODM531016(strSource, strMsg, nExceptionStep);
                     break;
-                case VODM211260.VODM972921:
+                case MessageKind.VODM972921:
                     b = VODM232638(strSource, strMsg, nExceptionStep);
                     break;
-                case VODM211260.VODM095312:
+                case MessageKind.VODM095312:
                     b = VODM034196(strSource, strMsg, nExceptionStep);
                     break;
                 default:
@@ -165,14 +165,14 @@ namespace MISANO {
             if (emt == VODM387922.VODM368558)
             {
                 // _ error
-                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleError1", VODM037386.VODM188014.VODM372601) +
-                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleError1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.WorkFolder;
             }
             else if (emt == VODM387922.VODM599715)
             {
                 // _ warning
-                strFinal = strSource + VODM133380.VODM896947 + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit1", VODM037386.VODM188014.VODM372601) +
-                    strExceptionOrWarning + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit2", VODM037386.VODM188014.VODM372601) + VODM037386.VODM113286("VODM252011_MsgTitleDailyLimit3", VODM037386.VODM188014.VODM482113) + VODM133380.VODM677938;
+                strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleDailyLimit1", TextTable.VODM188014.VODM372601) +
+                    strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.WorkFolder;
             }
             else
             {
@@ -180,14 +180,14 @@ namespace MISANO {
                 strFinal = string.Format("{0}\n{1}", strSource, strExceptionOrWarning);
             }
 
-            // The message box is created and deleted under the fixed name VODM133380.VODM896947.
+            // The message box is created and deleted under the fixed name VODM133380.AppName.
             // If creation returns null, nothing is shown, but the message has already been logged.
-            VODM805243 msgbox = VODM023636.CreateMessageBox(VODM133380.VODM896947);
+            ChoiceMessageBox msgbox = MessageBoxRegistry.CreateMessageBox(VODM133380.AppName);
             if (msgbox == null) { return; }
 
-            VODM719542 mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
+            DialogButton mtbSend, mtbTrace, mbtCopy, mbtSave, mbtCancel, mtbQuit;
 
-            msgbox.Caption = VODM133380.VODM896947;
+            msgbox.Caption = VODM133380.AppName;
             msgbox.Text = strFinal;
             msgbox.Icon = (emt == VODM387922.VODM368558) ? System.Windows.Forms.MessageBoxIcon.Error : ((emt == VODM387922.VODM599715) ? System.Windows.Forms.MessageBoxIcon.Warning : System.Windows.Forms.MessageBoxIcon.Information);
 
@@ -195,36 +195,36 @@ namespace MISANO {
             // buttons are added for the other two kinds, and quit is added only for VODM368558.
             if (emt != VODM387922.VODM547659)
             {
-                mtbSend = new VODM719542();
-                mtbSend.Text = VODM037386.VODM113286("VODM765832_VODM176090B", VODM037386.VODM188014.VODM765832);
+                mtbSend = new DialogButton();
+                mtbSend.Text = TextTable.Translate("VODM765832_VODM176090B", TextTable.VODM188014.None);
                 mtbSend.Value = "MTB_SEND";
                 msgbox.AddButton(mtbSend);
 
-                mtbTrace = new VODM719542();
-                mtbTrace.Text = VODM037386.VODM113286("VODM765832_VODM474430B", VODM037386.VODM188014.VODM765832);
+                mtbTrace = new DialogButton();
+                mtbTrace.Text = TextTable.Translate("VODM765832_VODM474430B", TextTable.VODM188014.None);
                 mtbTrace.Value = "MTB_TRACE";
                 msgbox.AddButton(mtbTrace);
 
-                mbtCopy = new VODM719542();
-                mbtCopy.Text = VODM037386.VODM113286("VODM765832_CopyB", VODM037386.VODM188014.VODM765832);
+                mbtCopy = new DialogButton();
+                mbtCopy.Text = TextTable.Translate("VODM765832_CopyB", TextTable.VODM188014.None);
                 mbtCopy.Value = "MTB_COPY";
                 msgbox.AddButton(mbtCopy);
 
-                mbtSave = new VODM719542();
-                mbtSave.Text = VODM037386.VODM113286("VODM765832_VODM871727B", VODM037386.VODM188014.VODM765832);
+                mbtSave = new DialogButton();
+                mbtSave.Text = TextTable.Translate("VODM765832_VODM871727B", TextTable.VODM188014.None);
                 mbtSave.Value = "MTB_SAVE";
                 msgbox.AddButton(mbtSave);
             }
 
-            mbtCancel = new VODM719542();
-            mbtCancel.Text = VODM037386.VODM113286("VODM765832_CancelB", VODM037386.VODM188014.VODM765832);
+            mbtCancel = new DialogButton();
+            mbtCancel.Text = TextTable.Translate("VODM765832_CancelB", TextTable.VODM188014.None);
             mbtCancel.Value = "MTB_CANCEL";
             msgbox.AddButton(mbtCancel);
 
             if (emt == VODM387922.VODM368558)
             {
-                mtbQuit = new VODM719542();
-                mtbQuit.Text = VODM037386.VODM113286("VODM765832_VODM864215B", VODM037386.VODM188014.VODM765832);
+                mtbQuit = new DialogButton();
+                mtbQuit.Text = TextTable.Translate("VODM765832_VODM864215B", TextTable.VODM188014.None);
                 mtbQuit.Value = "MTB_QUIT";
                 msgbox.AddButton(mtbQuit);
             }
@@ -250,7 +250,7 @@ namespace MISANO {
 
                 if (nAnsWhich == 0)
                 {
-                    VODM023636.DeleteMessageBox(VODM133380.VODM896947);
+                    MessageBoxRegistry.DeleteMessageBox(VODM133380.AppName);
                     return;
                 }
                 else if (nAnsWhich == 1)

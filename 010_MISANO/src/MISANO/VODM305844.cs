@@ -14,7 +14,7 @@ namespace MISANO
         private static bool hasMissingValue;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM337360(params object[] values)
+        public static void CheckForNull(params object[] values)
         {
             // Stops at the first null, since one is enough to set the flag. An empty argument list
             // leaves the flag as it was. A null array itself, rather than a null element, throws
@@ -23,22 +23,22 @@ namespace MISANO
             {
                 if (values[i] == null)
                 {
-                    VODM305844.VODM708568();
+                    VODM305844.MarkMissingValue();
                     return;
                 }
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM708568()
+        public static void MarkMissingValue()
         {
             // Setting the flag alone does nothing. The backup and restart happen only when
-            // VODM139039 runs later.
+            // BackupAndRestartIfMissing runs later.
             VODM305844.hasMissingValue = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM139039()
+        public static void BackupAndRestartIfMissing()
         {
             // Does nothing unless some earlier check found a null value.
             if (!VODM305844.hasMissingValue)
@@ -57,8 +57,8 @@ namespace MISANO
             // ChangeExtension swaps the file's own extension for the timestamped one, so the
             // backup lands in the same folder as the data file.
             string backupPath = Path.ChangeExtension(VODM133380.VODM273694, extension);
-            VODM133380.VODM036225(VODM133380.VODM273694, backupPath);
-            VODM079396.VODM034196(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), VODM037386.VODM113286(VODM305844.GetString(830174), VODM037386.VODM188014.VODM765832), Path.GetFileName(backupPath)), 0f, false);
+            VODM133380.MoveFile(VODM133380.VODM273694, backupPath);
+            VODM079396.VODM034196(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), TextTable.Translate(VODM305844.GetString(830174), TextTable.VODM188014.None), Path.GetFileName(backupPath)), 0f, false);
             try
             {
                 // The new instance is started before this one exits. If Start throws, the error is
@@ -79,12 +79,12 @@ namespace MISANO
             // stays missing.
             if (!File.Exists(VODM133380.VODM273694))
             {
-                string text = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
+                string text = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
                 if (File.Exists(text))
                 {
                     try
                     {
-                        VODM133380.VODM036225(text, VODM133380.VODM273694);
+                        VODM133380.MoveFile(text, VODM133380.VODM273694);
                     }
                     catch
                     {
@@ -95,12 +95,12 @@ namespace MISANO
             // result does not affect it.
             if (!File.Exists(VODM133380.VODM507848))
             {
-                string b = VODM133380.VODM835661 + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
+                string b = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
                 if (File.Exists(b))
                 {
                     try
                     {
-                        VODM133380.VODM036225(b, VODM133380.VODM507848);
+                        VODM133380.MoveFile(b, VODM133380.VODM507848);
                     }
                     catch
                     {
@@ -110,7 +110,7 @@ namespace MISANO
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static void VODM491221()
+        public static void RestoreData()
         {
             // Public entry point for restoring the data files from the other folder.
             VODM305844.RestoreDataFiles();

@@ -2,17 +2,17 @@
 // They did the protection tool's set-up only; here they do nothing.
 namespace MISANO
 {
-    partial class VODM037386
+    partial class TextTable
     {
         static void pPQadOjHir2mMQClgFO(object o) { }
 
-        partial class VODM236328
+        partial class TextEntry
         {
             static void z5tILJthDjyrISBVAiS(object o) { }
         }
     }
 
-    partial class VODM055505
+    partial class ShellHelper
     {
         static void asdfHmTHqCWN6DrUYi9(object o) { }
     }
@@ -27,12 +27,12 @@ namespace MISANO
         static void DKN7WLKhT6TOTvFsMat(object o) { }
     }
 
-    partial class VODM523786
+    partial class ElapsedTimer
     {
         static void OXGJr1TdT2ArXboJHwc(object o) { }
     }
 
-    partial class VODM725767
+    partial class TimeText
     {
         static void hs0iMnvO3Fik2ckcQsa(object o) { }
     }

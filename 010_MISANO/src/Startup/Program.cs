@@ -26,14 +26,14 @@ namespace Startup
 		{
 			string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Security");
 			Directory.CreateDirectory(folder);
-			VODM133380.VODM835661 = folder;
-			VODM133380.VODM677938 = folder;
-			VODM133380.VODM896947 = "Security";
-			VODM037386.VODM356397();
+			VODM133380.DataFolder = folder;
+			VODM133380.WorkFolder = folder;
+			VODM133380.AppName = "Security";
+			TextTable.LoadTextTable();
 
 			var window = new MainWindow();
-			VODM133380.VODM538910 = window;
-			new VODM803915 { CustomRender = Renderer.ColorDarkness };
+			VODM133380.MainWindow = window;
+			new RendererManager { CustomRender = Renderer.ColorDarkness };
 			return window;
 		}
 	}
