@@ -3,7 +3,7 @@ using ICSharpCode.SharpZipLib.Zip.Compression;
 
 namespace MISANO
 {
-	namespace VODM757792
+	namespace SharpZipLib
 	{
 		namespace Zip
 		{

@@ -1,7 +1,7 @@
 using System.Runtime.CompilerServices;
 
 
-namespace MISANO.VODM757792.Zip
+namespace MISANO.SharpZipLib.Zip
 {
     public class DescriptorData
     {
