@@ -71,7 +71,7 @@ namespace App.Controls.Resizing
         private int firstVisibleIndex;
         private int scrollMargin;
         private int dropIndex;
-        private bool isAutoScroll;
+        private bool isCapsLockOn;
         private bool isLeftArrowShown;
         private bool isLayoutDirty;
         private bool isGlowHot;
@@ -117,9 +117,9 @@ namespace App.Controls.Resizing
         private bool isCompact;
         private bool isMultiline;
         private Font scrollButtons;
-        private int leftScrollLimit;
+        private int dragPositionIndex;
         private int rightScrollLimit;
-        private Point dropPoint;
+        private Point dragStartPoint;
         private Point contextPoint;
         private bool isResizeArmed;
         private bool isAnimating;
@@ -130,9 +130,9 @@ namespace App.Controls.Resizing
         private Font layout;
         private DockRegion draggedPage;
         private System.Windows.Forms.Timer hoverTimer;
-        private Rectangle tabsAreaRect;
-        private Rectangle contentAreaRect;
-        private int pageCount;
+        private Rectangle dragRegionRect;
+        private Rectangle dragBoundsRect;
+        private int dragStartIndex;
         private bool isDragPending;
         private bool isOverflowed;
         private bool isBorderShown;
@@ -144,8 +144,8 @@ namespace App.Controls.Resizing
         private bool isDropAllowed;
         private bool isMoveAllowed;
         private bool isFirstPaint;
-        private bool isDefaultBackColor;
-        private bool isScrollDirty;
+        private bool isOverDragRegion;
+        private bool isPageDragging;
         private int pageWidth;
         private Font tabScroller;
         private int scrollPosition;
@@ -327,7 +327,7 @@ namespace App.Controls.Resizing
 
         #region Constructors
         /// <summary>
-        /// Starts with no pages, no drag in progress (leftScrollLimit starts at -1) and bottom
+        /// Starts with no pages, no drag in progress (dragPositionIndex starts at -1) and bottom
         /// placement. The timers are created here but not started.
         /// </summary>
         public PageTabControl()
@@ -339,7 +339,7 @@ namespace App.Controls.Resizing
 
             // Create the scrolling timer
             this.scrollTimer = new System.Windows.Forms.Timer();
-            // 200 ms. Each tick clears isOverflowed and isHorizontal. RecalculateTabs stops this
+            // 200 ms. Each tick clears isOverflowed and isHorizontal. ResetDragState stops this
             // timer.
             this.scrollTimer.Interval = 200;
             this.scrollTimer.Tick += new EventHandler(this.OnScrollTimerTick);
@@ -371,7 +371,7 @@ namespace App.Controls.Resizing
             base.Font = SystemInformation.MenuFont;
 
             // Remember active arrow state
-            this.isAutoScroll = false;
+            this.isCapsLockOn = false;
 
             // Remember left arrow state
             this.isLeftArrowShown = false;
@@ -415,7 +415,7 @@ namespace App.Controls.Resizing
             this.shadowColor = SystemColors.ControlText;
 
             // Default state is to not know the distance to scroll
-            this.leftScrollLimit = -1;
+            this.dragPositionIndex = -1;
 
             // Default is to show the context item
             this.isScrollingRight = true;
@@ -507,12 +507,12 @@ namespace App.Controls.Resizing
         {
             // If the mouse is over our tabbed control area
             if (this.ShowBorders &&
-                (Cursor.Position.X <= this.RectangleToScreen(this.contentAreaRect).Right))
+                (Cursor.Position.X <= this.RectangleToScreen(this.dragBoundsRect).Right))
             {
                 // Set when the mouse is over the drag region. Nothing in this method sets it back
                 // to false.
-                if (this.RectangleToScreen(this.tabsAreaRect).Contains(mousePos))
-                    this.isDefaultBackColor = true;
+                if (this.RectangleToScreen(this.dragRegionRect).Contains(mousePos))
+                    this.isOverDragRegion = true;
 
                 // Does this window belong to our window tree?
                 if (PageTabControl.FindMatchingWindow(this, hWnd, mousePos))
@@ -524,10 +524,10 @@ namespace App.Controls.Resizing
                     this.fadeTimer.Enabled = false;
 
                     // Convert mouse to a client position
-                    if (this.contentAreaRect.Contains(pt))
+                    if (this.dragBoundsRect.Contains(pt))
                     {
                         // Are we in the middle of a page drag operation?
-                        if (this.isScrollDirty)
+                        if (this.isPageDragging)
                         {
                             // Is position over any of the active tabs?
                             for (int i = 0; i < this.pageHistory.Count; i++)
@@ -539,13 +539,13 @@ namespace App.Controls.Resizing
                                 if (this.GetTabRect(page).Contains(pt))
                                 {
                                     // At the centre of the tab?
-                                    if (this.IsTabCentre((Rectangle)this.tabsAreaRect, page.Index))
+                                    if (this.IsTabCentre((Rectangle)this.dragRegionRect, page.Index))
                                     {
                                         // Move the drag item to come directly after this
                                         this.MovePage(this.draggedPage, i);
 
                                         // Show drag
-                                        this.leftScrollLimit = this.draggedPage.Index;
+                                        this.dragPositionIndex = this.draggedPage.Index;
                                     }
                                     else if (this.draggedPage.Index != i)
                                     {
@@ -553,7 +553,7 @@ namespace App.Controls.Resizing
                                         this.MovePage(this.draggedPage, i);
 
                                         // Show the drag
-                                        this.leftScrollLimit = this.draggedPage.Index;
+                                        this.dragPositionIndex = this.draggedPage.Index;
                                         this.Invalidate();
                                     }
                                     
@@ -576,11 +576,11 @@ namespace App.Controls.Resizing
                     else
                     {
                         // If we are displaying dragging then revert drawing we have been doing
-                        if (this.leftScrollLimit != -1)
+                        if (this.dragPositionIndex != -1)
                         {
                             // -1 means no tab is marked as the drag position. DrawIDE2005TabBorder
                             // compares each tab's index with this value.
-                            this.leftScrollLimit = -1;
+                            this.dragPositionIndex = -1;
                             this.Invalidate();
 
                             this.isMoveBackPending = false;
@@ -887,7 +887,7 @@ namespace App.Controls.Resizing
 
         /// <summary>
         /// Bottom placement draws two lines along the top edge of the tab. The inner line sits one
-        /// pixel lower, except on the tab whose index equals leftScrollLimit: there it is drawn on
+        /// pixel lower, except on the tab whose index equals dragPositionIndex: there it is drawn on
         /// the same row and covers the outer line. isKeyboardActive chooses which pair of colours
         /// is used.
         /// </summary>
@@ -905,7 +905,7 @@ namespace App.Controls.Resizing
                                rectTab.Right, rectTab.Top);    // End
 
                     // Inner darker border
-                    int _start = (this.pageHistory.IndexOf(page) == this.leftScrollLimit ? 0 : 1);
+                    int _start = (this.pageHistory.IndexOf(page) == this.dragPositionIndex ? 0 : 1);
 
                     // With _start at 0 only the inner colour shows, which marks the drag position.
                     g.DrawLine(new Pen((this.isKeyboardActive ? this.hoverColor : this.borderColor)),
@@ -1325,7 +1325,7 @@ namespace App.Controls.Resizing
         /// True only while a Ctrl key is held; it reads the live keyboard state, not the state when
         /// an event was raised.
         /// </summary>
-        private bool CanScrollTabs() 
+        private bool IsControlKeyDown() 
         {
             return ((Control.ModifierKeys & Keys.Control) == Keys.Control);
         }
@@ -1346,28 +1346,28 @@ namespace App.Controls.Resizing
         /// <summary>
         /// True only while a Shift key is held.
         /// </summary>
-        private bool HasPendingLayout() 
+        private bool IsShiftKeyDown() 
         {
             return ((Control.ModifierKeys & Keys.Shift) == Keys.Shift);
         }
 
         /// <summary>
-        /// Clears all drag state and stops both timers. Clearing isScrollDirty ends any drag in
+        /// Clears all drag state and stops both timers. Clearing isPageDragging ends any drag in
         /// progress, so every path that calls this leaves the control out of drag mode.
         /// </summary>
-        private void RecalculateTabs() 
+        private void ResetDragState() 
         {
-            this.tabsAreaRect = new Rectangle(0, 0, 0, 0);
-            this.contentAreaRect = new Rectangle(0, 0, 0, 0);
-            this.pageCount = 0;
-            this.isScrollDirty = false;
+            this.dragRegionRect = new Rectangle(0, 0, 0, 0);
+            this.dragBoundsRect = new Rectangle(0, 0, 0, 0);
+            this.dragStartIndex = 0;
+            this.isPageDragging = false;
             this.draggedPage = null;
-            this.dropPoint = new Point(0, 0);
+            this.dragStartPoint = new Point(0, 0);
             this.scrollTimer.Enabled = false;
             this.fadeTimer.Enabled = false;
         }
 
-        protected virtual void MovePageSelection(DockRegion page)
+        protected virtual void SetDraggedPage(DockRegion page)
         {
             // Remember this page is the drag page
             this.draggedPage = page;
@@ -1565,7 +1565,7 @@ namespace App.Controls.Resizing
         protected virtual void OnLeftArrow(object sender, EventArgs e)
         {
             // Counts the leading tabs that are hidden and stops at the first visible one. If the
-            // first two are hidden, leftScrollLimit becomes 3. An empty list leaves everything
+            // first two are hidden, dragPositionIndex becomes 3. An empty list leaves everything
             // unchanged.
             int numHidden = 0;
 
@@ -1584,7 +1584,7 @@ namespace App.Controls.Resizing
                 }
 
                 // We need to scroll right
-                this.leftScrollLimit = numHidden + 1;
+                this.dragPositionIndex = numHidden + 1;
 
                 // Ensure scroll request is ok
                 this.GetTabCount();
@@ -1607,7 +1607,7 @@ namespace App.Controls.Resizing
                 this.InternalMouseDown(new Point(e.X, e.Y));
 
             // Do not allow change if we are already dragging
-            if (!this.isScrollDirty)
+            if (!this.isPageDragging)
             {
                 // Only interested in the left mouse button
                 if (e.Button == MouseButtons.Left)
@@ -1649,7 +1649,7 @@ namespace App.Controls.Resizing
         protected override void OnMouseMove(MouseEventArgs e)
         {
             // Are we in the middle of a page drag operation?
-            if (this.isScrollDirty)
+            if (this.isPageDragging)
             {
                 this.DragTabTo(new Point(e.X, e.Y));
             }
@@ -1663,7 +1663,7 @@ namespace App.Controls.Resizing
 
         private void OnTooltipTimerTick(object sender, EventArgs e) 
         {
-            this.isAutoScroll = Control.IsKeyLocked(Keys.CapsLock);
+            this.isCapsLockOn = Control.IsKeyLocked(Keys.CapsLock);
         }
 
         /// <summary>
@@ -1679,10 +1679,10 @@ namespace App.Controls.Resizing
             }
 
             // Are we in the middle of a page drag operation?
-            if (this.isScrollDirty)
+            if (this.isPageDragging)
             {
                 this.OnPageDragEnd(e);
-                this.RecalculateTabs();
+                this.ResetDragState();
             }
             else
                 // Test the new mouse position
@@ -1711,7 +1711,7 @@ namespace App.Controls.Resizing
         protected virtual void OnPageDragEnd(MouseEventArgs e)
         {
             // Complete drag operation
-            this.isScrollDirty = false;
+            this.isPageDragging = false;
 
             // The fade timer was stopped when the drag started.
             if (this.TabShowFocusCues)
@@ -1744,13 +1744,13 @@ namespace App.Controls.Resizing
                     if (e.X < this.hitRect.Left)
                     {
                         // Get you moved off the selected tab
-                        if (this.leftScrollLimit == 0)
+                        if (this.dragPositionIndex == 0)
                         {
                             // Remember to move back
                             this.isMoveBackPending = true;
 
                             // Move back to start of the tabs
-                            this.leftScrollLimit = -1;
+                            this.dragPositionIndex = -1;
 
                             this.GetTabCount();
                             this.Invalidate();
@@ -1761,7 +1761,7 @@ namespace App.Controls.Resizing
             catch
             {
                 // Ensure state is correct if we exit due to an exception
-                this.RecalculateTabs();
+                this.ResetDragState();
                 // The drag state is reset before the exception is rethrown; the finally block
                 // still resumes drawing.
                 throw;
@@ -1776,7 +1776,7 @@ namespace App.Controls.Resizing
         protected virtual void OnPageDragQuit(MouseEventArgs e)
         {
             // End drag operation
-            this.RecalculateTabs();
+            this.ResetDragState();
 
             // Redraw to remove drag operation drawing
             this.Invalidate();
@@ -1796,7 +1796,7 @@ namespace App.Controls.Resizing
                 this.isDragPending = false;
 
                 // Do not allow move yet, until we pass a certain distance threshhold
-                this.isScrollDirty = true;
+                this.isPageDragging = true;
 
                 // Remember we queued the drag
                 if (mea != null)
@@ -1805,19 +1805,19 @@ namespace App.Controls.Resizing
                     this.mouseDownPoint = Cursor.Position;
 
                 // Remember the region we can drag within
-                this.tabsAreaRect = new Rectangle(this.mouseDownPoint.X - 25, this.mouseDownPoint.Y - 25, 50, 50);
+                this.dragRegionRect = new Rectangle(this.mouseDownPoint.X - 25, this.mouseDownPoint.Y - 25, 50, 50);
                 // The first rectangle is 50 x 50, centred on the press: a press at (120, 30) gives
                 // (95, 5, 50, 50). The second is hitRect widened 10 pixels to the left.
-                this.contentAreaRect = new Rectangle(this.hitRect.Left - 10, this.hitRect.Top, this.hitRect.Width + 10, this.hitRect.Height);
+                this.dragBoundsRect = new Rectangle(this.hitRect.Left - 10, this.hitRect.Top, this.hitRect.Width + 10, this.hitRect.Height);
 
                 // Remember the index we can start scrolling from
-                this.pageCount = this.pageHistory.IndexOf(movePage);
+                this.dragStartIndex = this.pageHistory.IndexOf(movePage);
 
                 // Remember the tab we are moving around
-                this.MovePageSelection(movePage);
-                // pageCount holds the list position of the page, or -1 when it is not listed. The
-                // page becomes draggedPage before dropPoint is set.
-                this.dropPoint = this.mouseDownPoint;
+                this.SetDraggedPage(movePage);
+                // dragStartIndex holds the list position of the page, or -1 when it is not listed. The
+                // page becomes draggedPage before dragStartPoint is set.
+                this.dragStartPoint = this.mouseDownPoint;
 
                 // Constrain scroll to bring visible tabs back into range
                 this.GetTabCount();
@@ -1858,16 +1858,16 @@ namespace App.Controls.Resizing
         }
 
         /// <summary>
-        /// When leftScrollLimit is not -1, draggedPage must not be null. The page is saved before
+        /// When dragPositionIndex is not -1, draggedPage must not be null. The page is saved before
         /// the field is cleared.
         /// </summary>
-        private void OnCloseButtonMouseClick(object sender, MouseEventArgs e) 
+        private void OnTabDragMouseClick(object sender, MouseEventArgs e) 
         {
             // Was the left mouse button pressed?
             if (this.isHotTracking && e.Button == MouseButtons.Left)
             {
                 // Get you moved off the selected tab
-                if (this.leftScrollLimit == -1)
+                if (this.dragPositionIndex == -1)
                 {
                     // Remember we are starting a drag operation
                     this.isDragPending = true;
@@ -1884,7 +1884,7 @@ namespace App.Controls.Resizing
                     this.draggedPage = null;
 
                     // Move back to start of the tabs
-                    this.leftScrollLimit = -1;
+                    this.dragPositionIndex = -1;
 
                     // Get tab drawing correct
                     Shared.SuspendDrawing(this);

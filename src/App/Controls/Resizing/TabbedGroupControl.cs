@@ -1328,19 +1328,19 @@ namespace App.Controls.Resizing
 
             // The page change is reported before the active page is re-evaluated, so PageChanged
             // handlers see the page that was passed in, which _activePage now holds.
-            AddGroupFor(this); 
+            RefreshActivePage(this); 
         }
 
 
         /// <summary>
         /// Re-evaluates the active page.
         /// </summary>
-        public void AddGroupFor(System.Windows.Forms.Control cntl = null)
+        public void RefreshActivePage(System.Windows.Forms.Control cntl = null)
         {
             // The active page itself is passed, not cntl. FindPageByControl returns it unchanged,
-            // and RemoveControlFromTabs then does nothing because it already equals _activePage.
+            // and ActivatePageContaining then does nothing because it already equals _activePage.
             // Any other page passed here becomes active and raises PageChanged.
-            RemoveControlFromTabs(_activePage);
+            ActivatePageContaining(_activePage);
         }
 
 
@@ -1348,7 +1348,7 @@ namespace App.Controls.Resizing
         /// <summary>
         /// Makes the page containing the given control the active page.
         /// </summary>
-        public void RemoveControlFromTabs(System.Windows.Forms.Control cntl)
+        public void ActivatePageContaining(System.Windows.Forms.Control cntl)
         {
             DockRegion pageThis = FindPageByControl(cntl);
 
@@ -1360,7 +1360,7 @@ namespace App.Controls.Resizing
                 if (pageThis != _activePage)
                 {
                     _activePage = pageThis;
-					// _activePage is assigned before ActivatePage runs, so the nested AddGroupFor
+					// _activePage is assigned before ActivatePage runs, so the nested RefreshActivePage
 					// call finds the same page again, sees it equal to _activePage and stops.
 					// Assigning after the call would recurse without end.
 					ActivatePage(pageThis);
