@@ -142,7 +142,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void CallSaveMruList(object e)
 		{
-			((VODM927897)e).SaveMruList();
+			((MruFileList)e).SaveMruList();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -156,7 +156,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static Type GetInfoToolType(object e) {
 			// Returns the Type used to identify a tool, which the SelectTool helpers take.
-			return ((VODM809456)e).ToolType;
+			return ((ToolInfo)e).ToolType;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -595,13 +595,13 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddUserPrimaryColorChanged(object e, object g)
 		{
-			((ColorsForm)e).UserPrimaryColorChanged += (VODM898012)g;
+			((ColorsForm)e).UserPrimaryColorChanged += (UserColorChangedHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void AddUserSecondaryColorChanged(object e, object g)
 		{
-			((ColorsForm)e).UserSecondaryColorChanged += (VODM898012)g;
+			((ColorsForm)e).UserSecondaryColorChanged += (UserColorChangedHandler)g;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -632,7 +632,7 @@ namespace EVSARA {
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static Type GetItemToolType(object e) {
-			return ((VODM251283)e).ToolType;
+			return ((ToolChooserItem)e).ToolType;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -644,7 +644,7 @@ namespace EVSARA {
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void ToolChooserSelectTool(object e, Type toolType, bool raiseEvent)
 		{
-			((VODM357796)e).SelectTool(toolType, raiseEvent);
+			((ToolChooser)e).SelectTool(toolType, raiseEvent);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

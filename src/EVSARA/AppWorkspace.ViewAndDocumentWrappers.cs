@@ -198,7 +198,7 @@ namespace EVSARA
 
 		internal static void SetContextStatusText(object i, object j)
 		{
-			((VODM809600)i).ContextStatusText = (string)j;
+			((WorkspaceStatusBar)i).ContextStatusText = (string)j;
 		}
 
 		internal static object GetWorkspaceStatusIcon(object i)
@@ -208,7 +208,7 @@ namespace EVSARA
 
 		internal static void SetContextStatusImage(object i, object j)
 		{
-			((VODM809600)i).ContextStatusImage = (ImageResource)j;
+			((WorkspaceStatusBar)i).ContextStatusImage = (ImageResource)j;
 		}
 
 		/// <summary>
@@ -423,7 +423,7 @@ namespace EVSARA
 			/// culture and ignoring case, so "pantool" matches a type named PanTool. A null check
 			/// or a null ToolType throws here rather than returning false.
 			/// </summary>
-			internal bool Matches(VODM809456 check)
+			internal bool Matches(ToolInfo check)
 			{
 				if (string.Compare(
 						defaultToolTypeName, 

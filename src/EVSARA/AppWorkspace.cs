@@ -384,13 +384,13 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetMainMenu(object toolBar)
 		{
-			return ((VODM521167)toolBar).MainMenu;
+			return ((WorkspaceToolBar)toolBar).MainMenu;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void RunMenuEffect(object menu, Type effectType)
 		{
-			((EVSARA.Menus.VODM137132)menu).RunEffect(effectType);
+			((EVSARA.Menus.WorkspaceMainMenu)menu).RunEffect(effectType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -438,7 +438,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetCursorInfoText(object statusBar, object text)
 		{
-			((VODM809600)statusBar).CursorInfoText = (string)text;
+			((WorkspaceStatusBar)statusBar).CursorInfoText = (string)text;
 		}
 
 		/// <summary>
@@ -474,7 +474,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static void SetImageInfoStatusText(object statusBar, object text)
 		{
-			((VODM809600)statusBar).ImageInfoStatusText = (string)text;
+			((WorkspaceStatusBar)statusBar).ImageInfoStatusText = (string)text;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -535,7 +535,7 @@ namespace EVSARA
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		internal static object GetDocumentStrip(object toolBar)
 		{
-			return ((VODM521167)toolBar).DocumentStrip;
+			return ((WorkspaceToolBar)toolBar).DocumentStrip;
 		}
 
 		/// <summary>

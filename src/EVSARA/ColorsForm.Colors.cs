@@ -11,9 +11,9 @@ namespace EVSARA
         private ColorBgra userPrimaryColor;
         private ColorBgra userSecondaryColor;
 
-        public event VODM898012 UserPrimaryColorChanged;
+        public event UserColorChangedHandler UserPrimaryColorChanged;
 
-        public event VODM898012 UserSecondaryColorChanged;
+        public event UserColorChangedHandler UserSecondaryColorChanged;
 
         public WhichUserColor WhichUserColor { get; set; }
 

@@ -213,7 +213,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).BlackAndWhiteButtonClicked += (EventHandler)g;
+            ((ColorButtonsControl)e).BlackAndWhiteButtonClicked += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).SwapColorsClicked += (EventHandler)g;
+            ((ColorButtonsControl)e).SwapColorsClicked += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -229,7 +229,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).UserPrimaryColorClick += (EventHandler)g;
+            ((ColorButtonsControl)e).UserPrimaryColorClick += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,7 +237,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).UserSecondaryColorClick += (EventHandler)g;
+            ((ColorButtonsControl)e).UserSecondaryColorClick += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -676,7 +676,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM731030)e).PaletteNames = (string[])g;
+            ((PaletteNameDialog)e).PaletteNames = (string[])g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -696,7 +696,7 @@ namespace EVSARA
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetDialogPaletteName(object e)
         {
-            return ((VODM731030)e).PaletteName;
+            return ((PaletteNameDialog)e).PaletteName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -58,7 +58,7 @@ namespace EVSARA
     }
 
     /// <summary>The primary/secondary colour buttons.</summary>
-    public class VODM322385 : UserControl
+    public class ColorButtonsControl : UserControl
     {
         public event EventHandler BlackAndWhiteButtonClicked;
         public event EventHandler SwapColorsClicked;
@@ -75,7 +75,7 @@ namespace EVSARA
     }
 
     /// <summary>The dialog that names a palette.</summary>
-    public class VODM731030 : Form
+    public class PaletteNameDialog : Form
     {
         public string PaletteName { get; set; }
 

@@ -12,7 +12,7 @@ namespace EVSARA
     {
     }
 
-    public delegate void VODM898012(object sender, EventArgs e);
+    public delegate void UserColorChangedHandler(object sender, EventArgs e);
 
     /// <summary>Pen settings.</summary>
     public class PenInfo

@@ -223,7 +223,7 @@ namespace EVSARA
     }
 
     /// <summary>The status bar.</summary>
-    public class VODM809600
+    public class WorkspaceStatusBar
     {
         public ImageResource ContextStatusImage { get; set; }
         public string ContextStatusText { get; set; }
@@ -256,14 +256,14 @@ namespace EVSARA
     }
 
     /// <summary>The top tool bar: main menu and document strip.</summary>
-    public class VODM521167
+    public class WorkspaceToolBar
     {
-        public Menus.VODM137132 MainMenu { get; set; }
+        public Menus.WorkspaceMainMenu MainMenu { get; set; }
         public DocumentStrip DocumentStrip { get; set; }
     }
 
     /// <summary>The most-recently-used file list.</summary>
-    public class VODM927897
+    public class MruFileList
     {
         public void SaveMruList()
         {
@@ -284,7 +284,7 @@ namespace EVSARA
     }
 
     /// <summary>The tool chooser.</summary>
-    public class VODM357796
+    public class ToolChooser
     {
         public void SelectTool(Type toolType, bool raiseEvent)
         {
@@ -292,13 +292,13 @@ namespace EVSARA
     }
 
     /// <summary>Describes a tool.</summary>
-    public class VODM809456
+    public class ToolInfo
     {
         public Type ToolType { get; set; }
     }
 
     /// <summary>A tool chooser item.</summary>
-    public class VODM251283
+    public class ToolChooserItem
     {
         public Type ToolType { get; set; }
     }

@@ -3,7 +3,7 @@ using System;
 namespace EVSARA.Menus
 {
     /// <summary>The effects menu.</summary>
-    public class VODM137132
+    public class WorkspaceMainMenu
     {
         public void RunEffect(Type effectType)
         {
