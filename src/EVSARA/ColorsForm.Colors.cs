@@ -56,22 +56,8 @@ namespace EVSARA
                 base.OnRenderToolStripBackground(e);
             }
 
-            private static object zw2blbUhetADkk6CnoGC(object e) { return GetToolStrip(e); }
-
             /// <summary>The strip is not opaque, so drop-downs get the base painting.</summary>
             private static bool UIvM6EUhhXLhZsXEQEnq() { return false; }
-
-            private static void mDH2JIUhYBKq3FYtGhup(object e, object g) { RenderBaseBackground(e, g); }
-
-            private static Color iRnIeBUht916gmWGgEA8(object e) { return GetBackColor(e); }
-
-            private static object DbANa7Uhi6Zq88crQFbM(object e) { return GetGraphics(e); }
-
-            private static Rectangle P3UeKGUhPiBZvVC9fExe(object e) { return GetAffectedBounds(e); }
-
-            private static void o3DkJRUhjQs0u6FIUuev(object e, object g, Rectangle m) { FillRectangle(e, g, m); }
-
-            private static void grpUyxUhEolUtaRBX5ry(object e) { DisposeObject(e); }
         }
     }
 }

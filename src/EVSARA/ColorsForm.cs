@@ -780,11 +780,11 @@ namespace EVSARA
                 // Drop-down strips skip the solid fill below and return early; only when the check
                 // on the next line is false does the call inside hand them on for their own
                 // painting.
-                if (zw2blbUhetADkk6CnoGC(e) is ToolStripDropDown)
+                if (GetToolStrip(e) is ToolStripDropDown)
                 {
                     if (!UIvM6EUhhXLhZsXEQEnq())
                     {
-                        mDH2JIUhYBKq3FYtGhup(this, e);
+                        RenderBaseBackground(this, e);
                     }
                     return;
                 }
@@ -792,17 +792,17 @@ namespace EVSARA
                 // Every other strip gets a single solid fill in the colour taken from the event
                 // args. The brush is created here so the finally block can release it even if the
                 // fill throws.
-                SolidBrush g = new SolidBrush(iRnIeBUht916gmWGgEA8(e));
+                SolidBrush g = new SolidBrush(GetBackColor(e));
                 try
                 {
-                    o3DkJRUhjQs0u6FIUuev(DbANa7Uhi6Zq88crQFbM(e), g, P3UeKGUhPiBZvVC9fExe(e));
+                    FillRectangle(GetGraphics(e), g, GetAffectedBounds(e));
                 }
                 finally
                 {
                     // The brush was just constructed, so this test always passes; it keeps the
                     // release guarded if brush creation is ever moved inside the try.
                     if (g != null)
-                        grpUyxUhEolUtaRBX5ry(g);
+                        DisposeObject(g);
                 }
             }
         }
