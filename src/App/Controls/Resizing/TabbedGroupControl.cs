@@ -1458,7 +1458,7 @@ namespace App.Controls.Resizing
         /// <summary>
         /// Returns the first child group that is not hidden.
         /// </summary>
-        public Node GetActiveGroup()
+        public Node GetFirstVisibleGroup()
         {
             // Children are checked in Controls order, so the first visible group in z-order wins.
             // Non-Node children are skipped here, unlike in GetAllPages.
