@@ -81,7 +81,7 @@ namespace App.Controls.Resizing
         private System.Windows.Forms.Timer scrollTimer;
         private Font scroller;
         private int overflowCount;
-        private int dragIndex;
+        private int wheelScrollLines;
         private int selectedIndex;
         private DockAnchor tabStyle;
         private HotkeyPrefix mnemonicMode;
@@ -473,7 +473,7 @@ namespace App.Controls.Resizing
             this.mnemonicMode = HotkeyPrefix.Show;
 
             // Number of lines to scroll for each mouse wheel notch
-            this.dragIndex = SystemInformation.MouseWheelScrollLines;
+            this.wheelScrollLines = SystemInformation.MouseWheelScrollLines;
 
             // Start with a minimum width for a tab
             this.scrollStep = 98;
@@ -482,7 +482,7 @@ namespace App.Controls.Resizing
             this.dropIndex = 40;
 
             // Delegate for dealing with control addition
-            this.ControlAdded += new ControlEventHandler(this.OnChildControlRemoved2);
+            this.ControlAdded += new ControlEventHandler(this.OnChildControlAdded);
         }
         #endregion
 
@@ -1389,7 +1389,7 @@ namespace App.Controls.Resizing
             this.isHorizontal = false;
         }
 
-        private void OnChildControlRemoved2(object sender, ControlEventArgs e) 
+        private void OnChildControlAdded(object sender, ControlEventArgs e) 
         {
         }
 
