@@ -14,7 +14,7 @@ namespace AppUtilities {
                 // Each byte becomes two hex digits plus a space, so a line of bytesPerLine bytes spans bytesPerLine * 3
                 // characters; trimming drops the trailing space first so the last chunk is not
                 // padded.
-                lines = ((IEnumerable<string>)SplitIntoChunks(TrimString(ReplaceChar(BytesToHexString(bytes), '-', ' ')), bytesPerLine * 3)).ToList();
+                lines = SplitIntoChunks(TrimString(ReplaceChar(BytesToHexString(bytes), '-', ' ')), bytesPerLine * 3).ToList();
                 text = new StringBuilder();
 
                 for (int offset = 0, line = 0; line < lines.Count; line++, offset += bytesPerLine) {

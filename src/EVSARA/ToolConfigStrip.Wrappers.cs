@@ -43,8 +43,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool QueueWorkItem(object callback, object state) {
             var workCallback = (System.Threading.WaitCallback)callback;
-            var workState = (object)state;
-            return System.Threading.ThreadPool.QueueUserWorkItem(workCallback, workState);
+            return System.Threading.ThreadPool.QueueUserWorkItem(workCallback, state);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallBaseOnHandleCreated(object target, object args) {
@@ -450,8 +449,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static int IndexOfComboBoxItem(object target, object value) {
             var items = (System.Windows.Forms.ComboBox.ObjectCollection)target;
-            var item = (object)value;
-            return items.IndexOf(item);
+            return items.IndexOf(value);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void CallOnTextAlignmentChanged(object target) {
@@ -495,8 +493,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object FormatString(object format, object argument) {
             var formatText = (string)format;
-            var formatArgument = (object)argument;
-            return string.Format(formatText, formatArgument);
+            return string.Format(formatText, argument);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void SetCancel(object target, bool value) {
@@ -516,8 +513,7 @@ namespace EVSARA {
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static bool ComboBoxItemsContain(object target, object value) {
             var items = (System.Windows.Forms.ComboBox.ObjectCollection)target;
-            var item = (object)value;
-            return items.Contains(item);
+            return items.Contains(value);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void EndComboBoxUpdate(object target) {

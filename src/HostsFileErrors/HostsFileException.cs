@@ -12,7 +12,7 @@ namespace HostsFileErrors
 		/// EnsureInitialized.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public HostsFileException(string message, VODM217913.VODM180172.ErrorField field) : this(message, field, (Exception)null)
+		public HostsFileException(string message, VODM217913.VODM180172.ErrorField field) : this(message, field, null)
 		{
 			EnsureInitialized();
 		}

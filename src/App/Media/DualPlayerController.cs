@@ -26,7 +26,7 @@ namespace App.Media
       {
         // The getter always returns null and the setter discards its value, so _currentItem is
         // never read or written here.
-        return (Mail.ColorPalette) null;
+        return null;
       }
       set
       {
@@ -66,17 +66,17 @@ namespace App.Media
     /// </summary>
     private AxWindowsMediaPlayer GetOtherPlayer(AxWindowsMediaPlayer player)
     {
-      return (AxWindowsMediaPlayer) null;
+      return null;
     }
 
     private AxWindowsMediaPlayer GetIdlePlayer()
     {
-      return (AxWindowsMediaPlayer) null;
+      return null;
     }
 
     private AxWindowsMediaPlayer PreparePlayer(string address)
     {
-      return (AxWindowsMediaPlayer) null;
+      return null;
     }
 
     private void ActivatePlayer(AxWindowsMediaPlayer player)

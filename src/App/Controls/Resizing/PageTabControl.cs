@@ -539,7 +539,7 @@ namespace App.Controls.Resizing
                                 if (this.GetTabRect(page).Contains(pt))
                                 {
                                     // At the centre of the tab?
-                                    if (this.IsTabCentre((Rectangle)this.dragRegionRect, page.Index))
+                                    if (this.IsTabCentre(this.dragRegionRect, page.Index))
                                     {
                                         // Move the drag item to come directly after this
                                         this.MovePage(this.draggedPage, i);
@@ -1927,7 +1927,7 @@ namespace App.Controls.Resizing
         {
             if (property == DockRegion.Property.Index)
             {
-                DockRegion page = (DockRegion)sender;
+                DockRegion page = sender;
 
                 // The indexer adds the key when it is missing and replaces the value when it
                 // exists, so unlike Hashtable.Add it never throws on a duplicate key.
