@@ -213,7 +213,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).BlackAndWhiteButtonClicked += (EventHandler)g;
+            ((ColorButtonsControl)e).BlackAndWhiteButtonClicked += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,7 +221,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).SwapColorsClicked += (EventHandler)g;
+            ((ColorButtonsControl)e).SwapColorsClicked += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -229,7 +229,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).UserPrimaryColorClick += (EventHandler)g;
+            ((ColorButtonsControl)e).UserPrimaryColorClick += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,7 +237,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM322385)e).UserSecondaryColorClick += (EventHandler)g;
+            ((ColorButtonsControl)e).UserSecondaryColorClick += (EventHandler)g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -676,7 +676,7 @@ namespace EVSARA
           object e,
           object g)
         {
-            ((VODM731030)e).PaletteNames = (string[])g;
+            ((PaletteNameDialog)e).PaletteNames = (string[])g;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -696,7 +696,7 @@ namespace EVSARA
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static object GetDialogPaletteName(object e)
         {
-            return ((VODM731030)e).PaletteName;
+            return ((PaletteNameDialog)e).PaletteName;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -780,11 +780,11 @@ namespace EVSARA
                 // Drop-down strips skip the solid fill below and return early; only when the check
                 // on the next line is false does the call inside hand them on for their own
                 // painting.
-                if (zw2blbUhetADkk6CnoGC(e) is ToolStripDropDown)
+                if (GetToolStrip(e) is ToolStripDropDown)
                 {
                     if (!UIvM6EUhhXLhZsXEQEnq())
                     {
-                        mDH2JIUhYBKq3FYtGhup(this, e);
+                        RenderBaseBackground(this, e);
                     }
                     return;
                 }
@@ -792,17 +792,17 @@ namespace EVSARA
                 // Every other strip gets a single solid fill in the colour taken from the event
                 // args. The brush is created here so the finally block can release it even if the
                 // fill throws.
-                SolidBrush g = new SolidBrush(iRnIeBUht916gmWGgEA8(e));
+                SolidBrush g = new SolidBrush(GetBackColor(e));
                 try
                 {
-                    o3DkJRUhjQs0u6FIUuev(DbANa7Uhi6Zq88crQFbM(e), g, P3UeKGUhPiBZvVC9fExe(e));
+                    FillRectangle(GetGraphics(e), g, GetAffectedBounds(e));
                 }
                 finally
                 {
                     // The brush was just constructed, so this test always passes; it keeps the
                     // release guarded if brush creation is ever moved inside the try.
                     if (g != null)
-                        grpUyxUhEolUtaRBX5ry(g);
+                        DisposeObject(g);
                 }
             }
         }
