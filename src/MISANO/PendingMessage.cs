@@ -3,9 +3,9 @@ namespace MISANO
     /// <summary>Kind of a reported message.</summary>
     public enum MessageKind
     {
-        VODM749853,
-        VODM972921,
-        VODM095312
+        LogError,
+        ShowInformation,
+        ShowError
     }
 
     /// <summary>A message waiting to be reported: source, text, kind and exception step.</summary>

@@ -1363,7 +1363,7 @@ namespace MISANO
 				File .Copy (source, target, overwrite);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("文件拷贝缺失", $"{ex .Message} {Path .GetFileName (source)} => {Path .GetFileName (target)}", 0.00f, false);
+				MessageReporter .ShowWarning ("文件拷贝缺失", $"{ex .Message} {Path .GetFileName (source)} => {Path .GetFileName (target)}", 0.00f, false);
 			}
 		}
 
@@ -1382,7 +1382,7 @@ namespace MISANO
 				}
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 		}
 
@@ -1436,7 +1436,7 @@ namespace MISANO
 				return File .ReadAllText (path, coding);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失读权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失读权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 
 
@@ -1483,7 +1483,7 @@ namespace MISANO
 				File .WriteAllBytes (path, dbs);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 		}
 

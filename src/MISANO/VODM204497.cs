@@ -522,7 +522,7 @@ namespace MISANO
                     // its length of nLength / 2.
                     bResult[i / 2] = 0;
 
-                    VODM079396.VODM034196("byte", ex.Message, 0f, false);
+                    MessageReporter.ShowError("byte", ex.Message, 0f, false);
                 }
             }
             return bResult;

@@ -58,7 +58,7 @@ namespace MISANO
             // backup lands in the same folder as the data file.
             string backupPath = Path.ChangeExtension(VODM133380.VODM273694, extension);
             VODM133380.MoveFile(VODM133380.VODM273694, backupPath);
-            VODM079396.VODM034196(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), TextTable.Translate(VODM305844.GetString(830174), TextTable.VODM188014.None), Path.GetFileName(backupPath)), 0f, false);
+            MessageReporter.ShowError(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), TextTable.Translate(VODM305844.GetString(830174), TextTable.VODM188014.None), Path.GetFileName(backupPath)), 0f, false);
             try
             {
                 // The new instance is started before this one exits. If Start throws, the error is

@@ -11,25 +11,25 @@ using DialogButton = Archive.DialogButton;
 #pragma warning disable CS0168
 
 namespace MISANO {
-    public class VODM079396 {
+    public class MessageReporter {
 
         public enum VODM018295 { Download = 0, Purchase = 1, IECheck = 2 }
 
-        public enum VODM387922 { VODM368558 = 0, VODM599715 = 1, VODM547659 = 2 }
+        public enum MessageLevel { Error = 0, Warning = 1, Information = 2 }
 
-        private static DateTime VODM400667 = DateTime.MinValue;
+        private static DateTime lastReportTime = DateTime.MinValue;
 
-        private static string VODM063079 = string.Empty;
+        private static string lastReportKey = string.Empty;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void VODM738882()
+        public static void ReportPendingMessages()
         {
             Monitor.Enter(VODM133380.PendingMessages);
             try
             {
                 foreach (PendingMessage compGroupItem in VODM133380.PendingMessages)
                 {
-                    VODM840706(compGroupItem.Source, compGroupItem.Text, compGroupItem.Kind, compGroupItem.Step);
+                    ReportMessage(compGroupItem.Source, compGroupItem.Text, compGroupItem.Kind, compGroupItem.Step);
                 }
             }
             finally
@@ -39,36 +39,36 @@ namespace MISANO {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool VODM108908(string VODM790963, string VODM233450, VODM387922 VODM463082, bool VODM680130)
+        private static bool Report(string source, string message, MessageLevel level, bool showDialog)
         {
-            string strKey = VODM790963 + "|" + VODM233450;
+            string strKey = source + "|" + message;
 
             // Duplicate suppression keys on source and message together and remembers only the
             // most recent pair. The same pair within one second of its last accepted report is
             // dropped. A different pair in between resets the check, so alternating messages are
             // all reported.
-            if (VODM063079 == strKey)
+            if (lastReportKey == strKey)
             {
-                TimeSpan VODM566667 = DateTime.Now - VODM400667;
-                if (VODM566667.TotalSeconds < 1) { return false; }
+                TimeSpan elapsed = DateTime.Now - lastReportTime;
+                if (elapsed.TotalSeconds < 1) { return false; }
             }
 
             // The key and timestamp are updated before logging and showing the dialog. A repeat
             // raised while the dialog is open is therefore measured from when the dialog was
             // opened, not from when it closed.
-            VODM063079 = strKey;
+            lastReportKey = strKey;
 
-            VODM400667 = DateTime.Now;
+            lastReportTime = DateTime.Now;
 
             string strSaveFile = string.Format("{0}", VODM325013.VODM871727());
 
             // The log entry has four newline-separated fields: the value of VODM133380.AppName,
             // the source, the message, and the kind as its integer value (0, 1 or 2).
-            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.AppName, VODM790963, VODM233450, (int)VODM463082));
+            VODM049981.VODM075914(string.Format("{0}\n{1}\n{2}\n{3}", VODM133380.AppName, source, message, (int)level));
 
-            if (VODM680130)
+            if (showDialog)
             {
-                VODM224644(VODM790963, VODM233450, VODM463082);
+                ShowMessageBox(source, message, level);
             }
 
             // Every path returns false, whether the message was suppressed, logged or shown.
@@ -77,24 +77,24 @@ namespace MISANO {
         }
 
         /// <summary>
-        /// Only three message types are routed: VODM749853 logs without a dialog, VODM972921 shows
-        /// a VODM547659 dialog, and VODM095312 shows a VODM368558 dialog. Any other type does
+        /// Only three message types are routed: LogError logs without a dialog, ShowInformation shows
+        /// an Information dialog, and ShowError shows an Error dialog. Any other type does
         /// nothing and returns false.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM840706(string strSource, string strMsg, MessageKind mt, int nExceptionStep = 0)
+        public static bool ReportMessage(string strSource, string strMsg, MessageKind mt, int nExceptionStep = 0)
         {
             bool b = false;
             switch (mt)
             {
-                case MessageKind.VODM749853:
-                    b = VODM531016(strSource, strMsg, nExceptionStep);
+                case MessageKind.LogError:
+                    b = LogError(strSource, strMsg, nExceptionStep);
                     break;
-                case MessageKind.VODM972921:
-                    b = VODM232638(strSource, strMsg, nExceptionStep);
+                case MessageKind.ShowInformation:
+                    b = ShowInformation(strSource, strMsg, nExceptionStep);
                     break;
-                case MessageKind.VODM095312:
-                    b = VODM034196(strSource, strMsg, nExceptionStep);
+                case MessageKind.ShowError:
+                    b = ShowError(strSource, strMsg, nExceptionStep);
                     break;
                 default:
                     break;
@@ -104,32 +104,32 @@ namespace MISANO {
         }
 
         /// <summary>
-        /// Logs the message as kind VODM368558 without a dialog. This holds for VODM044367 and
-        /// VODM861906 too; the three differ only in the kind passed. bForceExit is not read by any
+        /// Logs the message as kind Error without a dialog. This holds for LogWarning and
+        /// LogInformation too; the three differ only in the kind passed. bForceExit is not read by any
         /// of them.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM531016(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool LogError(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
             // A nonzero step is appended to the message with an underscore, for example "Load
             // failed" with step 3 becomes "Load failed_3". This also makes it a different key for
             // the one-second repeat check.
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM368558, false); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM368558, false);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Error, false); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Error, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM044367(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool LogWarning(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM599715, false); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM599715, false);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Warning, false); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Warning, false);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM861906(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool LogInformation(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM547659, false); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM547659, false);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Information, false); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Information, false);
         }
 
         /// <summary>
@@ -137,38 +137,38 @@ namespace MISANO {
         /// dialog.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM034196(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool ShowError(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM368558, true); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM368558, true);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Error, true); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Error, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM769539(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool ShowWarning(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM599715, true); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM599715, true);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Warning, true); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Warning, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool VODM232638(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
+        public static bool ShowInformation(string strSource, string strMsg, float nExceptionStep, bool bForceExit = false)
         {
-            if (nExceptionStep == 0) { return VODM108908(strSource, strMsg, VODM387922.VODM547659, true); }
-            return VODM108908(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), VODM387922.VODM547659, true);
+            if (nExceptionStep == 0) { return Report(strSource, strMsg, MessageLevel.Information, true); }
+            return Report(strSource, string.Format("{0}_{1}", strMsg, nExceptionStep), MessageLevel.Information, true);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void VODM224644(string strSource, string strExceptionOrWarning, VODM387922 emt)
+        public static void ShowMessageBox(string strSource, string strExceptionOrWarning, MessageLevel emt)
         {
             string strFinal = string.Empty;
 
-            if (emt == VODM387922.VODM368558)
+            if (emt == MessageLevel.Error)
             {
                 // _ error
                 strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleError1", TextTable.VODM188014.VODM372601) +
                     strExceptionOrWarning + TextTable.Translate("VODM252011_MsgTitleDailyLimit2", TextTable.VODM188014.VODM372601) + TextTable.Translate("VODM252011_MsgTitleDailyLimit3", TextTable.VODM188014.VODM482113) + VODM133380.WorkFolder;
             }
-            else if (emt == VODM387922.VODM599715)
+            else if (emt == MessageLevel.Warning)
             {
                 // _ warning
                 strFinal = strSource + VODM133380.AppName + TextTable.Translate("VODM252011_MsgTitleDailyLimit1", TextTable.VODM188014.VODM372601) +
@@ -189,11 +189,11 @@ namespace MISANO {
 
             msgbox.Caption = VODM133380.AppName;
             msgbox.Text = strFinal;
-            msgbox.Icon = (emt == VODM387922.VODM368558) ? System.Windows.Forms.MessageBoxIcon.Error : ((emt == VODM387922.VODM599715) ? System.Windows.Forms.MessageBoxIcon.Warning : System.Windows.Forms.MessageBoxIcon.Information);
+            msgbox.Icon = (emt == MessageLevel.Error) ? System.Windows.Forms.MessageBoxIcon.Error : ((emt == MessageLevel.Warning) ? System.Windows.Forms.MessageBoxIcon.Warning : System.Windows.Forms.MessageBoxIcon.Information);
 
-            // VODM547659 messages get only the cancel button. The send, trace, copy and save
-            // buttons are added for the other two kinds, and quit is added only for VODM368558.
-            if (emt != VODM387922.VODM547659)
+            // Information messages get only the cancel button. The send, trace, copy and save
+            // buttons are added for the other two kinds, and quit is added only for Error.
+            if (emt != MessageLevel.Information)
             {
                 mtbSend = new DialogButton();
                 mtbSend.Text = TextTable.Translate("VODM765832_VODM176090B", TextTable.VODM188014.None);
@@ -221,7 +221,7 @@ namespace MISANO {
             mbtCancel.Value = "MTB_CANCEL";
             msgbox.AddButton(mbtCancel);
 
-            if (emt == VODM387922.VODM368558)
+            if (emt == MessageLevel.Error)
             {
                 mtbQuit = new DialogButton();
                 mtbQuit.Text = TextTable.Translate("VODM765832_VODM864215B", TextTable.VODM188014.None);
@@ -286,7 +286,7 @@ namespace MISANO {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM079396()
+        public MessageReporter()
         {
         }
 
