@@ -21,18 +21,18 @@ namespace MISANO
 
     #region 내부 변수
 
-    bool VODM206986 = false;          // 발언을 했었는지 여부.
-    int VODM465006 = 0;               // 발언 횟수.
+    bool hasSpoken = false;          // 발언을 했었는지 여부.
+    int speakCount = 0;               // 발언 횟수.
     string VODM761880 = string.Empty; // 자료 파일 이름.
-    int VODM637159 = 0;               // 자료 페이지 수.
-    int VODM630145 = 0;               // 고유 번호. 객체 생성 순서에 따라 순차적으로 부여된다.
-    int VODM769077 = 0;               // 참가자 유형
-    long VODM608972 = 0;              // 각종 권한
-    string VODM916790 = string.Empty; // 이름
-    string VODM908190 = string.Empty; // 핸드폰 번호
-    string VODM934233 = string.Empty; // 이메일
+    int pageCount = 0;               // 자료 페이지 수.
+    int number = 0;               // 고유 번호. 객체 생성 순서에 따라 순차적으로 부여된다.
+    int memberType = 0;               // 참가자 유형
+    long authority = 0;              // 각종 권한
+    string name = string.Empty; // 이름
+    string cellPhone = string.Empty; // 핸드폰 번호
+    string email = string.Empty; // 이메일
     string VODM482169 = string.Empty; // 사용자 고유번호(HDAC ID)
-    System.DateTime VODM192274 = System.DateTime.MinValue; // 마지막 사용 일시.
+    System.DateTime lastUsed = System.DateTime.MinValue; // 마지막 사용 일시.
 
     #endregion
 
@@ -74,14 +74,14 @@ namespace MISANO
 
       // The reset has already run, so the speaking flag, count and handout data start cleared;
       // only the given fields are set.
-      VODM630145 = nMemberIndex;
-      VODM769077 = nMemberType;
-      VODM608972 = lMemeberAuthority;
-      VODM916790 = strName;
-      VODM934233 = strEmail;
-      VODM908190 = strCellPhone;
+      number = nMemberIndex;
+      memberType = nMemberType;
+      authority = lMemeberAuthority;
+      name = strName;
+      email = strEmail;
+      cellPhone = strCellPhone;
       VODM482169 = strHID;
-      VODM192274 = dtActive;
+      lastUsed = dtActive;
     }
 
     #endregion
@@ -110,36 +110,36 @@ namespace MISANO
       {
         // The 4-field layout carries no number, so it is set to 0, the same value the reset
         // already gave.
-        VODM630145 = 0;
-        VODM916790 = saTemp[0];
-        VODM934233 = saTemp[1];
+        number = 0;
+        name = saTemp[0];
+        email = saTemp[1];
         VODM482169 = saTemp[2];
-        VODM192274 = Base62Time.FromTimeCode(saTemp[3]);
+        lastUsed = Base62Time.FromTimeCode(saTemp[3]);
       }
       else if (saTemp.Length == 6)
       {
         // Numeric fields use int.Parse and long.Parse, so a non-numeric field throws
         // FormatException after the reset, leaving the record partly filled.
-        VODM630145 = int.Parse(saTemp[0]);
-        VODM916790 = saTemp[1];
+        number = int.Parse(saTemp[0]);
+        name = saTemp[1];
         // Index 2 of this layout is never read, so the phone stays empty.
-        VODM934233 = saTemp[3];
+        email = saTemp[3];
         VODM482169 = saTemp[4];
-        VODM192274 = Base62Time.FromTimeCode(saTemp[5]);
+        lastUsed = Base62Time.FromTimeCode(saTemp[5]);
       }
       else if (saTemp.Length == 9)
       {
         // The order here must match the text writer, or a written line will not read back into the
         // same fields.
-        VODM637159 = int.Parse(saTemp[0]);
-        VODM630145 = int.Parse(saTemp[1]);
-        VODM769077 = int.Parse(saTemp[2]);
-        VODM608972 = long.Parse(saTemp[3]);
-        VODM916790 = saTemp[4];
-        VODM908190 = saTemp[5];
-        VODM934233 = saTemp[6];
+        pageCount = int.Parse(saTemp[0]);
+        number = int.Parse(saTemp[1]);
+        memberType = int.Parse(saTemp[2]);
+        authority = long.Parse(saTemp[3]);
+        name = saTemp[4];
+        cellPhone = saTemp[5];
+        email = saTemp[6];
         VODM482169 = saTemp[7];
-        VODM192274 = Base62Time.FromTimeCode(saTemp[8]);
+        lastUsed = Base62Time.FromTimeCode(saTemp[8]);
       }
     }
 
@@ -163,15 +163,15 @@ namespace MISANO
       // {HID}
       // {마지막사용일시15자리}
       return string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}\t{6}\t{7}\t{8}"
-        , VODM582777
+        , PageCount
         , Number
-        , VODM442992
-        , VODM776712
+        , MemberType
+        , Authority
         , ParticipantName
-        , VODM213206
-        , VODM443938
+        , CellPhone
+        , Email
         , HID
-        , Base62Time.ToTimeCode(VODM034254));
+        , Base62Time.ToTimeCode(LastUsed));
     }
 
     #endregion
@@ -183,22 +183,22 @@ namespace MISANO
     {
       // Both constructors and the text reader call this first, so any field a layout does not
       // supply ends as false, 0, empty or DateTime.MinValue.
-      VODM206986 = false;
-      VODM465006 = 0;
+      hasSpoken = false;
+      speakCount = 0;
 
       VODM761880 = string.Empty;
-      VODM637159 = 0;
+      pageCount = 0;
 
       Number = 0;
-      VODM442992 = 0;
-      VODM776712 = 0;
+      MemberType = 0;
+      Authority = 0;
 
       ParticipantName = string.Empty; // 이름
-      VODM213206 = string.Empty; // 핸드폰
-      VODM443938 = string.Empty; // 이메일
+      CellPhone = string.Empty; // 핸드폰
+      Email = string.Empty; // 이메일
       HID = string.Empty; // HID
 
-      VODM034254 = System.DateTime.MinValue; // 마지막 사용 일시
+      LastUsed = System.DateTime.MinValue; // 마지막 사용 일시
     }
 
     #endregion
@@ -212,29 +212,29 @@ namespace MISANO
       // values are copied, including the speaking and handout data.
       return new MeetingParticipant()
       {
-        VODM850989 = VODM206986,
+        HasSpoken = hasSpoken,
 
-        VODM318243 = VODM465006,
+        SpeakCount = speakCount,
 
         VODM761880 = VODM761880,
 
-        VODM637159 = VODM637159,
+        pageCount = pageCount,
 
         Number = Number,
 
-        VODM442992 = VODM442992,
+        MemberType = MemberType,
 
-        VODM776712 = VODM776712,
+        Authority = Authority,
 
         ParticipantName = ParticipantName,
 
-        VODM213206 = VODM213206,
+        CellPhone = CellPhone,
 
-        VODM443938 = VODM443938,
+        Email = Email,
 
         HID = HID,
 
-        VODM034254 = VODM034254
+        LastUsed = LastUsed
       };
     }
 
@@ -251,18 +251,18 @@ namespace MISANO
     {
       // rui must not be null, or the first access throws NullReferenceException. Strings compare
       // by value, and the time compares by its ticks.
-      if (VODM850989 != rui.VODM850989) return false;
-      if (VODM318243 != rui.VODM318243) return false;
+      if (HasSpoken != rui.HasSpoken) return false;
+      if (SpeakCount != rui.SpeakCount) return false;
       if (VODM769748 != rui.VODM769748) return false;
-      if (VODM582777 != rui.VODM582777) return false;
+      if (PageCount != rui.PageCount) return false;
       if (Number != rui.Number) return false;
-      if (VODM442992 != rui.VODM442992) return false;
-      if (VODM776712 != rui.VODM776712) return false;
+      if (MemberType != rui.MemberType) return false;
+      if (Authority != rui.Authority) return false;
       if (ParticipantName != rui.ParticipantName) return false;
-      if (VODM213206 != rui.VODM213206) return false;
-      if (VODM443938 != rui.VODM443938) return false;
+      if (CellPhone != rui.CellPhone) return false;
+      if (Email != rui.Email) return false;
       if (HID != rui.HID) return false;
-      if (VODM034254 != rui.VODM034254) return false;
+      if (LastUsed != rui.LastUsed) return false;
 
       return true;
     }
@@ -272,28 +272,28 @@ namespace MISANO
     #region 속성
 
     /// <summary>발언을 했었는지 여부.</summary>
-    public bool VODM850989
+    public bool HasSpoken
     {
       get
       {
-        return VODM206986;
+        return hasSpoken;
       }
       set
       {
-        VODM206986 = value;
+        hasSpoken = value;
       }
     }
 
     /// <summary>발언 횟수.</summary>
-    public int VODM318243
+    public int SpeakCount
     {
       get
       {
-        return VODM465006;
+        return speakCount;
       }
       set
       {
-        VODM465006 = value;
+        speakCount = value;
       }
     }
 
@@ -321,15 +321,15 @@ namespace MISANO
     }
 
     /// <summary>자료 페이지 수.</summary>
-    public int VODM582777
+    public int PageCount
     {
       get
       {
-        return VODM637159;
+        return pageCount;
       }
       set
       {
-        VODM637159 = value;
+        pageCount = value;
       }
     }
 
@@ -338,46 +338,46 @@ namespace MISANO
     {
       get
       {
-        return VODM630145;
+        return number;
       }
       set
       {
-        VODM630145 = value;
+        number = value;
       }
     }
 
     /// <summary>참가자 유형</summary>
-    public int VODM442992
+    public int MemberType
     {
       get
       {
-        return VODM769077;
+        return memberType;
       }
       set
       {
-        VODM769077 = value;
+        memberType = value;
       }
     }
 
     /// <summary>각종 권한 비트</summary>
-    public long VODM776712
+    public long Authority
     {
       get
       {
-        return VODM608972;
+        return authority;
       }
       set
       {
-        VODM608972 = value;
+        authority = value;
       }
     }
 
     /// <summary>고유 번호와 이름</summary>
-    public string VODM966118
+    public string NumberAndName
     {
       get
       {
-        return string.Format("{0} ({1})", VODM630145, VODM916790);
+        return string.Format("{0} ({1})", number, name);
       }
       set
       {
@@ -388,16 +388,16 @@ namespace MISANO
         int nLen = strTemp.IndexOf("(");
         if (nLen == -1)
         {
-          VODM630145 = System.Convert.ToInt32(strTemp, 16);
-          VODM916790 = string.Empty;
+          number = System.Convert.ToInt32(strTemp, 16);
+          name = string.Empty;
         }
         else
         {
           // int.Parse accepts the trailing space that the getter puts before "(", so "12 (x" gives
           // number 12.
-          VODM630145 = int.Parse(strTemp.Substring(0, nLen));
+          number = int.Parse(strTemp.Substring(0, nLen));
           string strName = strTemp.Substring(nLen + 1);
-          VODM916790 = strName.EndsWith(")") ? strName.Substring(0, strName.Length - 1) : strName;
+          name = strName.EndsWith(")") ? strName.Substring(0, strName.Length - 1) : strName;
         }
       }
     }
@@ -407,37 +407,37 @@ namespace MISANO
     {
       get
       {
-        return VODM916790;
+        return name;
       }
       set
       {
-        VODM916790 = value;
+        name = value;
       }
     }
 
     /// <summary>핸드폰 번호</summary>
-    public string VODM213206
+    public string CellPhone
     {
       get
       {
-        return VODM908190;
+        return cellPhone;
       }
       set
       {
-        VODM908190 = value;
+        cellPhone = value;
       }
     }
 
     /// <summary>이메일</summary>
-    public string VODM443938
+    public string Email
     {
       get
       {
-        return VODM934233;
+        return email;
       }
       set
       {
-        VODM934233 = value;
+        email = value;
       }
     }
 
@@ -455,15 +455,15 @@ namespace MISANO
     }
 
     /// <summary>마지막 사용 일시.</summary>
-    public System.DateTime VODM034254
+    public System.DateTime LastUsed
     {
       get
       {
-        return VODM192274;
+        return lastUsed;
       }
       set
       {
-        VODM192274 = value;
+        lastUsed = value;
       }
     }
 
