@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace MISANO
 {
-    public class VODM305844
+    public class DataRecovery
     {
         /// <summary>
         /// Static, so the flag is shared by the whole process. Nothing here clears it, so once set
@@ -23,7 +23,7 @@ namespace MISANO
             {
                 if (values[i] == null)
                 {
-                    VODM305844.MarkMissingValue();
+                    DataRecovery.MarkMissingValue();
                     return;
                 }
             }
@@ -34,14 +34,14 @@ namespace MISANO
         {
             // Setting the flag alone does nothing. The backup and restart happen only when
             // BackupAndRestartIfMissing runs later.
-            VODM305844.hasMissingValue = true;
+            DataRecovery.hasMissingValue = true;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void BackupAndRestartIfMissing()
         {
             // Does nothing unless some earlier check found a null value.
-            if (!VODM305844.hasMissingValue)
+            if (!DataRecovery.hasMissingValue)
             {
                 return;
             }
@@ -53,12 +53,12 @@ namespace MISANO
             }
             // The timestamp uses the local clock, so backups taken at different times get
             // different names, up to the precision of the format.
-            string extension = string.Format(VODM305844.GetString(830112), DateTime.Now.ToString(VODM305844.GetString(824814)));
+            string extension = string.Format(DataRecovery.GetString(830112), DateTime.Now.ToString(DataRecovery.GetString(824814)));
             // ChangeExtension swaps the file's own extension for the timestamped one, so the
             // backup lands in the same folder as the data file.
             string backupPath = Path.ChangeExtension(VODM133380.VODM273694, extension);
             VODM133380.MoveFile(VODM133380.VODM273694, backupPath);
-            MessageReporter.ShowError(VODM305844.GetString(830132), string.Format(VODM305844.GetString(830154), TextTable.Translate(VODM305844.GetString(830174), TextTable.VODM188014.None), Path.GetFileName(backupPath)), 0f, false);
+            MessageReporter.ShowError(DataRecovery.GetString(830132), string.Format(DataRecovery.GetString(830154), TextTable.Translate(DataRecovery.GetString(830174), TextTable.VODM188014.None), Path.GetFileName(backupPath)), 0f, false);
             try
             {
                 // The new instance is started before this one exits. If Start throws, the error is
@@ -79,7 +79,7 @@ namespace MISANO
             // stays missing.
             if (!File.Exists(VODM133380.VODM273694))
             {
-                string text = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830264);
+                string text = VODM133380.DataFolder + DataRecovery.GetString(124) + Application.ProductName + DataRecovery.GetString(830264);
                 if (File.Exists(text))
                 {
                     try
@@ -95,7 +95,7 @@ namespace MISANO
             // result does not affect it.
             if (!File.Exists(VODM133380.VODM507848))
             {
-                string b = VODM133380.DataFolder + VODM305844.GetString(124) + Application.ProductName + VODM305844.GetString(830276);
+                string b = VODM133380.DataFolder + DataRecovery.GetString(124) + Application.ProductName + DataRecovery.GetString(830276);
                 if (File.Exists(b))
                 {
                     try
@@ -113,17 +113,17 @@ namespace MISANO
         public static void RestoreData()
         {
             // Public entry point for restoring the data files from the other folder.
-            VODM305844.RestoreDataFiles();
+            DataRecovery.RestoreDataFiles();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public VODM305844()
+        public DataRecovery()
         {
             PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        static VODM305844()
+        static DataRecovery()
         {
             fYFuNPiJFy6EoD1Js3p.F9TNDriFeapeotgXJpA.kLjw4iIsCLsZtxc4lksN0j();
         }
