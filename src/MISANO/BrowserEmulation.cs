@@ -6,12 +6,12 @@ using Microsoft.Win32;
 
 namespace MISANO
 {
-    public class VODM331860
+    public class BrowserEmulation
     {
         private static string primaryKeyPath;
         private static string secondaryKeyPath;
 
-        static VODM331860()
+        static BrowserEmulation()
         {
             // Both calls must run before the GetText calls below, so that GetText can resolve the
             // two key paths when they are read into the static fields.
@@ -21,7 +21,7 @@ namespace MISANO
             secondaryKeyPath = GetText(5140);
         }
 
-        public VODM331860()
+        public BrowserEmulation()
         {
             PLQ2lDin6uaxoe98mtc.R9vwoMi7H8mKYZJpBKR.Pl16RO3zqRyet();
         }
@@ -68,7 +68,7 @@ namespace MISANO
             return new WebBrowser().Version.ToString();
         }
 
-        public static int VODM167649()
+        public static int GetInstalledMajorVersion()
         {
             int majorVersion = 0;
             string version = string.Empty;
@@ -108,7 +108,7 @@ namespace MISANO
         /// Returns this executable's stored value from the machine primary key, or 7000 when the
         /// key, the value or access is missing.
         /// </summary>
-        public static int VODM307414()
+        public static int GetEmulationValue()
         {
             int result = 7000;
 
@@ -138,7 +138,7 @@ namespace MISANO
         /// Reads strProcessName from the two key paths under both hives and returns the lowest
         /// positive setting found, with 7000 as the floor.
         /// </summary>
-        public static int VODM920331(string strProcessName)
+        public static int GetLowestEmulationValue(string strProcessName)
         {
             int result = 0;
             // The slots are filled in this order: machine primary, machine secondary, user
@@ -444,10 +444,10 @@ namespace MISANO
         /// It returns the value written, or 7000 when nothing was attempted or the version lookup
         /// failed.
         /// </summary>
-        public static int VODM843009(System.Collections.Generic.List<string> VODM316507 = null)
+        public static int SetEmulationValues(System.Collections.Generic.List<string> processNames = null)
         {
             int result = 7000;
-            int majorVersion = VODM167649();
+            int majorVersion = GetInstalledMajorVersion();
             // A major version of 7 or less returns 7000 and writes nothing. This includes 0, which
             // comes back when the version could not be read.
             if (majorVersion <= 7) {
@@ -460,7 +460,7 @@ namespace MISANO
                 // 11000 and major 9 gives 9000.
                 int emulationValue = majorVersion * 1000;
 
-                if (VODM316507 == null)
+                if (processNames == null)
                 {
                     // The return value of each call is ignored, so one failing name does not stop
                     // the ones after it.
@@ -525,7 +525,7 @@ namespace MISANO
                 {
                     // A caller-supplied list replaces the fixed set of names. An empty list writes
                     // nothing, yet the method still returns emulationValue.
-                    foreach (string processName in VODM316507)
+                    foreach (string processName in processNames)
                     {
                         SetFeatureValue(emulationValue, processName, true);
                     }
@@ -546,7 +546,7 @@ namespace MISANO
         /// Clears only the names listed here, through RemoveFeatureValue, across all four keys.
         /// Failures are swallowed, so the caller gets no result.
         /// </summary>
-        public static void VODM610383()
+        public static void RemoveEmulationValues()
         {
             try
             {
