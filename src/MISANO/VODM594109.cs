@@ -108,9 +108,9 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : VODM594109 VODM142380
+        // VODM594109 : VODM594109 SetCheckedQuietly
         // 
-        public static void VODM142380(CheckBox c, EventHandler subscribedEvent, bool b)
+        public static void SetCheckedQuietly(CheckBox c, EventHandler subscribedEvent, bool b)
         {
             // Detach before setting Checked and reattach after, so a programmatic change does not
             // run the handler. If the handler was not attached, the removal does nothing and the
@@ -432,8 +432,8 @@ namespace MISANO
 
 
         //////////////////////////////////////////////////
-        // VODM594109 : static String VODM232861
-        public static string VODM232861(int nWordVersion)
+        // VODM594109 : static String GetWordVersionResource
+        public static string GetWordVersionResource(int nWordVersion)
         {
             String strResource = String.Empty;
 
@@ -468,8 +468,8 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM245831
-        public static String VODM245831()
+        // VODM594109 : String GetWordPath
+        public static String GetWordPath()
         {
             string value = String.Empty;
             const string subkey = @"\SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\Word.exe";
@@ -518,8 +518,8 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM891348
-        public static string VODM891348(String strPgmName)
+        // VODM594109 : String GetAppPath
+        public static string GetAppPath(String strPgmName)
         {
             string value = String.Empty;
 
@@ -550,12 +550,12 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM499244
-        public static int VODM499244(String strPgmName, bool VODM991473 = false)
+        // VODM594109 : int GetProgramMajorVersion
+        public static int GetProgramMajorVersion(String strPgmName, bool bFullPath = false)
         {
             // When the flag is set, the argument is already a full path and the App Paths lookup
             // is skipped.
-            String strFullFilename = VODM991473 == false ? VODM891348(strPgmName) : strPgmName;
+            String strFullFilename = bFullPath == false ? GetAppPath(strPgmName) : strPgmName;
 
             // A missing file gives 0 rather than throwing, so 0 means "not found".
             if (File.Exists(strFullFilename) == false)
@@ -565,17 +565,17 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM691294
-        public static String VODM691294()
+        // VODM594109 : String GetPowerPointAppPath
+        public static String GetPowerPointAppPath()
         {
-            return VODM891348("POWERPNT.EXE");
+            return GetAppPath("POWERPNT.EXE");
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM711051
-        public static int VODM711051()
+        // VODM594109 : int GetPowerPointVersion
+        public static int GetPowerPointVersion()
         {
-            String pptFilePathName = VODM691294();
+            String pptFilePathName = GetPowerPointAppPath();
             if (File.Exists(pptFilePathName) == false)
             {
                 return 0;
@@ -585,11 +585,11 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM080330
+        // VODM594109 : int GetExcelVersionNum
         // Code Desc : GetExcelVersionNum()
-        public static int VODM080330()
+        public static int GetExcelVersionNum()
         {
-            String strPathName = VODM259611();
+            String strPathName = GetExcelPath();
             int idx = strPathName.IndexOf("Excel");
             String strNum = strPathName;
             int nVersionNum = 0;
@@ -606,10 +606,10 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM476383
-        public static int VODM476383()
+        // VODM594109 : int GetWordVersionNum
+        public static int GetWordVersionNum()
         {
-            String strPathName = VODM561581();
+            String strPathName = GetWordSolutionVersion();
             int idx = strPathName.IndexOf("16");
             String strNum = strPathName;
             int nVersionNum = 0;
@@ -622,8 +622,8 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM561581
-        public static string VODM561581()
+        // VODM594109 : String GetWordSolutionVersion
+        public static string GetWordSolutionVersion()
         {
             // The machine-wide key is tried first. The per-user key is read only when the machine
             // key, its Solution subkey or its subkey names are missing.
@@ -666,8 +666,8 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM259611
-        public static String VODM259611()
+        // VODM594109 : String GetExcelPath
+        public static String GetExcelPath()
         {
             Object keyValue = String.Empty;
 
@@ -688,8 +688,8 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String VODM454862
-        public static String VODM454862()
+        // VODM594109 : String GetOutlookName
+        public static String GetOutlookName()
         {
             String strAns = String.Empty; // The value retrieved from the COM call.
             // Starts as a plain object so the finally can test it safely when no COM type was
