@@ -7,39 +7,39 @@ using System.IO;
 using System.Runtime.InteropServices; // for release COM
 
 //////////////////////////////////////////////////
-// VODM594109 : VODM594109.cs
+// OfficeCommon : OfficeCommon.cs
 // Desc : Office common API
 //////////////////////////////////////////////////
-// ──────────────────────────────── ■ → VODM594109
+// ──────────────────────────────── ■ → OfficeCommon
 namespace MISANO
 {
     //////////////////////////////////////////////////
-    // VODM594109 : class VODM594109
+    // OfficeCommon : class OfficeCommon
     // Desc :
     //   1. Verify OS & Program
-    public class VODM594109
+    public class OfficeCommon
     {
         //////////////////////////////////////////////////
-        // VODM594109 : static int VODM667822
+        // OfficeCommon : static int VODM667822
         public static int VODM667822;
 
         //////////////////////////////////////////////////
-        // VODM594109 : static int VODM293573
+        // OfficeCommon : static int VODM293573
         public static int VODM293573;
 
         //////////////////////////////////////////////////
-        // VODM594109 : static int VODM106174
+        // OfficeCommon : static int VODM106174
         public static int VODM106174;
 
         //////////////////////////////////////////////////
-        // VODM594109 : int VODM594109
+        // OfficeCommon : int OfficeCommon
         // Desc : Constructor 
-        public VODM594109()
+        public OfficeCommon()
         {
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 void : EnumerateSubKeys
+        // OfficeCommon void : EnumerateSubKeys
         // Desc : subRegEnum
         private static void EnumerateSubKeys(RegistryKey parentKey, String keyPath, ref String result)
         {
@@ -83,7 +83,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 String : ReadProductName
+        // OfficeCommon String : ReadProductName
         private static string ReadProductName()
         {
             try
@@ -108,7 +108,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : VODM594109 SetCheckedQuietly
+        // OfficeCommon : OfficeCommon SetCheckedQuietly
         // 
         public static void SetCheckedQuietly(CheckBox c, EventHandler subscribedEvent, bool b)
         {
@@ -121,7 +121,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM951811
+        // OfficeCommon : bool VODM951811
         public static bool VODM951811(int nOsver)
         {
             // True only for the enum value 11 returned by the OS-version method.
@@ -129,7 +129,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM132312
+        // OfficeCommon : bool VODM132312
         public static bool VODM132312(int nOsver)
         {
             // True only for the enum value 13 returned by the OS-version method.
@@ -137,7 +137,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM337778
+        // OfficeCommon : bool VODM337778
         // Desc : Check the register
         public static bool VODM337778(String strProductName, String strFullPathName)
         {
@@ -163,7 +163,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : void VODM013053
+        // OfficeCommon : void VODM013053
         // Desc : Register program
         public static void VODM013053(String strProductName, String strFullPathName)
         {
@@ -185,7 +185,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : void VODM665263
+        // OfficeCommon : void VODM665263
         // Desc : Delete registry
         public static void VODM665263(String strProductName)
         {
@@ -203,12 +203,12 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int GetOsVersion
+        // OfficeCommon : int GetOsVersion
         // Desc : get OS version
         public static int GetOsVersion(ref string strSystemProductName)
         {
             // Starts at member 0 so an unrecognised platform or version returns 0.
-            VODM594109.VODM168860 enSystemProduct = VODM594109.VODM168860.VODM038760;
+            OfficeCommon.VODM168860 enSystemProduct = OfficeCommon.VODM168860.VODM038760;
             OperatingSystem OSEnviron = Environment.OSVersion;
             PlatformID platform = OSEnviron.Platform;
 
@@ -219,19 +219,19 @@ namespace MISANO
                 switch (OSEnviron.Version.Minor)
                 {
                     case 0:
-                        enSystemProduct = VODM594109.VODM168860.VODM807190;
+                        enSystemProduct = OfficeCommon.VODM168860.VODM807190;
                         break;
                     case 10:
                         // Version.Revision is an int, so its string form holds only digits and can
                         // never equal a value containing a letter; this branch therefore always
                         // takes the else path.
                         if (OSEnviron.Version.Revision.ToString() == "2222A")
-                            enSystemProduct = VODM594109.VODM168860.VODM800848;
+                            enSystemProduct = OfficeCommon.VODM168860.VODM800848;
                         else
-                            enSystemProduct = VODM594109.VODM168860.VODM242483;
+                            enSystemProduct = OfficeCommon.VODM168860.VODM242483;
                         break;
                     case 90:
-                        enSystemProduct = VODM594109.VODM168860.VODM878142;
+                        enSystemProduct = OfficeCommon.VODM168860.VODM878142;
                         break;
                 }
             }
@@ -242,22 +242,22 @@ namespace MISANO
                 switch (OSEnviron.Version.Major)
                 {
                     case 3:
-                        enSystemProduct = VODM594109.VODM168860.VODM654420;
+                        enSystemProduct = OfficeCommon.VODM168860.VODM654420;
                         break;
                     case 4:
-                        enSystemProduct = VODM594109.VODM168860.VODM407071;
+                        enSystemProduct = OfficeCommon.VODM168860.VODM407071;
                         break;
                     case 5:
                         switch (OSEnviron.Version.Minor)
                         {
                             case 0:
-                                enSystemProduct = VODM594109.VODM168860.VODM287393;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM287393;
                                 break;
                             case 1:
-                                enSystemProduct = VODM594109.VODM168860.VODM560137;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM560137;
                                 break;
                             case 2:
-                                enSystemProduct = VODM594109.VODM168860.VODM816852;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM816852;
                                 break;
                         }
                         break;
@@ -265,13 +265,13 @@ namespace MISANO
                         switch (OSEnviron.Version.Minor)
                         {
                             case 0:
-                                enSystemProduct = VODM594109.VODM168860.VODM325775;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM325775;
                                 break;
                             case 1:
-                                enSystemProduct = VODM594109.VODM168860.VODM620114;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM620114;
                                 break;
                             case 2:
-                                enSystemProduct = VODM594109.VODM168860.VODM246607;
+                                enSystemProduct = OfficeCommon.VODM168860.VODM246607;
                                 break;
                         }
                         break;
@@ -282,9 +282,9 @@ namespace MISANO
             // whenever the name starts with either prefix.
             string strProductName = ReadProductName();
             if (strProductName.IndexOf("<product prefix 1>") == 0)
-                enSystemProduct = VODM594109.VODM168860.VODM426458;
+                enSystemProduct = OfficeCommon.VODM168860.VODM426458;
             else if (strProductName.IndexOf("<product prefix 2>") == 0)
-                enSystemProduct = VODM594109.VODM168860.VODM557439;
+                enSystemProduct = OfficeCommon.VODM168860.VODM557439;
 
             // Values below 15 come from the version switches above and report the runtime's own OS
             // string; 15 and 16 are set only by the product-name prefix check, so those report the
@@ -298,49 +298,49 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM503116
+        // OfficeCommon : bool VODM503116
         public static bool VODM503116(int version)
         {
             return version >= 9;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM309669
+        // OfficeCommon : bool VODM309669
         public static bool VODM309669(int version)
         {
             return version >= 4;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM171151
+        // OfficeCommon : bool VODM171151
         public static bool VODM171151(int version)
         {
             return version >= 5;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM229250
+        // OfficeCommon : bool VODM229250
         public static bool VODM229250(int version)
         {
             return version >= 2018;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM163297
+        // OfficeCommon : bool VODM163297
         public static bool VODM163297(int version)
         {
             return version > 0;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM203689
+        // OfficeCommon : bool VODM203689
         public static bool VODM203689(int version)
         {
             return version > 0;
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetFrameworkPath
+        // OfficeCommon : String GetFrameworkPath
         // Desc : get Framework path
         public static String GetFrameworkPath()
         {
@@ -350,7 +350,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool Is32BitProcess
+        // OfficeCommon : bool Is32BitProcess
         // Desc : is 32-bit process
         public static bool Is32BitProcess()
         {
@@ -360,7 +360,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool Is64BitProcess
+        // OfficeCommon : bool Is64BitProcess
         // Desc : is X64 process
         public static bool Is64BitProcess()
         {
@@ -368,7 +368,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : bool VODM414465
+        // OfficeCommon : bool VODM414465
         // Desc : compare Installed Framework
         public static bool VODM414465(String strFramework)
         {
@@ -377,7 +377,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetInstalledFrameworks
+        // OfficeCommon : String GetInstalledFrameworks
         // Desc : Get Framework name 
         public static String GetInstalledFrameworks(ref String strVersion462String)
         {
@@ -422,7 +422,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetBitnessText
+        // OfficeCommon : String GetBitnessText
         // Desc : return 64 or 32 bit
         public static string GetBitnessText()
         {
@@ -432,7 +432,7 @@ namespace MISANO
 
 
         //////////////////////////////////////////////////
-        // VODM594109 : static String GetWordVersionResource
+        // OfficeCommon : static String GetWordVersionResource
         public static string GetWordVersionResource(int nWordVersion)
         {
             String strResource = String.Empty;
@@ -468,7 +468,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetWordPath
+        // OfficeCommon : String GetWordPath
         public static String GetWordPath()
         {
             string value = String.Empty;
@@ -518,7 +518,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetAppPath
+        // OfficeCommon : String GetAppPath
         public static string GetAppPath(String strPgmName)
         {
             string value = String.Empty;
@@ -550,7 +550,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int GetProgramMajorVersion
+        // OfficeCommon : int GetProgramMajorVersion
         public static int GetProgramMajorVersion(String strPgmName, bool bFullPath = false)
         {
             // When the flag is set, the argument is already a full path and the App Paths lookup
@@ -565,14 +565,14 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetPowerPointAppPath
+        // OfficeCommon : String GetPowerPointAppPath
         public static String GetPowerPointAppPath()
         {
             return GetAppPath("POWERPNT.EXE");
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int GetPowerPointVersion
+        // OfficeCommon : int GetPowerPointVersion
         public static int GetPowerPointVersion()
         {
             String pptFilePathName = GetPowerPointAppPath();
@@ -585,7 +585,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int GetExcelVersionNum
+        // OfficeCommon : int GetExcelVersionNum
         // Code Desc : GetExcelVersionNum()
         public static int GetExcelVersionNum()
         {
@@ -606,7 +606,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : int GetWordVersionNum
+        // OfficeCommon : int GetWordVersionNum
         public static int GetWordVersionNum()
         {
             String strPathName = GetWordSolutionVersion();
@@ -622,7 +622,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetWordSolutionVersion
+        // OfficeCommon : String GetWordSolutionVersion
         public static string GetWordSolutionVersion()
         {
             // The machine-wide key is tried first. The per-user key is read only when the machine
@@ -666,7 +666,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetExcelPath
+        // OfficeCommon : String GetExcelPath
         public static String GetExcelPath()
         {
             Object keyValue = String.Empty;
@@ -688,7 +688,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetOutlookName
+        // OfficeCommon : String GetOutlookName
         public static String GetOutlookName()
         {
             String strAns = String.Empty; // The value retrieved from the COM call.
@@ -720,7 +720,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetShowInstallPath
+        // OfficeCommon : String GetShowInstallPath
         // Desc : Installation Path of a show program
         public static String GetShowInstallPath(String strShowName, String strExeName)
         {
@@ -730,7 +730,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetCuShowPath
+        // OfficeCommon : String GetCuShowPath
         // Desc : CU_SHOW's Installation Path
         public static String GetCuShowPath()
         {
@@ -738,7 +738,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetMpShowPath
+        // OfficeCommon : String GetMpShowPath
         // Desc : MP_SHOW's Installation Path
         public static String GetMpShowPath()
         {
@@ -746,7 +746,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetOfShowPath
+        // OfficeCommon : String GetOfShowPath
         // Desc : OF_SHOW's Installation Path
         public static String GetOfShowPath()
         {
@@ -754,7 +754,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : String GetPowerPointPath
+        // OfficeCommon : String GetPowerPointPath
         // Desc : PowerPoint's Installation Path
         public static String GetPowerPointPath()
         {
@@ -762,7 +762,7 @@ namespace MISANO
         }
 
         //////////////////////////////////////////////////
-        // VODM594109 : enum VODM168860
+        // OfficeCommon : enum VODM168860
         public enum VODM168860
         {
             VODM038760 = 0,
