@@ -321,7 +321,7 @@ namespace MISANO
 		/// 生成带前缀的GUID字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM733438 ()
+		public static string NewGuidWithPrefix ()
 		{
 			return "" + Guid .NewGuid () .ToString ("") .ToLower ();
 		}
@@ -330,7 +330,7 @@ namespace MISANO
 		/// 生成带前缀的GUID字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM548733 ()
+		public static string NewPrefixedGuid ()
 		{
 			return "" + Guid .NewGuid () .ToString ("") .ToLower ();
 		}
@@ -1337,7 +1337,7 @@ namespace MISANO
 		/// <param name="filename"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM708936 (string filename)
+		public static string StripInvalidFileNameChars (string filename)
 		{
 			return String .Concat (filename .Trim () .Split (Path .GetInvalidFileNameChars ()));
 		}
@@ -1348,7 +1348,7 @@ namespace MISANO
 		/// <param name="filename"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM595807 (string filename)
+		public static string RemoveInvalidFileNameChars (string filename)
 		{
 			return String .Join (string .Empty, filename .Trim () .Split (Path .GetInvalidFileNameChars ()));
 		}
