@@ -696,7 +696,7 @@ namespace MISANO
 		/// 是否重载耳光防抖动
 		/// </summary>
 		private static bool reloadAntiShake = false;
-		public static bool VODM625636
+		public static bool ReloadAntiShake
 		{
 			get
 			{
@@ -775,7 +775,7 @@ namespace MISANO
 		/// 程序发布模式
 		/// </summary>
 		private static VODM682151 productMode = VODM682151 .VODM756482;
-		public static bool VODM667223
+		public static bool ExtraFlag
 		{
 			get
 			{
@@ -846,7 +846,7 @@ namespace MISANO
 		/// <summary>
 		/// 当前用户名
 		/// </summary>
-		public static String VODM949749
+		public static String CurrentUserName
 		{
 			get
 			{
@@ -868,7 +868,7 @@ namespace MISANO
 		/// <summary>
 		/// 停靠窗口名称集
 		/// </summary>
-		public static String[] VODM897685 = new String[8];
+		public static String[] DockingWindowNames = new String[8];
 		/// <summary>
 		/// 服务程序启动的时间
 		/// </summary>
@@ -910,7 +910,7 @@ namespace MISANO
 		/// <summary>
 		/// 封面名字
 		/// </summary>
-		public static String[] VODM565183 = new[] {
+		public static String[] CoverNames = new[] {
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
@@ -919,7 +919,7 @@ namespace MISANO
 		/// <summary>
 		/// 作者名
 		/// </summary>
-		public static String[] VODM475358 = new[] {
+		public static String[] AuthorNames = new[] {
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
@@ -932,7 +932,7 @@ namespace MISANO
 		/// <summary>
 		/// 版权信息
 		/// </summary>
-		public const String VODM494450 = "Copyright 2008-2021 Selranor, All Rights Reserved.";
+		public const String Copyright = "Copyright 2008-2021 Selranor, All Rights Reserved.";
 		/// <summary>
 		/// 本程序是否具有追溯调试到源码的功能
 		/// </summary>
@@ -1135,8 +1135,8 @@ namespace MISANO
 		public static int FindDockingWindowIndex (String strDockingCtrlName)
 		{
 			int i;
-			for (i = 1; i < VODM897685 .Length; i++) {
-				if (VODM897685[i] .IndexOf (strDockingCtrlName) == 0) {
+			for (i = 1; i < DockingWindowNames .Length; i++) {
+				if (DockingWindowNames[i] .IndexOf (strDockingCtrlName) == 0) {
 					return i;
 				}
 			}
@@ -1219,11 +1219,11 @@ namespace MISANO
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
 		public static Tuple<string, string> GetCoverAndAuthor (int index)
 		{
-			int kind = LeastCommonMultiple (VODM565183 .Length, VODM475358 .Length);
+			int kind = LeastCommonMultiple (CoverNames .Length, AuthorNames .Length);
 			int tmp = index % kind;
-			int num1 = tmp % (VODM565183 .Length);
-			int num2 = tmp % (VODM475358 .Length);
-			return new Tuple<string, string> (VODM565183[num1], VODM475358[num2]);
+			int num1 = tmp % (CoverNames .Length);
+			int num2 = tmp % (AuthorNames .Length);
+			return new Tuple<string, string> (CoverNames[num1], AuthorNames[num2]);
 		}
 
 		/// <summary>
