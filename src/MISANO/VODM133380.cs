@@ -753,7 +753,7 @@ namespace MISANO
 		/// <summary>
 		/// 内存路由数量WebMemoryID
 		/// </summary>
-		public static int VODM604484 = 2;
+		public static int ThemeIndex = 2;
 		/// <summary>
 		/// 本地代理模式监听端口 -1为不监听
 		/// </summary>

@@ -79,63 +79,63 @@ namespace TORVINIX
                 return;
             dtOkTime=DateTime.Now;
             // Theme values without a case leave the current skin in place.
-            switch((VODM003037)VODM133380.VODM604484)
+            switch((ColorTheme)VODM133380.ThemeIndex)
             {
-                case VODM003037.Blue:
+                case ColorTheme.Blue:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
                     break;
-                case VODM003037.Brown:
+                case ColorTheme.Brown:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
                     break;
-                case VODM003037.Green:
+                case ColorTheme.Green:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
                     break;
-                case VODM003037.Orange:
+                case ColorTheme.Orange:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 High Contrast";
                     break;
-                case VODM003037.Purple:
+                case ColorTheme.Purple:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
                     break;
-                case VODM003037.Red:
+                case ColorTheme.Red:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Dark Gray";
                     break;
-                case VODM003037.DeepBlue:
+                case ColorTheme.DeepBlue:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
                     break;
-                case VODM003037.Warmth:
+                case ColorTheme.Warmth:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2016 Colorful";
                     break;
-                case VODM003037.Mist:
+                case ColorTheme.Mist:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Colorful";
                     break;
-                case VODM003037.Black:
+                case ColorTheme.Black:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Black";
                     break;
-                case VODM003037.Forest:
+                case ColorTheme.Forest:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Colorful";
                     break;
-                case VODM003037.Gloss:
+                case ColorTheme.Gloss:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Visual Studio 2013 Dark";
                     break;
-                case VODM003037.Sundance:
+                case ColorTheme.Sundance:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2019 Black";
                     break;
-                case VODM003037.CtBlack:
+                case ColorTheme.CtBlack:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013 Light Gray";
                     break;
-                case VODM003037.CtBlue:
+                case ColorTheme.CtBlue:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="High Contrast";
                     break;
-                case VODM003037.CtWhite:
+                case ColorTheme.CtWhite:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Visual Studio 2013 Dark";
                     break;
-                case VODM003037.CtOrgn:
+                case ColorTheme.CtOrgn:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Cyan Light";
                     break;
-                case VODM003037.CtPurl:
+                case ColorTheme.CtPurl:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Oceans";
                     break;
-                case VODM003037.CtGreen:
+                case ColorTheme.CtGreen:
                     DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Metropolis Dark";
                     break;
             }

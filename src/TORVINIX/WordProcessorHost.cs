@@ -112,7 +112,7 @@ namespace TORVINIX
 
             // Several theme codes share a skin (for example 0–2, 6 and 13); codes not listed keep
             // the current skin.
-            switch ( (int)MISANO.VODM133380.VODM604484 )
+            switch ( (int)MISANO.VODM133380.ThemeIndex )
             {
                 case 0:
                 case 1:

@@ -1,7 +1,7 @@
 namespace MISANO
 {
-    /// <summary>The colour themes (VODM133380.VODM604484 holds the current one), in the order 003 lists them.</summary>
-    public enum VODM003037
+    /// <summary>The colour themes (VODM133380.ThemeIndex holds the current one), in the order 003 lists them.</summary>
+    public enum ColorTheme
     {
         Blue,
         Brown,
