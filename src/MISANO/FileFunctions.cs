@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace MISANO
 {
-    public class VODM542817
+    public class FileFunctions
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void WriteFolderIndex(string folder, string root)
@@ -81,11 +81,11 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsFileLocked(string VODM117371)
+        public static bool IsFileLocked(string path)
         {
             // A missing file counts as not locked.
-            if(File.Exists(VODM117371))
-                return IsFileLocked(new FileInfo(VODM117371));
+            if(File.Exists(path))
+                return IsFileLocked(new FileInfo(path));
             return false;
         }
 
