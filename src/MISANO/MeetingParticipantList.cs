@@ -85,7 +85,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM304652(string strValue)
+        public void ParseWithHeader(string strValue)
         {
             m_lstMember.Clear();
             // Throws ArgumentOutOfRangeException when the input is shorter than eight characters;
@@ -106,7 +106,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM728718()
+        public string ToDataStringWithHeader()
         {
             // PadRight keeps the header at exactly eight characters when it is shorter, so reading
             // the result back takes the same header; a longer header is written whole and would
@@ -120,7 +120,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM755087(int nMemberIndex)
+        public string FormatMember(int nMemberIndex)
         {
             string text = string.Empty;
             foreach (MeetingParticipant current in m_lstMember)
@@ -138,14 +138,14 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM755087(List<int> lstMemberIndex)
+        public string FormatMember(List<int> lstMemberIndex)
         {
             string text = string.Empty;
             foreach (int current in lstMemberIndex)
             {
                 // An index with no matching member adds an empty string, so the output can hold
                 // consecutive separators.
-                text = text + this.VODM755087(current) + GetText(825122);
+                text = text + this.FormatMember(current) + GetText(825122);
             }
             if (text.Length > 0)
             {
@@ -173,7 +173,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public MeetingParticipant VODM075305(string strName)
+        public MeetingParticipant FindByName(string strName)
         {
             for (int i = 0; i < m_lstMember.Count; i++)
             {
@@ -187,7 +187,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string VODM421711(int nMemberIndex)
+        public string GetHID(int nMemberIndex)
         {
             for (int i = 0; i < m_lstMember.Count; i++)
             {
@@ -223,7 +223,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int VODM616798(string strCurHID)
+        public int GetNumber(string strCurHID)
         {
             if (m_lstMember == null)
             {
@@ -242,7 +242,7 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public MeetingParticipant VODM971577(string strCurHID)
+        public MeetingParticipant FindByHID(string strCurHID)
         {
             if (m_lstMember == null)
             {
