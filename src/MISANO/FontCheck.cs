@@ -14,7 +14,7 @@ namespace MISANO
 
 		private static string lastEntry;
 
-		public static string VODM076749
+		public static string FirstEntry
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
@@ -28,7 +28,7 @@ namespace MISANO
 			}
 		}
 
-		public static string VODM817415
+		public static string LastEntry
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
