@@ -20,13 +20,13 @@ namespace MISANO
             VODM329158 = 8
         }
 
-        public enum VODM588185 : int
+        public enum LetterCase : int
         {
-            VODM821916 = 0,
-            VODM617975 = 1,
+            Unchanged = 0,
+            FirstUpper = 1,
             VODM010929 = 2,
-            VODM275334 = 3,
-            VODM843102 = 4,
+            Upper = 3,
+            Lower = 4,
             VODM252524 = 5
         }
 
@@ -293,20 +293,20 @@ namespace MISANO
         /// 将制定的字段进行转换
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static string TranslateWithCase(string strKey, VODM588185 ecap = VODM588185.VODM821916)
+        public static string TranslateWithCase(string strKey, LetterCase ecap = LetterCase.Unchanged)
         {
             string strResult = Translate(strKey, VODM188014.None);
             switch (ecap)
             {
-                case VODM588185.VODM821916:
+                case LetterCase.Unchanged:
                     break;
-                case VODM588185.VODM843102:
+                case LetterCase.Lower:
                     strResult = strResult.ToLower();
                     break;
-                case VODM588185.VODM275334:
+                case LetterCase.Upper:
                     strResult = strResult.ToUpper();
                     break;
-                case VODM588185.VODM617975:
+                case LetterCase.FirstUpper:
                     strResult = VODM204497.CapitalizeFirst(strResult);
                     break;
                 default:
