@@ -69,7 +69,7 @@ namespace MISANO
         public static extern int GetMessage(out MSG lpMsg, IntPtr hWnd, uint wMsgFilterMin, uint wMsgFilterMax);
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM147345(IntPtr hWnd)
+        public static string GetSaveFileName(IntPtr hWnd)
         {
             string message = "";
             
@@ -111,9 +111,9 @@ namespace MISANO
             if (!string.IsNullOrEmpty(title))
                 SetWindowText(process.MainWindowHandle, title);
 
-            // The returned string comes from VODM147345 with the Notepad window handle; it stays
+            // The returned string comes from GetSaveFileName with the Notepad window handle; it stays
             // empty if the process is null.
-            saveFileName = VODM147345(process.MainWindowHandle);
+            saveFileName = GetSaveFileName(process.MainWindowHandle);
             return saveFileName;
         }
     }    

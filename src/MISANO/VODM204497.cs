@@ -183,11 +183,11 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM163133(string source)
+        public static string HtmlToTitle(string source)
         {
             // The HTML is turned into text first, then numbered segments are converted, and the
             // remaining "<br>" markers become newlines.
-            return VODM527658(HtmlToPlainText(source).Trim()).Replace("<br>", "\n");
+            return GetTitle(HtmlToPlainText(source).Trim()).Replace("<br>", "\n");
         }
 
         /// <summary>
@@ -196,15 +196,14 @@ namespace MISANO
         /// <param name="strTitle"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM527658(string strTitle)
+        public static string GetTitle(string strTitle)
         {
             if (strTitle.IndexOf("<br>") == -1) return strTitle;
             // Empty pieces between adjacent "<br>" markers are dropped, so the segments are joined
             // back with no separator.
-            object _OJDSTring = strTitle.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] _ArrayString = strTitle.Split(new string[] { "<br>" }, StringSplitOptions.RemoveEmptyEntries);
 
             string strRetrun = string.Empty;
-            string[] _ArrayString = (string[])_OJDSTring;
 
             for (int i = 0; i < _ArrayString.Length; i++)
             {
@@ -431,7 +430,7 @@ namespace MISANO
         /// <param name="strSource"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string VODM534165(string strSource)
+        public static string CutAtLastChapter(string strSource)
         {
             #region 资料
             //如描述中 XXX章 XXX章 XXX章这种
