@@ -14,9 +14,9 @@ namespace Archive.Lzma.VODM096258
         }
     }
 
-    public class VODM059394
+    public class Encoder
     {
-        public void VODM099223(Stream outStream)
+        public void WriteCoderProperties(Stream outStream)
         {
             throw new NotSupportedException("The LZMA coder is not available.");
         }

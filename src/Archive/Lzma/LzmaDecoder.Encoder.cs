@@ -8,7 +8,7 @@ namespace Archive.Lzma
         /// Would pass dictionarySize and the other coder settings to the encoder; the LZMA coder
         /// (a stand-in in stubs/Lzma) takes no settings, so there is nothing to pass.
         /// </summary>
-        private static void SetEncoderProperties(VODM059394 encoder)
+        private static void SetEncoderProperties(Encoder encoder)
         {
         }
     }

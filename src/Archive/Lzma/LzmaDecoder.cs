@@ -16,11 +16,11 @@ namespace Archive.Lzma
             try {
                 using(var input = new MemoryStream(data)) {
                     using(var output = new MemoryStream()) {
-                        var encoder = new VODM059394 ();
+                        var encoder = new Encoder ();
                         SetEncoderProperties(encoder);
                             // The coder properties come first, so readers can configure decoding
                             // before the length field.
-                            encoder.VODM099223(output);
+                            encoder.WriteCoderProperties(output);
 
 
                             // The length is written little-endian in eight bytes; 300 becomes 2C
