@@ -105,7 +105,7 @@ namespace MISANO
             set => VODM410280 = value;
         }
 
-        public string VODM350039
+        public string Id
         {
             get => VODM023481;
             set => VODM023481 = value;
@@ -129,42 +129,42 @@ namespace MISANO
             VODM486785 = string.Empty;
             VODM410280 = string.Empty;
             VODM023481 = string.Empty;
-            // This overwrites the empty string assigned just above, so VODM350039 starts with the
+            // This overwrites the empty string assigned just above, so Id starts with the
             // value NewLowerGuid returns.
             VODM023481 = VODM133380.NewLowerGuid();
         }
 
         /// <summary>
-        /// Copies the three flags and all eleven text fields from pkcs12. The date Time is
-        /// not copied and keeps its own value. A null pkcs12 throws NullReferenceException.
+        /// Copies the three flags and all eleven text fields from other. The date Time is
+        /// not copied and keeps its own value. A null other throws NullReferenceException.
         /// </summary>
-        public void VODM556392(VODM746506 pkcs12)
+        public void CopyFrom(VODM746506 other)
         {
-            VODM738589 = pkcs12.VODM738589;
-            VODM450184 = pkcs12.VODM450184;
-            VODM039675 = pkcs12.VODM039675;
-            Name = pkcs12.Name;
-            VODM023617 = pkcs12.VODM023617;
-            VODM128259 = pkcs12.VODM128259;
-            VODM226024 = pkcs12.VODM226024;
-            VODM533840 = pkcs12.VODM533840;
-            VODM643264 = pkcs12.VODM643264;
-            VODM863640 = pkcs12.VODM863640;
-            VODM999259 = pkcs12.VODM999259;
-            VODM304760 = pkcs12.VODM304760;
-            VODM037574 = pkcs12.VODM037574;
-            VODM350039 = pkcs12.VODM350039;
+            VODM738589 = other.VODM738589;
+            VODM450184 = other.VODM450184;
+            VODM039675 = other.VODM039675;
+            Name = other.Name;
+            VODM023617 = other.VODM023617;
+            VODM128259 = other.VODM128259;
+            VODM226024 = other.VODM226024;
+            VODM533840 = other.VODM533840;
+            VODM643264 = other.VODM643264;
+            VODM863640 = other.VODM863640;
+            VODM999259 = other.VODM999259;
+            VODM304760 = other.VODM304760;
+            VODM037574 = other.VODM037574;
+            Id = other.Id;
         }
 
-        public string VODM300998()
+        public string ToShortDataString()
         {
-            // Only the two flags and VODM350039 go into this short line; the other ten text fields
-            // are left out. A tab inside VODM350039 would split it into extra fields when the line
+            // Only the two flags and Id go into this short line; the other ten text fields
+            // are left out. A tab inside Id would split it into extra fields when the line
             // is read back.
-            return string.Format("0\t{0}\t{1}\t{2}", VODM450184 ? 1 : 0, VODM039675 ? 1 : 0, VODM350039);
+            return string.Format("0\t{0}\t{1}\t{2}", VODM450184 ? 1 : 0, VODM039675 ? 1 : 0, Id);
         }
 
-        public void VODM088607(string value)
+        public void ParseShort(string value)
         {
             string[] values;
 
@@ -191,7 +191,7 @@ namespace MISANO
 
                 if (values.Length > 2)
                 {
-                    VODM350039 = values[2];
+                    Id = values[2];
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace MISANO
             // The line is "0", then the two flags as 1/0, then ten text fields: 13 tab-separated
             // fields in all. A tab inside any text field moves every later field along by one when
             // the line is read back.
-            return $"0\t{(VODM450184 ? 1 : 0)}\t{(VODM039675 ? 1 : 0)}\t{Name}\t{VODM023617}\t{VODM128259}\t{VODM226024}\t{VODM533840}\t{VODM643264}\t{VODM863640}\t{VODM999259}\t{VODM304760}\t{VODM350039}";
+            return $"0\t{(VODM450184 ? 1 : 0)}\t{(VODM039675 ? 1 : 0)}\t{Name}\t{VODM023617}\t{VODM128259}\t{VODM226024}\t{VODM533840}\t{VODM643264}\t{VODM863640}\t{VODM999259}\t{VODM304760}\t{Id}";
         }
 
         public void Parse(string value)
@@ -279,7 +279,7 @@ namespace MISANO
 
             if (values.Length > ++index)
             {
-                VODM350039 = values[index];
+                Id = values[index];
             }
         }
     }
