@@ -321,7 +321,7 @@ namespace MISANO
 		/// 生成带前缀的GUID字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM733438 ()
+		public static string NewGuidWithPrefix ()
 		{
 			return "" + Guid .NewGuid () .ToString ("") .ToLower ();
 		}
@@ -330,7 +330,7 @@ namespace MISANO
 		/// 生成带前缀的GUID字符串
 		/// </summary>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM548733 ()
+		public static string NewPrefixedGuid ()
 		{
 			return "" + Guid .NewGuid () .ToString ("") .ToLower ();
 		}
@@ -696,7 +696,7 @@ namespace MISANO
 		/// 是否重载耳光防抖动
 		/// </summary>
 		private static bool reloadAntiShake = false;
-		public static bool VODM625636
+		public static bool ReloadAntiShake
 		{
 			get
 			{
@@ -753,7 +753,7 @@ namespace MISANO
 		/// <summary>
 		/// 内存路由数量WebMemoryID
 		/// </summary>
-		public static int VODM604484 = 2;
+		public static int ThemeIndex = 2;
 		/// <summary>
 		/// 本地代理模式监听端口 -1为不监听
 		/// </summary>
@@ -775,7 +775,7 @@ namespace MISANO
 		/// 程序发布模式
 		/// </summary>
 		private static VODM682151 productMode = VODM682151 .VODM756482;
-		public static bool VODM667223
+		public static bool ExtraFlag
 		{
 			get
 			{
@@ -846,7 +846,7 @@ namespace MISANO
 		/// <summary>
 		/// 当前用户名
 		/// </summary>
-		public static String VODM949749
+		public static String CurrentUserName
 		{
 			get
 			{
@@ -868,7 +868,7 @@ namespace MISANO
 		/// <summary>
 		/// 停靠窗口名称集
 		/// </summary>
-		public static String[] VODM897685 = new String[8];
+		public static String[] DockingWindowNames = new String[8];
 		/// <summary>
 		/// 服务程序启动的时间
 		/// </summary>
@@ -910,7 +910,7 @@ namespace MISANO
 		/// <summary>
 		/// 封面名字
 		/// </summary>
-		public static String[] VODM565183 = new[] {
+		public static String[] CoverNames = new[] {
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
@@ -919,7 +919,7 @@ namespace MISANO
 		/// <summary>
 		/// 作者名
 		/// </summary>
-		public static String[] VODM475358 = new[] {
+		public static String[] AuthorNames = new[] {
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
 			"", "", "", "", "", "", "", "", "", "",
@@ -932,7 +932,7 @@ namespace MISANO
 		/// <summary>
 		/// 版权信息
 		/// </summary>
-		public const String VODM494450 = "Copyright 2008-2021 Selranor, All Rights Reserved.";
+		public const String Copyright = "Copyright 2008-2021 Selranor, All Rights Reserved.";
 		/// <summary>
 		/// 本程序是否具有追溯调试到源码的功能
 		/// </summary>
@@ -1135,8 +1135,8 @@ namespace MISANO
 		public static int FindDockingWindowIndex (String strDockingCtrlName)
 		{
 			int i;
-			for (i = 1; i < VODM897685 .Length; i++) {
-				if (VODM897685[i] .IndexOf (strDockingCtrlName) == 0) {
+			for (i = 1; i < DockingWindowNames .Length; i++) {
+				if (DockingWindowNames[i] .IndexOf (strDockingCtrlName) == 0) {
 					return i;
 				}
 			}
@@ -1219,11 +1219,11 @@ namespace MISANO
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
 		public static Tuple<string, string> GetCoverAndAuthor (int index)
 		{
-			int kind = LeastCommonMultiple (VODM565183 .Length, VODM475358 .Length);
+			int kind = LeastCommonMultiple (CoverNames .Length, AuthorNames .Length);
 			int tmp = index % kind;
-			int num1 = tmp % (VODM565183 .Length);
-			int num2 = tmp % (VODM475358 .Length);
-			return new Tuple<string, string> (VODM565183[num1], VODM475358[num2]);
+			int num1 = tmp % (CoverNames .Length);
+			int num2 = tmp % (AuthorNames .Length);
+			return new Tuple<string, string> (CoverNames[num1], AuthorNames[num2]);
 		}
 
 		/// <summary>
@@ -1337,7 +1337,7 @@ namespace MISANO
 		/// <param name="filename"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM708936 (string filename)
+		public static string StripInvalidFileNameChars (string filename)
 		{
 			return String .Concat (filename .Trim () .Split (Path .GetInvalidFileNameChars ()));
 		}
@@ -1348,7 +1348,7 @@ namespace MISANO
 		/// <param name="filename"></param>
 		/// <returns></returns>
 		[System .Runtime .CompilerServices .MethodImpl(System .Runtime .CompilerServices .MethodImplOptions .NoInlining)]
-		public static string VODM595807 (string filename)
+		public static string RemoveInvalidFileNameChars (string filename)
 		{
 			return String .Join (string .Empty, filename .Trim () .Split (Path .GetInvalidFileNameChars ()));
 		}
@@ -1363,7 +1363,7 @@ namespace MISANO
 				File .Copy (source, target, overwrite);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("文件拷贝缺失", $"{ex .Message} {Path .GetFileName (source)} => {Path .GetFileName (target)}", 0.00f, false);
+				MessageReporter .ShowWarning ("文件拷贝缺失", $"{ex .Message} {Path .GetFileName (source)} => {Path .GetFileName (target)}", 0.00f, false);
 			}
 		}
 
@@ -1382,7 +1382,7 @@ namespace MISANO
 				}
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 		}
 
@@ -1436,7 +1436,7 @@ namespace MISANO
 				return File .ReadAllText (path, coding);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失读权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失读权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 
 
@@ -1483,7 +1483,7 @@ namespace MISANO
 				File .WriteAllBytes (path, dbs);
 			}
 			catch (Exception ex) {
-				VODM079396 .VODM769539 ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
+				MessageReporter .ShowWarning ("缺失写权限", $"{ex .Message} {Path .GetFileName (path)}", 0.00f, false);
 			}
 		}
 
