@@ -17,14 +17,14 @@ namespace TORVINIX
     /// Installs the command overrides on one spreadsheet control; call it once per control, after
     /// the control's services exist.
     /// </summary>
-    public static class VODM552526
+    public static class SpreadsheetCommandSetup
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void VODM961823(SpreadsheetControl control)
+        public static void InstallCommandFactory(SpreadsheetControl control)
         {
             // The current factory is captured before replacement so unhandled command ids still
             // reach it; calling this twice wraps a wrapper.
-            VODM132089 spreadsheetCommandFactory=new VODM132089(control, control.GetService<ISpreadsheetCommandFactoryService>());
+            SpreadsheetCommandFactory spreadsheetCommandFactory=new SpreadsheetCommandFactory(control, control.GetService<ISpreadsheetCommandFactoryService>());
             control.ReplaceService<ISpreadsheetCommandFactoryService>(spreadsheetCommandFactory);
         }
     }
@@ -33,13 +33,13 @@ namespace TORVINIX
     /// Command factory that intercepts file open, new, save and save-as, and passes every other
     /// command id to the wrapped factory.
     /// </summary>
-    public class VODM132089:ISpreadsheetCommandFactoryService
+    public class SpreadsheetCommandFactory:ISpreadsheetCommandFactoryService
     {
         readonly ISpreadsheetCommandFactoryService m_baseFactory;
         readonly SpreadsheetControl m_control;
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM132089(SpreadsheetControl control, ISpreadsheetCommandFactoryService service)
+        public SpreadsheetCommandFactory(SpreadsheetControl control, ISpreadsheetCommandFactoryService service)
         {
             m_control=control;
             m_baseFactory=service;
@@ -50,11 +50,11 @@ namespace TORVINIX
         {
             // Open and new map to commands whose execution is empty, so the ribbon buttons stay
             // but do nothing.
-            if (id==SpreadsheetCommandId.FileOpen) return new VODM206430(m_control);
-            if (id==SpreadsheetCommandId.FileNew) return new VODM197155(m_control);
+            if (id==SpreadsheetCommandId.FileOpen) return new SpreadsheetOpenCommand(m_control);
+            if (id==SpreadsheetCommandId.FileNew) return new SpreadsheetNewCommand(m_control);
 
-            if (id==SpreadsheetCommandId.FileSave) return new VODM440828(m_control);
-            if (id==SpreadsheetCommandId.FileSaveAs) return new VODM070261(m_control);
+            if (id==SpreadsheetCommandId.FileSave) return new SpreadsheetSaveCommand(m_control);
+            if (id==SpreadsheetCommandId.FileSaveAs) return new SpreadsheetSaveAsCommand(m_control);
 
             // Any id not listed above falls through here unchanged.
             return m_baseFactory.CreateCommand(id);
@@ -65,10 +65,10 @@ namespace TORVINIX
     /// <summary>
     /// Save that reloads the saved file and retitles the hosting tab page.
     /// </summary>
-    public class VODM440828:SaveDocumentCommand
+    public class SpreadsheetSaveCommand:SaveDocumentCommand
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM440828(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
+        public SpreadsheetSaveCommand(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
         {
         }
 
@@ -100,10 +100,10 @@ namespace TORVINIX
         }
     }
 
-    public class VODM070261:SaveDocumentAsCommand
+    public class SpreadsheetSaveAsCommand:SaveDocumentAsCommand
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM070261(SpreadsheetControl control):base(control)
+        public SpreadsheetSaveAsCommand(SpreadsheetControl control):base(control)
         {
         }
 
@@ -135,10 +135,10 @@ namespace TORVINIX
     /// Open command whose execution is empty, so opening files from the spreadsheet UI never
     /// happens.
     /// </summary>
-    public class VODM206430: OpenDocumentCommand
+    public class SpreadsheetOpenCommand: OpenDocumentCommand
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM206430(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
+        public SpreadsheetOpenCommand(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
         {
         }
 
@@ -158,10 +158,10 @@ namespace TORVINIX
     /// <summary>
     /// New-document command whose execution is empty, so no blank workbook is ever created.
     /// </summary>
-    public class VODM197155: CreateEmptyDocumentCommand
+    public class SpreadsheetNewCommand: CreateEmptyDocumentCommand
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public VODM197155(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
+        public SpreadsheetNewCommand(DevExpress.XtraSpreadsheet.ISpreadsheetControl control):base(control)
         {
         }
 

@@ -55,7 +55,7 @@ namespace TORVINIX
 		{
 			InitializeComponent();
 			barLargeButtonItem1.Glyph = TORVINIX.Properties.Resources.Close;
-			VODM552526.VODM961823(spreadsheetControl1);
+			SpreadsheetCommandSetup.InstallCommandFactory(spreadsheetControl1);
 		
 		}
 		private void SpreadsheetHost_Load(object sender, EventArgs e)
@@ -236,7 +236,7 @@ namespace TORVINIX
 				}
 				page.Controls.Add(spreadsheet); 
 				xtraTabControl1.SelectedTabPage = page;
-				VODM552526.VODM961823(spreadsheet); 
+				SpreadsheetCommandSetup.InstallCommandFactory(spreadsheet); 
 				// Capabilities are set for every tab, so the new control gets the current licence
 				// level straight away.
 				VODM651798(); 

@@ -114,7 +114,7 @@ namespace TORVINIX
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
-            VODM421500.VODM961823(VODM468979.Editor);
+            RichEditCommandSetup.InstallCommandFactory(VODM468979.Editor);
             // Security is reapplied after the tab is added, so the new editor gets the
             // capabilities of the current role.
             VODM651798();

@@ -126,7 +126,7 @@ namespace TORVINIX
 				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
 				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
-				VODM421500.VODM961823(RichEditControl1.Editor);
+				RichEditCommandSetup.InstallCommandFactory(RichEditControl1.Editor);
 				SetUpDocumentPanel(RichEditControl1, "", false);
 				cwADhxkEDZ = RichEditControl1.Editor;
 				VODM651798();

@@ -9,7 +9,7 @@ namespace TORVINIX
     /// Intercepts the open, new, save and save-as commands and hands every other id to the factory
     /// it wraps.
     /// </summary>
-    public class VODM310022 : IRichEditCommandFactoryService
+    public class RichEditCommandFactory : IRichEditCommandFactoryService
     {
         /// <summary>
         /// The factory that was active before this one replaced it; used for all ids not handled
@@ -19,7 +19,7 @@ namespace TORVINIX
         readonly RichEditControl richEditControl;
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM310022( RichEditControl control, IRichEditCommandFactoryService service )
+        public RichEditCommandFactory( RichEditControl control, IRichEditCommandFactoryService service )
         {
             richEditControl = control;
             defaultFactory = service;
@@ -31,16 +31,16 @@ namespace TORVINIX
             // FileOpen and FileNew map to commands whose ExecuteCore does nothing, so the built-in
             // open and new actions never run.
             if( id == RichEditCommandId.FileOpen )
-                return new VODM865731( richEditControl );
+                return new RichEditOpenCommand( richEditControl );
 
             if( id == RichEditCommandId.FileNew )
-                return new VODM804502( richEditControl );
+                return new RichEditNewCommand( richEditControl );
 
             if( id == RichEditCommandId.FileSave )
-                return new VODM668999( richEditControl );
+                return new RichEditSaveCommand( richEditControl );
 
             if( id == RichEditCommandId.FileSaveAs )
-                return new VODM879388( richEditControl );
+                return new RichEditSaveAsCommand( richEditControl );
 
             // Any other command id keeps its default behaviour.
             return defaultFactory.CreateCommand( id );

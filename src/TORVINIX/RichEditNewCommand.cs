@@ -8,10 +8,10 @@ namespace TORVINIX
     /// <summary>
     /// Replacement for the new-document command; ExecuteCore is empty, so invoking it does nothing.
     /// </summary>
-    public class VODM804502 : LoadDocumentCommand
+    public class RichEditNewCommand : LoadDocumentCommand
     {
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM804502( IRichEditControl control ) : base( control )
+        public RichEditNewCommand( IRichEditControl control ) : base( control )
         {
         }
 

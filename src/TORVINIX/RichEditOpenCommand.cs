@@ -8,10 +8,10 @@ namespace TORVINIX
     /// <summary>
     /// Replacement for the open command; ExecuteCore is empty, so invoking it does nothing.
     /// </summary>
-    public class VODM865731 : LoadDocumentCommand
+    public class RichEditOpenCommand : LoadDocumentCommand
     {
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM865731( IRichEditControl control ) : base( control )
+        public RichEditOpenCommand( IRichEditControl control ) : base( control )
         {
         }
 

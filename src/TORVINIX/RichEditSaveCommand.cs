@@ -11,10 +11,10 @@ namespace TORVINIX
     /// Save command that, after a successful save to disk, pushes the file name to the editor panel
     /// and raises its notification.
     /// </summary>
-    public class VODM668999 : SaveDocumentCommand
+    public class RichEditSaveCommand : SaveDocumentCommand
     {
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM668999( IRichEditControl control ) : base( control )
+        public RichEditSaveCommand( IRichEditControl control ) : base( control )
         {
         }
 

@@ -9,10 +9,10 @@ namespace TORVINIX
     /// <summary>
     /// Save-as command that reloads the document from the file just written.
     /// </summary>
-    public class VODM879388 : SaveDocumentAsCommand
+    public class RichEditSaveAsCommand : SaveDocumentAsCommand
     {
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public VODM879388( RichEditControl control ) : base( control )
+        public RichEditSaveAsCommand( RichEditControl control ) : base( control )
         {
         }
 
