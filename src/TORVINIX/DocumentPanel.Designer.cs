@@ -19,7 +19,7 @@ namespace TORVINIX
         {
             this.components = new System.ComponentModel.Container();
             
-            this.richEdit = new TORVINIX.VODM880404();
+            this.richEdit = new TORVINIX.DocumentEditor();
 
             // The bar manager and the timer join components, so Dispose frees them with the
             // control.
@@ -222,7 +222,7 @@ namespace TORVINIX
         /// <summary>
         /// Lets callers reach the editor directly, for example to load or save the document.
         /// </summary>
-        public VODM880404 Editor
+        public DocumentEditor Editor
         {
             get { return richEdit; }
         }

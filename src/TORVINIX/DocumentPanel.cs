@@ -373,7 +373,7 @@ namespace TORVINIX
         private string pageHeadStyle;
         private bool documentChanged;
         private List<VODM641167> headNodes;
-        private VODM880404 richEdit;
+        private DocumentEditor richEdit;
         private DateTime lastRefreshTime;
         private bool needRefresh;
     }

@@ -19,9 +19,9 @@ public class MyMouseCursorCalculator : MouseCursorCalculator
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public override IPortableCursor Calculate(RichEditHitTestResultCore hitTestResult, Point physicalPoint)
 	{
-		// Assumes the owning control is a VODM880404; any other owner leaves the cast null and
+		// Assumes the owning control is a DocumentEditor; any other owner leaves the cast null and
 		// throws here.
-		if ((base.View.Control as VODM880404).FormatCalculatorEnabled)
+		if ((base.View.Control as DocumentEditor).FormatCalculatorEnabled)
 		{
 			// While the mode is on, the hand shows everywhere and hit testing is skipped.
 			return RichEditCursors.Hand;

@@ -30,9 +30,9 @@ namespace TORVINIX
             // The base save runs first so CurrentFileName and the file on disk reflect the
             // completed save.
             base.ExecuteCore();
-            // The cast yields null if the control is not a VODM880404, and the next line then
+            // The cast yields null if the control is not a DocumentEditor, and the next line then
             // throws.
-            VODM880404 editor = this.Control as VODM880404;
+            DocumentEditor editor = this.Control as DocumentEditor;
             string currentFileName = editor.Options.DocumentSaveOptions.CurrentFileName;
 
             // A cancelled or failed save leaves no existing file, so the follow-up steps are
@@ -40,7 +40,7 @@ namespace TORVINIX
             if ( currentFileName.Length > 0 && File.Exists( currentFileName ) )
             {
                 WordProcessorPanel.SetTabTitle( editor, Path.GetFileName( currentFileName ) );
-                editor.VODM706435( new EventArgs() );
+                editor.OnFileSaved( new EventArgs() );
             }
         }
     }

@@ -8,7 +8,7 @@ namespace TORVINIX
         /// <summary>
         /// Plain notification signature used by the editor panel's events.
         /// </summary>
-        public delegate void VODM291307( object sender, EventArgs e );
+        public delegate void FileSavedEventHandler( object sender, EventArgs e );
         /// <summary>
         /// Passes the request argument by reference so a handler can change it in place for the
         /// raiser to read back.

@@ -500,7 +500,7 @@ namespace TORVINIX
             AddUserDictionary();
         }
 
-        private VODM880404 GetSelectedEditor()
+        private DocumentEditor GetSelectedEditor()
         {
             // Returns null when no tab is selected or the tab holds no DocumentPanel.
             if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
@@ -517,7 +517,7 @@ namespace TORVINIX
 
         private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM880404 doc = GetSelectedEditor();
+            DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
@@ -536,7 +536,7 @@ namespace TORVINIX
 
         private void VODM143217_Click(object sender, MouseEventArgs e)
         {
-            VODM880404 doc = GetSelectedEditor();
+            DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
                 return;
 

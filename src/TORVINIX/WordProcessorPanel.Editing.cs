@@ -181,12 +181,12 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public void VODM506975(object sender, EventArgs e)
+    public void Editor_FileSaved(object sender, EventArgs e)
     {
-      VODM706435(e);
+      OnFileSaved(e);
     }
 
-    public event VODM291307 VODM921194
+    public event FileSavedEventHandler FileSaved
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add
@@ -194,12 +194,12 @@ namespace TORVINIX
         // This is a lock-free subscribe. If another thread changes the field between the read and
         // the swap, CompareExchange returns a different delegate and the loop retries with it, so
         // no handler is lost.
-        VODM291307 current = Gu8D5y8NVB;
-        VODM291307 previous;
+        FileSavedEventHandler current = Gu8D5y8NVB;
+        FileSavedEventHandler previous;
         do
         {
           previous = current;
-          VODM291307 combined = (VODM291307)Delegate.Combine(previous, value);
+          FileSavedEventHandler combined = (FileSavedEventHandler)Delegate.Combine(previous, value);
           current = Interlocked.CompareExchange(
             ref Gu8D5y8NVB,
             combined,
@@ -211,12 +211,12 @@ namespace TORVINIX
       {
         // This is the same retry loop as add, but for removal. Removing a handler that is not
         // subscribed leaves the list unchanged.
-        VODM291307 current = Gu8D5y8NVB;
-        VODM291307 previous;
+        FileSavedEventHandler current = Gu8D5y8NVB;
+        FileSavedEventHandler previous;
         do
         {
           previous = current;
-          VODM291307 remaining = (VODM291307)Delegate.Remove(previous, value);
+          FileSavedEventHandler remaining = (FileSavedEventHandler)Delegate.Remove(previous, value);
           current = Interlocked.CompareExchange(
             ref Gu8D5y8NVB,
             remaining,
@@ -226,7 +226,7 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void VODM706435(EventArgs e)
+    public virtual void OnFileSaved(EventArgs e)
     {
       // With no subscribers the field is null, so nothing is raised.
       if (Gu8D5y8NVB != null)

@@ -380,7 +380,7 @@ namespace TORVINIX
         private ZoomOutItem ZoomOut;
 
         // Logic-part state.
-        private VODM880404 cwADhxkEDZ;
+        private DocumentEditor cwADhxkEDZ;
         private VODM841384.VODM721560 RdEDWVrm1F;
         private bool UDjDiYJMMh;
         private bool xFNmIsRblB;
@@ -404,7 +404,7 @@ namespace TORVINIX
         private List<RichEditControl> u53D8fnDn4;
         private List<RichEditControl> VSoDvGwEBU;
         private DevExpress.XtraRichEdit.API.Native.DocumentRange WokDfgJijf;
-        private VODM291307 Gu8D5y8NVB;
+        private FileSavedEventHandler Gu8D5y8NVB;
         private VODM383616 wqJDTp0kaP;
 
         // Bar items the logic sets up that the designer part does not create: the PDF export and

@@ -379,7 +379,7 @@ namespace TORVINIX
 			AddUserDictionary();
 		}
 
-		private void CopyFormatting(VODM880404 e)
+		private void CopyFormatting(DocumentEditor e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			SubDocument subDocument = selection.BeginUpdateDocument();
@@ -389,7 +389,7 @@ namespace TORVINIX
 			selection.EndUpdateDocument(subDocument);
 		}
 
-		private void PasteFormatting(VODM880404 e)
+		private void PasteFormatting(DocumentEditor e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			e.BeginUpdate();
@@ -416,7 +416,7 @@ namespace TORVINIX
 		private DocumentFormat GetDocumentFormat(string e, bool o)
 		{
 			DocumentFormat documentFormat = DocumentFormat.Undefined;
-			if (MELLEVO.VODM210001.VODM150013(e))
+			if (MELLEVO.FileKinds.IsPlainText(e))
 			{
 				return DocumentFormat.PlainText;
 			}
@@ -425,7 +425,7 @@ namespace TORVINIX
 			{
 				return DocumentFormat.OpenXml;
 			}
-			if (MELLEVO.VODM210001.VODM937441(e))
+			if (MELLEVO.FileKinds.IsOpenXmlPackage(e))
 			{
 				return DocumentFormat.OpenXml;
 			}
@@ -456,7 +456,7 @@ namespace TORVINIX
 			e.Editor.MouseUp += VODM143217_Click;
 			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
 			e.Editor.PopupMenuShowing += VODM316490_PopupMenuShowing;
-			e.Editor.VODM921194 += VODM506975;
+			e.Editor.FileSaved += Editor_FileSaved;
 			e.Editor.HyperlinkClick += newHyperlinkClick;
 			e.Editor.TableStyleFormShowing += newTableStyleFormShowing;
 			// An existing file is always loaded; it is read as OpenXml when that flag is set,

@@ -332,7 +332,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.Host.Panel;
-				var editor = (VODM880404)workspace.SelectedDocumentPanel.Editor;
+				var editor = (DocumentEditor)workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "bold plain";
 				editor.Select(0, 4);
 				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);

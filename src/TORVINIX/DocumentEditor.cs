@@ -7,9 +7,9 @@ using DevExpress.XtraRichEdit.Internal;
 
 namespace TORVINIX;
 
-public class VODM880404 : RichEditControl
+public class DocumentEditor : RichEditControl
 {
-	public delegate void VODM291307(object sender, EventArgs e);
+	public delegate void FileSavedEventHandler(object sender, EventArgs e);
 
 	private string _fileName;
 
@@ -30,7 +30,7 @@ public class VODM880404 : RichEditControl
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public VODM880404()
+	public DocumentEditor()
 	{
 		// Starts empty rather than null, so readers of FileName need no null check before any
 		// load.
@@ -44,9 +44,9 @@ public class VODM880404 : RichEditControl
 		ContentChanged += (object e, EventArgs o) =>
 		{
 		};
-		// Raising VODM921194 through VODM706435 refreshes the stored name from the current save
+		// Raising FileSaved through OnFileSaved refreshes the stored name from the current save
 		// file name.
-		VODM921194 += (object e, EventArgs o) =>
+		FileSaved += (object e, EventArgs o) =>
 		{
 			FileName = Options.DocumentSaveOptions.CurrentFileName;
 		};
@@ -78,11 +78,11 @@ public class VODM880404 : RichEditControl
 	}
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public void VODM324556(string path)
+	public void LoadDocumentFile(string path)
 	{
-		// Paths the MELLEVO.VODM210001.VODM150013 check accepts are forced to plain text; every
+		// Paths the MELLEVO.FileKinds.IsPlainText check accepts are forced to plain text; every
 		// other path lets the control pick the format.
-		if (MELLEVO.VODM210001.VODM150013(path))
+		if (MELLEVO.FileKinds.IsPlainText(path))
 		{
 			LoadDocument(path, DevExpress.XtraRichEdit.DocumentFormat.PlainText);
 		}
@@ -92,16 +92,16 @@ public class VODM880404 : RichEditControl
 		}
 	}
 
-	public event VODM291307 VODM921194;
+	public event FileSavedEventHandler FileSaved;
 
 	[MethodImpl(MethodImplOptions.NoInlining)]
-	public virtual void VODM706435(EventArgs e)
+	public virtual void OnFileSaved(EventArgs e)
 	{
 		// With no subscriber the call does nothing. The constructor always attaches one handler,
 		// so this instance never has none.
-		if (VODM921194 != null)
+		if (FileSaved != null)
 		{
-			VODM921194(this, e);
+			FileSaved(this, e);
 		}
 	}
 }
