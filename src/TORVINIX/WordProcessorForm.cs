@@ -15,8 +15,8 @@ namespace TORVINIX
         public WordProcessorHost Host;
         IContainer components;
 
-        public event VODM383616 VODM066236;
-        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
+        public event HostRequestEventHandler HostRequest;
+        public delegate void HostRequestEventHandler( object sender, ref MISANO.HostRequestEventArgs e );
 
         public VODM841384.VODM721560 VODM844921
         {
@@ -78,18 +78,18 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         void OnEditorRequest( object sender, ref MISANO.HostRequestEventArgs e )
         {
-            VODM445061( ref e );
+            OnHostRequest( ref e );
         }
 
         /// <summary>
-        /// Raises VODM066236 with the same argument by reference, so changes made by handlers reach
+        /// Raises HostRequest with the same argument by reference, so changes made by handlers reach
         /// the original caller.
         /// </summary>
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public virtual void VODM445061( ref MISANO.HostRequestEventArgs e )
+        public virtual void OnHostRequest( ref MISANO.HostRequestEventArgs e )
         {
-            if ( VODM066236 != null )
-                VODM066236( this, ref e );
+            if ( HostRequest != null )
+                HostRequest( this, ref e );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
@@ -105,7 +105,7 @@ namespace TORVINIX
         void InitializeComponent()
         {
             Host = new WordProcessorHost();
-            Host.VODM066236 += new WordProcessorHost.VODM383616( OnEditorRequest );
+            Host.HostRequest += new WordProcessorHost.HostRequestEventHandler( OnEditorRequest );
             this.SuspendLayout();
             this.AutoScaleDimensions = new SizeF( 6F, 13F );
             this.AutoScaleMode = AutoScaleMode.Font;

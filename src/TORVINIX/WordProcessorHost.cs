@@ -27,8 +27,8 @@ namespace TORVINIX
         IContainer components;
         Timer refreshTimer;
 
-        public event VODM383616 VODM066236;
-        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
+        public event HostRequestEventHandler HostRequest;
+        public delegate void HostRequestEventHandler( object sender, ref MISANO.HostRequestEventArgs e );
 
         /// <summary>
         /// Falls back to the shared context until one is set explicitly through VODM546360.
@@ -81,7 +81,7 @@ namespace TORVINIX
         {
             // The editor is created in code and docked to fill, so it follows this panel's size.
             Panel = new WordProcessorPanel();
-            Panel.VODM066236 += new WordProcessorPanel.VODM383616( OnEditorRequest );
+            Panel.HostRequest += new WordProcessorPanel.HostRequestEventHandler( OnEditorRequest );
             Panel.BackColor = Color.Transparent;
             Panel.Dock = DockStyle.Fill;
             Panel.Location = new Point( 0, 0 );
@@ -213,18 +213,18 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         void OnEditorRequest( object sender, ref MISANO.HostRequestEventArgs e )
         {
-            VODM445061( ref e );
+            OnHostRequest( ref e );
         }
 
         /// <summary>
-        /// Raises VODM066236 with the same argument by reference, so changes made by handlers reach
+        /// Raises HostRequest with the same argument by reference, so changes made by handlers reach
         /// the original caller.
         /// </summary>
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public virtual void VODM445061( ref MISANO.HostRequestEventArgs e )
+        public virtual void OnHostRequest( ref MISANO.HostRequestEventArgs e )
         {
-            if ( VODM066236 != null )
-                VODM066236( this, ref e );
+            if ( HostRequest != null )
+                HostRequest( this, ref e );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]

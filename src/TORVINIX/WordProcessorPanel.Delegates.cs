@@ -13,6 +13,6 @@ namespace TORVINIX
         /// Passes the request argument by reference so a handler can change it in place for the
         /// raiser to read back.
         /// </summary>
-        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
+        public delegate void HostRequestEventHandler( object sender, ref MISANO.HostRequestEventArgs e );
     }
 }

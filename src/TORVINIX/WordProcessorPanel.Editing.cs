@@ -116,7 +116,7 @@ namespace TORVINIX
       // Raised with an empty argument, so handlers decide what to insert and may replace it
       // through the ref parameter.
       var args = new MISANO.HostRequestEventArgs("");
-      VODM445061(ref args);
+      OnHostRequest(ref args);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,14 +194,14 @@ namespace TORVINIX
         // This is a lock-free subscribe. If another thread changes the field between the read and
         // the swap, CompareExchange returns a different delegate and the loop retries with it, so
         // no handler is lost.
-        FileSavedEventHandler current = Gu8D5y8NVB;
+        FileSavedEventHandler current = fileSaved;
         FileSavedEventHandler previous;
         do
         {
           previous = current;
           FileSavedEventHandler combined = (FileSavedEventHandler)Delegate.Combine(previous, value);
           current = Interlocked.CompareExchange(
-            ref Gu8D5y8NVB,
+            ref fileSaved,
             combined,
             previous);
         } while (current != previous);
@@ -211,14 +211,14 @@ namespace TORVINIX
       {
         // This is the same retry loop as add, but for removal. Removing a handler that is not
         // subscribed leaves the list unchanged.
-        FileSavedEventHandler current = Gu8D5y8NVB;
+        FileSavedEventHandler current = fileSaved;
         FileSavedEventHandler previous;
         do
         {
           previous = current;
           FileSavedEventHandler remaining = (FileSavedEventHandler)Delegate.Remove(previous, value);
           current = Interlocked.CompareExchange(
-            ref Gu8D5y8NVB,
+            ref fileSaved,
             remaining,
             previous);
         } while (current != previous);
@@ -229,25 +229,25 @@ namespace TORVINIX
     public virtual void OnFileSaved(EventArgs e)
     {
       // With no subscribers the field is null, so nothing is raised.
-      if (Gu8D5y8NVB != null)
+      if (fileSaved != null)
       {
-        Gu8D5y8NVB.Invoke(this, e);
+        fileSaved.Invoke(this, e);
       }
     }
 
-    public event VODM383616 VODM066236
+    public event HostRequestEventHandler HostRequest
     {
       [MethodImpl(MethodImplOptions.NoInlining)]
       add
       {
-        VODM383616 current = wqJDTp0kaP;
-        VODM383616 previous;
+        HostRequestEventHandler current = hostRequest;
+        HostRequestEventHandler previous;
         do
         {
           previous = current;
-          VODM383616 combined = (VODM383616)Delegate.Combine(previous, value);
+          HostRequestEventHandler combined = (HostRequestEventHandler)Delegate.Combine(previous, value);
           current = Interlocked.CompareExchange(
-            ref wqJDTp0kaP,
+            ref hostRequest,
             combined,
             previous);
         } while (current != previous);
@@ -255,14 +255,14 @@ namespace TORVINIX
       [MethodImpl(MethodImplOptions.NoInlining)]
       remove
       {
-        VODM383616 current = wqJDTp0kaP;
-        VODM383616 previous;
+        HostRequestEventHandler current = hostRequest;
+        HostRequestEventHandler previous;
         do
         {
           previous = current;
-          VODM383616 remaining = (VODM383616)Delegate.Remove(previous, value);
+          HostRequestEventHandler remaining = (HostRequestEventHandler)Delegate.Remove(previous, value);
           current = Interlocked.CompareExchange(
-            ref wqJDTp0kaP,
+            ref hostRequest,
             remaining,
             previous);
         } while (current != previous);
@@ -270,13 +270,13 @@ namespace TORVINIX
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public virtual void VODM445061(ref MISANO.HostRequestEventArgs e)
+    public virtual void OnHostRequest(ref MISANO.HostRequestEventArgs e)
     {
-      if (wqJDTp0kaP != null)
+      if (hostRequest != null)
       {
         // Passed by ref, so handlers can replace the argument object and the caller sees the
         // replacement.
-        wqJDTp0kaP.Invoke(this, ref e);
+        hostRequest.Invoke(this, ref e);
       }
     }
 

@@ -404,8 +404,8 @@ namespace TORVINIX
         private List<RichEditControl> u53D8fnDn4;
         private List<RichEditControl> VSoDvGwEBU;
         private DevExpress.XtraRichEdit.API.Native.DocumentRange WokDfgJijf;
-        private FileSavedEventHandler Gu8D5y8NVB;
-        private VODM383616 wqJDTp0kaP;
+        private FileSavedEventHandler fileSaved;
+        private HostRequestEventHandler hostRequest;
 
         // Bar items the logic sets up that the designer part does not create: the PDF export and
         // print buttons, the close button (captions from their handlers' own texts and glyph name)
