@@ -846,8 +846,8 @@ namespace TORVINIX
             this.ribbonControl.Size = new Size(1242, 150);
             this.ribbonControl.Toolbar.ShowCustomizeItem = false;
             // Replaces the ribbon's right-click customization menu. What ends up in that menu
-            // depends on VODM891713_CustomizationMenuShowing.
-            this.ribbonControl.ShowCustomizationMenu += new RibbonCustomizationMenuEventHandler(this.VODM891713_CustomizationMenuShowing);
+            // depends on ribbonControl_ShowCustomizationMenu.
+            this.ribbonControl.ShowCustomizationMenu += new RibbonCustomizationMenuEventHandler(this.ribbonControl_ShowCustomizationMenu);
             // 
             // undoItem1
             // 
@@ -865,14 +865,14 @@ namespace TORVINIX
             this.fileNewItem1.Name = "fileNewItem1";
             // Also handled here, besides the command the bar controller runs for this item. The
             // handler decides what else happens when a new file is made.
-            this.fileNewItem1.ItemClick += new ItemClickEventHandler(this.VODM276558_ItemClick);
+            this.fileNewItem1.ItemClick += new ItemClickEventHandler(this.NewButton_ItemClick);
             // 
             // fileOpenItem1
             // 
             this.fileOpenItem1.Id = 4;
             this.fileOpenItem1.Name = "fileOpenItem1";
             // Same as for New: this handler runs along with the built-in open command.
-            this.fileOpenItem1.ItemClick += new ItemClickEventHandler(this.VODM015813_ItemClick);
+            this.fileOpenItem1.ItemClick += new ItemClickEventHandler(this.OpenButton_ItemClick);
             // 
             // fileSaveItem1
             // 
@@ -2321,9 +2321,9 @@ namespace TORVINIX
             toolTipTitleItem1.Text = "Show/Hide";
             superToolTip1.Items.Add(toolTipTitleItem1);
             this.SP.SuperTip = superToolTip1;
-            // Only the checked state matters here. VODM126243_ItemClick runs each time the
+            // Only the checked state matters here. OutlineSwitch_CheckedChanged runs each time the
             // state flips, in either direction.
-            this.SP.CheckedChanged += new ItemClickEventHandler(this.VODM126243_ItemClick);
+            this.SP.CheckedChanged += new ItemClickEventHandler(this.OutlineSwitch_CheckedChanged);
             // 
             // barLargeButtonItem3
             // 

@@ -333,7 +333,7 @@ namespace TORVINIX
                 iRrDmJuaBc = CountModifiedDocuments();
         }
 
-        private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void PdfButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (cwADhxkEDZ != null)
             {
@@ -359,7 +359,7 @@ namespace TORVINIX
             }
         }
 
-        private void VODM294476_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void PrintButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int VODM818144 = VODM844921.VODM088885.VODM687061();
             if (VODM844921.VODM008911 != 5)
@@ -420,7 +420,7 @@ namespace TORVINIX
             }
         }
 
-        private void VODM808093_Tick(object sender, EventArgs e)
+        private void DocumentPanel_Enter(object sender, EventArgs e)
         {
             // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
@@ -430,12 +430,12 @@ namespace TORVINIX
             pgami1jN7Q(VODM658603);
         }
 
-        private void VODM276558_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void NewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             VODM951429("");
         }
 
-        private void VODM015813_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OpenButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (SelectedDocumentPanel != null)
             {
@@ -470,7 +470,7 @@ namespace TORVINIX
             }
         }
 
-        private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void CloseButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             CloseCurrentDocument();
         }
@@ -482,7 +482,7 @@ namespace TORVINIX
             if (e.Page == null || e.Page.Controls.Count == 0)
                 return;
 
-            VODM808093_Tick(SelectedDocumentPanel, null);
+            DocumentPanel_Enter(SelectedDocumentPanel, null);
         }
 
         private void VODM181141_Click(object sender, EventArgs e)
@@ -515,7 +515,7 @@ namespace TORVINIX
             return null;
         }
 
-        private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void CopyFormattingButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
@@ -534,7 +534,7 @@ namespace TORVINIX
             }
         }
 
-        private void VODM143217_Click(object sender, MouseEventArgs e)
+        private void Editor_MouseUp(object sender, MouseEventArgs e)
         {
             DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
@@ -548,11 +548,11 @@ namespace TORVINIX
             }
         }
 
-        private void VODM316490_PopupMenuShowing(object sender, DevExpress.XtraRichEdit.PopupMenuShowingEventArgs e)
+        private void Editor_PopupMenuShowing(object sender, DevExpress.XtraRichEdit.PopupMenuShowingEventArgs e)
         {
         }
 
-        private void VODM682657_Click(object sender, EventArgs e)
+        private void Link_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.MessageBox.Show("You clicked at link!");
         }
@@ -585,13 +585,13 @@ namespace TORVINIX
             e.Handled = true;
         }
 
-        private void VODM891713_CustomizationMenuShowing(object sender, RibbonCustomizationMenuEventArgs e)
+        private void ribbonControl_ShowCustomizationMenu(object sender, RibbonCustomizationMenuEventArgs e)
         {
             // The ribbon's customization menu is never shown.
             e.ShowCustomizationMenu = false;
         }
 
-        private void VODM126243_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OutlineSwitch_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (SelectedDocumentPanel != null)
             {
@@ -599,7 +599,7 @@ namespace TORVINIX
             }
         }
 
-        private void VODM312867_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void SaveButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             SaveCurrentDocument();
         }
@@ -620,63 +620,63 @@ namespace TORVINIX
             SelectedDocumentPanel.Editor.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
         }
 
-        private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertHomeButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Each of these handlers passes one fixed module value to InsertStoredDocument.
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Home);
         }
 
-        private void VODM198856_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertOrdersButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Orders);
         }
 
-        private void VODM268792_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertWorkflowButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Workflow);
         }
 
-        private void VODM356286_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertFinanceButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Finance);
         }
 
-        private void VODM372089_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertInventoryButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Inventory);
         }
 
-        private void VODM826366_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertPersonnelButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Personnel);
         }
 
-        private void VODM553083_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertAccountingButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Accounting);
         }
 
-        private void VODM408024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertUtilitiesButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Utilities);
         }
 
-        private void VODM595936_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertWindowButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Window);
         }
 
-        private void VODM857455_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertGlobalsButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Globals);
         }
 
-        private void VODM105024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertHotKeysButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.HotKeys);
         }
 
-        private void VODM487646_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertToolsButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Tools);
         }

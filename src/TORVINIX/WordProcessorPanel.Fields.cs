@@ -409,7 +409,7 @@ namespace TORVINIX
 
         // Bar items the logic sets up that the designer part does not create: the PDF export and
         // print buttons, the close button (captions from their handlers' own texts and glyph name)
-        // and the check item of VODM908720_ItemClick, named as a designer names its items.
+        // and the check item of CopyFormattingButton_ItemClick, named as a designer names its items.
         private BarItem jfDXXs4alB = new BarButtonItem { Caption = "PDF" };
         private BarItem duiXVsf5bV = new BarButtonItem { Caption = "Print" };
         private BarItem OAkX1PoQ7A = new BarButtonItem { Caption = "Close" };

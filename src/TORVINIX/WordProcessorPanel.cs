@@ -121,10 +121,10 @@ namespace TORVINIX
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
 				S8mXkQjKaI.Glyph = TORVINIX.Properties.Resources.FJj1uMIRNn();
-				OAkX1PoQ7A.ItemClick += VODM810040_ItemClick;
-				S8mXkQjKaI.ItemClick += VODM908720_ItemClick;
-				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
-				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
+				OAkX1PoQ7A.ItemClick += CloseButton_ItemClick;
+				S8mXkQjKaI.ItemClick += CopyFormattingButton_ItemClick;
+				jfDXXs4alB.ItemClick += PdfButton_ItemClick;
+				duiXVsf5bV.ItemClick += PrintButton_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
 				RichEditCommandSetup.InstallCommandFactory(RichEditControl1.Editor);
 				SetUpDocumentPanel(RichEditControl1, "", false);
@@ -452,10 +452,10 @@ namespace TORVINIX
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
 			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
-			e.Enter += VODM808093_Tick;
-			e.Editor.MouseUp += VODM143217_Click;
+			e.Enter += DocumentPanel_Enter;
+			e.Editor.MouseUp += Editor_MouseUp;
 			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
-			e.Editor.PopupMenuShowing += VODM316490_PopupMenuShowing;
+			e.Editor.PopupMenuShowing += Editor_PopupMenuShowing;
 			e.Editor.FileSaved += Editor_FileSaved;
 			e.Editor.HyperlinkClick += newHyperlinkClick;
 			e.Editor.TableStyleFormShowing += newTableStyleFormShowing;
