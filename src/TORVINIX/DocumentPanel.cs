@@ -19,7 +19,7 @@ namespace TORVINIX
         public DocumentPanel()
         {
             pageHeadStyle = Data.CsMeText(Data.CsMeLang.MePageHead);
-            headNodes = new List<VODM641167>();
+            headNodes = new List<HeadNode>();
             lastRefreshTime = DateTime.MinValue;
 
             InitializeComponent();
@@ -30,10 +30,10 @@ namespace TORVINIX
         }
 
         // node class
-        public class VODM641167
+        public class HeadNode
         {
             private string styleName;
-            public string VODM218737
+            public string StyleName
             {
                 get
                 {
@@ -45,7 +45,7 @@ namespace TORVINIX
                 }
             }
             private string headText;
-            public string VODM149200
+            public string HeadText
             {
                 get
                 {
@@ -57,7 +57,7 @@ namespace TORVINIX
                 }
             }
             private DocumentRange headRange;
-            public DocumentRange VODM023570
+            public DocumentRange HeadRange
             {
                 get
                 {
@@ -70,7 +70,7 @@ namespace TORVINIX
             }
 
             private TreeListNode treeNode;
-            public TreeListNode VODM496721
+            public TreeListNode TreeNode
             {
                 get
                 {
@@ -82,7 +82,7 @@ namespace TORVINIX
                 }
             }
 
-            public VODM641167()
+            public HeadNode()
             {
                 styleName = "";
                 headText = "";
@@ -92,14 +92,14 @@ namespace TORVINIX
             /// Fields are reset to empty first, so a null argument leaves the property null rather
             /// than keeping an earlier value.
             /// </summary>
-            public VODM641167(string VODM304231, string VODM838345, DocumentRange dr)
+            public HeadNode(string style, string text, DocumentRange dr)
             {
                 styleName = "";
                 headText = "";
 
-                VODM218737 = VODM304231;
-                VODM149200 = VODM838345;
-                VODM023570 = dr;
+                StyleName = style;
+                HeadText = text;
+                HeadRange = dr;
             }
         }
 
@@ -122,7 +122,7 @@ namespace TORVINIX
         /// Rebuilds the outline tree at most once every 3 seconds; calls inside that window return
         /// at once and leave needRefresh as it was, so the timer keeps retrying until one passes.
         /// </summary>
-        public void VODM616192()
+        public void RefreshOutline()
         {
             if ((DateTime.Now - lastRefreshTime).TotalSeconds < 3)  {  return;  }
             lastRefreshTime = DateTime.Now;
@@ -160,7 +160,7 @@ namespace TORVINIX
 
                     string text = richEdit.Document.GetText(paragraph.Range);
 
-                    VODM641167 head = new VODM641167(paragraph.Style.Name, text, paragraph.Range);
+                    HeadNode head = new HeadNode(paragraph.Style.Name, text, paragraph.Range);
                     headNodes.Add(head);
 
                     // Going deeper makes the previous node the parent even when the jump is more
@@ -196,7 +196,7 @@ namespace TORVINIX
         /// <summary>
         /// True when the outline panel and the editor are both shown.
         /// </summary>
-        public bool VODM851838()
+        public bool IsOutlineShown()
         {
             return (splitContainer.PanelVisibility == DevExpress.XtraEditors.SplitPanelVisibility.Both);
         }
@@ -204,16 +204,16 @@ namespace TORVINIX
         /// <summary>
         /// False hides the outline and leaves only the editor panel.
         /// </summary>
-        public void VODM477118(bool VODM881449)
+        public void ShowOutline(bool show)
         {
-            splitContainer.PanelVisibility = ((VODM881449) ? DevExpress.XtraEditors.SplitPanelVisibility.Both : DevExpress.XtraEditors.SplitPanelVisibility.Panel2);
+            splitContainer.PanelVisibility = ((show) ? DevExpress.XtraEditors.SplitPanelVisibility.Both : DevExpress.XtraEditors.SplitPanelVisibility.Panel2);
         }
 
         /// <summary>
         /// Checks the heading structure and returns one message per problem, joined by new lines;
         /// an empty string means nothing was found.
         /// </summary>
-        public string VODM959199()
+        public string CheckHeadings()
         {
             int headCount = 0;
             List<string> messages = new List<string>();
@@ -280,14 +280,14 @@ namespace TORVINIX
         /// </summary>
         private bool HaveHeadsChanged()
         {
-            List<VODM641167> currentHeads = new List<VODM641167>();
+            List<HeadNode> currentHeads = new List<HeadNode>();
             foreach (Paragraph paragraph in richEdit.Document.Paragraphs)
             {
                 if (paragraph.Style.Name.ToLower().IndexOf(Data.CsMeText(Data.CsMeLang.MePageHead)) != -1)
                 {
                     string text = richEdit.Document.GetText(paragraph.Range);
 
-                    currentHeads.Add(new VODM641167(paragraph.Style.Name, text, paragraph.Range));
+                    currentHeads.Add(new HeadNode(paragraph.Style.Name, text, paragraph.Range));
                 }
             }
 
@@ -298,17 +298,17 @@ namespace TORVINIX
                 for (int i = 0; i < headNodes.Count; i ++)
                 {
                     // A style or text mismatch at any index ends the scan as a change.
-                    if ((headNodes[i].VODM218737 != currentHeads[i].VODM218737) || (headNodes[i].VODM149200 != currentHeads[i].VODM149200))
+                    if ((headNodes[i].StyleName != currentHeads[i].StyleName) || (headNodes[i].HeadText != currentHeads[i].HeadText))
                     {
                         changed = true;
                         break;
                     }
                             
-                    if ((headNodes[i].VODM023570.Start != currentHeads[i].VODM023570.Start) ||
-                        (headNodes[i].VODM023570.End != currentHeads[i].VODM023570.End) ||
-                        (headNodes[i].VODM023570.Length != currentHeads[i].VODM023570.Length))
+                    if ((headNodes[i].HeadRange.Start != currentHeads[i].HeadRange.Start) ||
+                        (headNodes[i].HeadRange.End != currentHeads[i].HeadRange.End) ||
+                        (headNodes[i].HeadRange.Length != currentHeads[i].HeadRange.Length))
                     {
-                        headNodes[i].VODM023570 = currentHeads[i].VODM023570;
+                        headNodes[i].HeadRange = currentHeads[i].HeadRange;
                     }
                 }
             }
@@ -325,7 +325,7 @@ namespace TORVINIX
         /// </summary>
         private void OnRefreshTimerTick(object e, EventArgs o)
         {
-            if (needRefresh)  {  VODM616192();  }
+            if (needRefresh)  {  RefreshOutline();  }
         }
 
         private void OnCatalogueFocusedNodeChanged(object e, DevExpress.XtraTreeList.FocusedNodeChangedEventArgs o)
@@ -333,11 +333,11 @@ namespace TORVINIX
             // Focus can move to no node, for example while the tree is cleared during a rebuild.
             if (o.Node == null)  {  return;  }
 
-            VODM641167 VODM755075 = o.Node.Tag as VODM641167;
-            if (VODM755075 == null)  {  return;  }
+            HeadNode headNode = o.Node.Tag as HeadNode;
+            if (headNode == null)  {  return;  }
 
             // Moves the caret to the heading's start and scrolls it into view.
-            richEdit.Document.CaretPosition = VODM755075.VODM023570.Start;
+            richEdit.Document.CaretPosition = headNode.HeadRange.Start;
 
             richEdit.ScrollToCaret(0);
         }
@@ -372,7 +372,7 @@ namespace TORVINIX
         private System.ComponentModel.IContainer components;
         private string pageHeadStyle;
         private bool documentChanged;
-        private List<VODM641167> headNodes;
+        private List<HeadNode> headNodes;
         private DocumentEditor richEdit;
         private DateTime lastRefreshTime;
         private bool needRefresh;

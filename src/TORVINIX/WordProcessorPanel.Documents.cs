@@ -424,10 +424,10 @@ namespace TORVINIX
         {
             // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
-            DocumentPanel VODM024775 = (DocumentPanel)sender;
-            richEditBarController.RichEditControl = VODM024775.Editor;
-            bool VODM658603 = VODM024775.VODM851838();
-            pgami1jN7Q(VODM658603);
+            DocumentPanel documentPanel = (DocumentPanel)sender;
+            richEditBarController.RichEditControl = documentPanel.Editor;
+            bool outlineShown = documentPanel.IsOutlineShown();
+            pgami1jN7Q(outlineShown);
         }
 
         private void NewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -595,7 +595,7 @@ namespace TORVINIX
         {
             if (SelectedDocumentPanel != null)
             {
-                SelectedDocumentPanel.VODM477118(SP.Checked);
+                SelectedDocumentPanel.ShowOutline(SP.Checked);
             }
         }
 
