@@ -49,7 +49,7 @@ namespace TORVINIX
 			frameHelper = VODM844921;
 		}
 
-		public int VODM939771 { get => currentIndex; }
+		public int ModifiedDocumentCount { get => currentIndex; }
 
 		public SpreadsheetPanel()
 		{
@@ -344,7 +344,7 @@ namespace TORVINIX
 			}
 
 			// Counting modified documents walks every tab, so it runs on even ticks only;
-			// VODM939771 can therefore be one tick stale.
+			// ModifiedDocumentCount can therefore be one tick stale.
 			if (tickCount % 2 == 0)
 			{
 				currentIndex = CountModifiedDocuments();

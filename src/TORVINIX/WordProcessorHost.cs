@@ -167,7 +167,7 @@ namespace TORVINIX
         [MethodImpl( MethodImplOptions.NoInlining )]
         public void VODM626865()
         {
-            MISANO.VODM049981.Debug( string.Format( "{0}", Panel.VODM939771 ) );
+            MISANO.VODM049981.Debug( string.Format( "{0}", Panel.ModifiedDocumentCount ) );
             Panel.AskToSaveAllDocuments();
         }
 

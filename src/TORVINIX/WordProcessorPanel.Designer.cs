@@ -28,7 +28,7 @@ namespace TORVINIX
         /// cross-references settle only once, at the end. New setup lines belong between the
         /// BeginInit block and the EndInit block.
         /// </summary>
-        private void vq9mEljVMm()
+        private void InitializeComponent()
         {
             // The container owns the timer, the spell checker and the bar controller, because each
             // one is constructed with it. Disposing the container disposes all three, so they must

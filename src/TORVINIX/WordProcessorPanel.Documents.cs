@@ -80,13 +80,13 @@ namespace TORVINIX
         /// Only records the document to show and the options. The opening itself happens later, on
         /// the timer tick.
         /// </summary>
-        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
+        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool showOutline = true)
         {
             pUym0a1qyf = VODM018849;
-            VGGmzJtafa = false;
-            xyZDeyEsWG = VODM117371;
-            Ri0DYErVVs = VODM120038;
-            MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", xyZDeyEsWG));
+            activeDocumentOpened = false;
+            activeDocument = VODM117371;
+            pendingOutlineState = showOutline;
+            MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", activeDocument));
         }
 
         /// <summary>
@@ -220,10 +220,10 @@ namespace TORVINIX
         public void SaveCurrentDocument()
         {
             // Does nothing when no document is active.
-            if (cwADhxkEDZ != null)
+            if (currentEditor != null)
             {
-                cwADhxkEDZ.SaveDocument();
-                cwADhxkEDZ.Modified = false;
+                currentEditor.SaveDocument();
+                currentEditor.Modified = false;
             }
         }
 
@@ -305,11 +305,11 @@ namespace TORVINIX
             // The pending document is opened only once, because the flag is set before the open
             // call. The new tab is appended at the end, so removing index 0 drops the tab that was
             // first before the switch.
-            if (!VGGmzJtafa && xyZDeyEsWG.Length > 0)
+            if (!activeDocumentOpened && activeDocument.Length > 0)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", xyZDeyEsWG));
-                VGGmzJtafa = true;
-                VODM951429(xyZDeyEsWG, pUym0a1qyf);
+                MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", activeDocument));
+                activeDocumentOpened = true;
+                VODM951429(activeDocument, pUym0a1qyf);
                 xtraTabControl.TabPages.RemoveAt(0);
             }
 
@@ -319,23 +319,23 @@ namespace TORVINIX
                 LoadDictionaries(MISANO.VODM133380.Language.Index);
             }
 
-            // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q
+            // pendingOutlineState is a one-shot request. It is read and set back to null before SetOutlineSwitch
             // runs, so each request is handled on exactly one tick.
-            if (Ri0DYErVVs.HasValue)
+            if (pendingOutlineState.HasValue)
             {
-                bool VODM363536 = Ri0DYErVVs.Value == true;
-                Ri0DYErVVs = null;
-                pgami1jN7Q(VODM363536);
+                bool showOutline = pendingOutlineState.Value == true;
+                pendingOutlineState = null;
+                SetOutlineSwitch(showOutline);
             }
 
             // This runs on every second tick, so at half the timer rate.
             if (n2GDad65lT % 2 == 0)
-                iRrDmJuaBc = CountModifiedDocuments();
+                modifiedDocumentCount = CountModifiedDocuments();
         }
 
         private void PdfButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (cwADhxkEDZ != null)
+            if (currentEditor != null)
             {
                 int VODM818144 = VODM844921.VODM088885.VODM687061();
                 // Unless VODM008911 is 5, the user must pass the confirmation before exporting.
@@ -354,7 +354,7 @@ namespace TORVINIX
                 VODM905226.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 if (VODM905226.ShowDialog() == DialogResult.OK)
                 {
-                    cwADhxkEDZ.ExportToPdf(VODM905226.FileName);
+                    currentEditor.ExportToPdf(VODM905226.FileName);
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace TORVINIX
                     return;
             }
 
-            if (cwADhxkEDZ == null)
+            if (currentEditor == null)
             {
                 System.Windows.Forms.MessageBox.Show("There's no document opened!", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -377,7 +377,7 @@ namespace TORVINIX
 
             // The export reloads the document from its file path, so unsaved edits would not
             // appear in the output. That is why the document must be saved first.
-            if (cwADhxkEDZ.Modified)
+            if (currentEditor.Modified)
             {
                 System.Windows.Forms.MessageBox.Show("Please SAVE the document first.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -386,9 +386,9 @@ namespace TORVINIX
             bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 
             RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
-            if (cwADhxkEDZ.FileName.Length > 0)
+            if (currentEditor.FileName.Length > 0)
             {
-                VODM943543.LoadDocument(cwADhxkEDZ.FileName);
+                VODM943543.LoadDocument(currentEditor.FileName);
                 PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
                 VODM475921.Component = VODM943543;
 
@@ -408,7 +408,7 @@ namespace TORVINIX
                 {
                     // The output takes the document's file name with a .jpg extension, so
                     // report.docx becomes report.jpg in the chosen folder.
-                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.FileName), "jpg"));
+                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(currentEditor.FileName), "jpg"));
                     VODM475921.ExportToImage(VODM533062, VODM241755);
                 }
 
@@ -427,7 +427,7 @@ namespace TORVINIX
             DocumentPanel documentPanel = (DocumentPanel)sender;
             richEditBarController.RichEditControl = documentPanel.Editor;
             bool outlineShown = documentPanel.IsOutlineShown();
-            pgami1jN7Q(outlineShown);
+            SetOutlineSwitch(outlineShown);
         }
 
         private void NewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -380,7 +380,7 @@ namespace TORVINIX
         private ZoomOutItem ZoomOut;
 
         // Logic-part state.
-        private DocumentEditor cwADhxkEDZ;
+        private DocumentEditor currentEditor;
         private VODM841384.VODM721560 RdEDWVrm1F;
         private bool UDjDiYJMMh;
         private bool xFNmIsRblB;
@@ -389,14 +389,14 @@ namespace TORVINIX
         private bool EiWmswyAkd;
         private bool cFxmrXmV9Z;
         private bool Lk1m6geTZ4;
-        private bool VGGmzJtafa;
+        private bool activeDocumentOpened;
         private bool pUym0a1qyf;
-        private bool? Ri0DYErVVs;
-        private string xyZDeyEsWG;
+        private bool? pendingOutlineState;
+        private string activeDocument;
         private int AUrD7GMKYL;
         private int n2GDad65lT;
         private int adKDlBuon4;
-        private int iRrDmJuaBc;
+        private int modifiedDocumentCount;
         private DateTime xBADJCv3Jt;
         private DateTime sHkDSc0oId;
         private DateTime k1yDDupLdh;

@@ -54,11 +54,11 @@ namespace TORVINIX
 			}
 		}
 
-		public int VODM939771
+		public int ModifiedDocumentCount
 		{
 			get
 			{
-				return iRrDmJuaBc;
+				return modifiedDocumentCount;
 			}
 		}
 
@@ -106,17 +106,17 @@ namespace TORVINIX
 			sHkDSc0oId = DateTime.MinValue;
 			xBADJCv3Jt = DateTime.MinValue;
 			W6lDKb58ov = DateTime.MinValue;
-			xyZDeyEsWG = string.Empty;
+			activeDocument = string.Empty;
 			u53D8fnDn4 = new List<RichEditControl>();
 			VSoDvGwEBU = new List<RichEditControl>();
 			k1yDDupLdh = DateTime.MinValue;
 			// This must be set before the designer-created editors are initialised.
 			RichEditControlCompatibility.UseThemeFonts = false;
 			DpiProvider.Default.DpiScaleFactor.ToString();
-			vq9mEljVMm();
+			InitializeComponent();
 			if (!xFNmIsRblB)
 			{
-				cwADhxkEDZ = RichEditControl1.Editor;
+				currentEditor = RichEditControl1.Editor;
 				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
@@ -128,7 +128,7 @@ namespace TORVINIX
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
 				RichEditCommandSetup.InstallCommandFactory(RichEditControl1.Editor);
 				SetUpDocumentPanel(RichEditControl1, "", false);
-				cwADhxkEDZ = RichEditControl1.Editor;
+				currentEditor = RichEditControl1.Editor;
 				VODM651798();
 			}
 		}
@@ -438,7 +438,7 @@ namespace TORVINIX
 		{
 			DocumentPanel editorPanel = new DocumentPanel();
 			SetUpDocumentPanel(editorPanel, e, o);
-			cwADhxkEDZ = editorPanel.Editor;
+			currentEditor = editorPanel.Editor;
 			return editorPanel;
 		}
 
@@ -494,7 +494,7 @@ namespace TORVINIX
 		{
 		}
 
-		private void pgami1jN7Q(bool e)
+		private void SetOutlineSwitch(bool e)
 		{
 			if (SP.Checked != e)
 			{
