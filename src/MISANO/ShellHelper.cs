@@ -53,12 +53,12 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ShowInExplorer(string VODM117371) {
-			if (!File.Exists(VODM117371)) {
+		public static void ShowInExplorer(string filePath) {
+			if (!File.Exists(filePath)) {
 				return;
 			}
 			// Quotes the path so Explorer receives it as one argument even when it holds spaces.
-			string arguments = $"\"{VODM117371}\"";
+			string arguments = $"\"{filePath}\"";
 			Process.Start("explorer.exe", arguments);
 		}
 

@@ -81,11 +81,11 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsFileLocked(string VODM117371)
+        public static bool IsFileLocked(string filePath)
         {
             // A missing file counts as not locked.
-            if(File.Exists(VODM117371))
-                return IsFileLocked(new FileInfo(VODM117371));
+            if(File.Exists(filePath))
+                return IsFileLocked(new FileInfo(filePath));
             return false;
         }
 

@@ -27,11 +27,11 @@ namespace TORVINIX
         /// Runs the parameterless constructor first, so the root control already exists when it is
         /// laid out here.
         /// </summary>
-        public SpreadsheetForm(string VODM117371):this()
+        public SpreadsheetForm(string filePath):this()
         {
             // The launch file is not forwarded; the root control is built without one and opens
             // nothing at start-up.
-            AddRootControl(VODM117371);
+            AddRootControl(filePath);
         }
 		
         public SpreadsheetHost Host;

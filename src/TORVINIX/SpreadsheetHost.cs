@@ -60,12 +60,12 @@ namespace TORVINIX
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public SpreadsheetHost(string VODM117371)
+        public SpreadsheetHost(string filePath)
         {
             DevExpress.LookAndFeel.UserLookAndFeel.Default.Style=DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName="Office 2013";
             // Stored here and opened only on the first timer tick, after the control has loaded.
-            m_launchfile=VODM117371;
+            m_launchfile=filePath;
             InitializeComponent();
             InitializeHostControl();
         }

@@ -145,9 +145,9 @@ namespace TORVINIX
 			}
 		}
 
-		public void SwitchDocument(string VODM117371)
+		public void SwitchDocument(string filePath)
 		{
-			currentText = VODM117371;
+			currentText = filePath;
 		}
 
 		public void VODM720274()

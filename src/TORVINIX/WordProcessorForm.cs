@@ -54,11 +54,11 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public WordProcessorForm( string VODM117371 )
+        public WordProcessorForm( string filePath )
         {
             InitializeComponent();
             // The path is passed on here but not used, so no start-up document is opened.
-            LayoutEditorHost( VODM117371 );
+            LayoutEditorHost( filePath );
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]

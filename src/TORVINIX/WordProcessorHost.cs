@@ -56,13 +56,13 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public WordProcessorHost( string VODM117371 )
+        public WordProcessorHost( string filePath )
         {
             UserLookAndFeel.Default.Style = LookAndFeelStyle.Skin;
             UserLookAndFeel.Default.SkinName = "SkinA";
             // Stored here and opened later from the timer tick, once the control is loaded and the
             // timer runs.
-            initialDocumentPath = VODM117371;
+            initialDocumentPath = filePath;
             InitializeComponent();
             InitializeEditor();
         }

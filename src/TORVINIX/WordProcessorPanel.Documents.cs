@@ -25,16 +25,16 @@ namespace TORVINIX
         /// Loads a document from the first path and saves it as HTML at the second path, then
         /// post-processes the HTML text in place. Errors are logged and not rethrown.
         /// </summary>
-        public void ConvertToHtml(string VODM117371, string targetPath)
+        public void ConvertToHtml(string filePath, string targetPath)
         {
-            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, targetPath));
+            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", filePath, targetPath));
 
             try
             {
                 using (RichEditControl rec = new RichEditControl())
                 {
                     rec.BeforeExport += OnBeforeExport;
-                    rec.LoadDocument(VODM117371);
+                    rec.LoadDocument(filePath);
                     rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
 
                     // The target folder is created if needed, because SaveDocument does not create
@@ -51,7 +51,7 @@ namespace TORVINIX
             }
             catch (Exception VODM557590)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, targetPath), VODM557590, 0);
+                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", filePath, targetPath), VODM557590, 0);
             }
 
             // This step runs whenever the output file exists, even if the conversion above failed,
@@ -80,11 +80,11 @@ namespace TORVINIX
         /// Only records the document to show and the options. The opening itself happens later, on
         /// the timer tick.
         /// </summary>
-        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool showOutline = true)
+        public void SwitchDocument(string filePath, bool VODM018849 = false, bool showOutline = true)
         {
             pUym0a1qyf = VODM018849;
             activeDocumentOpened = false;
-            activeDocument = VODM117371;
+            activeDocument = filePath;
             pendingOutlineState = showOutline;
             MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", activeDocument));
         }

@@ -544,15 +544,15 @@ namespace TORVINIX
 			}
 		}
 
-		public void SaveAsPlainText(string VODM117371, string targetPath)
+		public void SaveAsPlainText(string filePath, string targetPath)
 		{
-			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, targetPath));
+			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", filePath, targetPath));
 			try
 			{
 				using (RichEditControl richEditControl = new RichEditControl())
 				{
 					richEditControl.BeforeExport += OnBeforeExport;
-					richEditControl.LoadDocument(VODM117371);
+					richEditControl.LoadDocument(filePath);
 					// The source format is detected from the file itself, and the output is always
 					// plain text. Missing folders on the target path are created first. Any
 					// failure is logged and not rethrown.
@@ -568,7 +568,7 @@ namespace TORVINIX
 			}
 			catch (Exception e)
 			{
-				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, targetPath), e, 0);
+				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", filePath, targetPath), e, 0);
 			}
 		}
 	}
