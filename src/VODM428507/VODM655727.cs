@@ -11,7 +11,7 @@ namespace VODM428507
         /// InvalidCastException inside the helper rather than at the caller.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object FhEFhdpKWVRBPH4WKGmd(object a)
+        internal static object BytesToString(object a)
         {
 #pragma warning disable CS0618
             return MISANO.VODM133380.BytesToString((byte[])a);
@@ -37,7 +37,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object kyvsiUpKJqTWCdeMfLXb(object a)
+        internal static object HexToBytes(object a)
         {
 #pragma warning disable CS0618
             return MISANO.VODM133380.HexToBytes((string)a);
@@ -51,7 +51,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object ept1EMpKsawLqvUS1SLn(object a)
+        internal static object MakeString(object a)
         {
             return MISANO.CSFS.MAKSTR((string)a);
         }
@@ -517,7 +517,7 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object bjSlvKpZPEnnRG65ZiXB(object a, int b)
+        internal static object TruncateText(object a, int b)
         {
             // The string argument is passed through unchanged after the cast, so null reaches the
             // callee as null.
@@ -525,12 +525,12 @@ namespace VODM428507
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        internal static object NfrJ0TpZx5xP6InrCsjC(object a, object b, object c, object d, object e, object f, int g, object h, bool i, bool j)
+        internal static object SendMail(object a, object b, object c, object d, object e, object f, int g, object h, bool i, bool j)
         {
             // The ten arguments are forwarded in the same order. Swapping any two string
             // parameters compiles but silently mixes up values.
-            return MISANO.VODM133380.SendMail((string)a, (string)b, (string)c, (string)d, (string)e, (string)f, (int)g,
-                (string)h, (bool)i, (bool)j);
+            return MISANO.VODM133380.SendMail((string)a, (string)b, (string)c, (string)d, (string)e, (string)f, g,
+                (string)h, i, j);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
