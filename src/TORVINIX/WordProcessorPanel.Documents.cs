@@ -64,10 +64,10 @@ namespace TORVINIX
                 {
                     // The file is read and written back as UTF-8, so the HTML keeps the same
                     // encoding after VODM063360 rewrites it.
-                    string VODM435095 = File.ReadAllText(targetPath, Encoding.UTF8);
-                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), VODM435095.Length));
-                    VODM435095 = MELLEVO.VODM048826.VODM315243.VODM063360(VODM435095);
-                    File.WriteAllText(targetPath, VODM435095, Encoding.UTF8);
+                    string content = File.ReadAllText(targetPath, Encoding.UTF8);
+                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), content.Length));
+                    content = MELLEVO.VODM048826.VODM315243.VODM063360(content);
+                    File.WriteAllText(targetPath, content, Encoding.UTF8);
                 }
                 catch (Exception VODM318957)
                 {
@@ -346,15 +346,15 @@ namespace TORVINIX
                         return;
                 }
 
-                SaveFileDialog VODM905226 = new SaveFileDialog();
-                VODM905226.DefaultExt = "pdf";
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.DefaultExt = "pdf";
                 // The default name is "document-" followed by a yyyyMMdd-HHmmss timestamp, so each
                 // export suggests a different file name.
-                VODM905226.FileName = string.Format("{0}-{1}", "document", DateTime.Now.ToString("yyyyMMdd-HHmmss"));
-                VODM905226.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                if (VODM905226.ShowDialog() == DialogResult.OK)
+                saveFileDialog.FileName = string.Format("{0}-{1}", "document", DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+                saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    currentEditor.ExportToPdf(VODM905226.FileName);
+                    currentEditor.ExportToPdf(saveFileDialog.FileName);
                 }
             }
         }
@@ -383,33 +383,33 @@ namespace TORVINIX
                 return;
             }
 
-            bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+            bool singleFile = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 
-            RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
+            RichEditDocumentServer documentServer = new RichEditDocumentServer();
             if (currentEditor.FileName.Length > 0)
             {
-                VODM943543.LoadDocument(currentEditor.FileName);
-                PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
-                VODM475921.Component = VODM943543;
+                documentServer.LoadDocument(currentEditor.FileName);
+                PrintableComponentLink printableLink = new PrintableComponentLink(new PrintingSystem());
+                printableLink.Component = documentServer;
 
-                VODM475921.CreateDocument(true);
-                ImageExportOptions VODM241755 = new ImageExportOptions();
-                VODM241755.Format = ImageFormat.Jpeg;
+                printableLink.CreateDocument(true);
+                ImageExportOptions imageOptions = new ImageExportOptions();
+                imageOptions.Format = ImageFormat.Jpeg;
                 // The pages are rendered at 200 dpi.
-                VODM241755.Resolution = 200;
+                imageOptions.Resolution = 200;
                 // Yes writes all pages into one file, page by page. No writes each page to its own
                 // file.
-                VODM241755.ExportMode = (VODM595991 ? ImageExportMode.SingleFilePageByPage : ImageExportMode.DifferentFiles);
+                imageOptions.ExportMode = (singleFile ? ImageExportMode.SingleFilePageByPage : ImageExportMode.DifferentFiles);
 
-                FolderBrowserDialog VODM322668 = new FolderBrowserDialog();
-                VODM322668.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                folderBrowserDialog.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
-                if (VODM322668.ShowDialog() == DialogResult.OK)
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The output takes the document's file name with a .jpg extension, so
                     // report.docx becomes report.jpg in the chosen folder.
-                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(currentEditor.FileName), "jpg"));
-                    VODM475921.ExportToImage(VODM533062, VODM241755);
+                    string imagePath = System.IO.Path.Combine(folderBrowserDialog.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(currentEditor.FileName), "jpg"));
+                    printableLink.ExportToImage(imagePath, imageOptions);
                 }
 
                 System.Windows.Forms.MessageBox.Show("Document passed to printer. Thank you.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -439,32 +439,32 @@ namespace TORVINIX
         {
             if (SelectedDocumentPanel != null)
             {
-                OpenFileDialog VODM396582 = new OpenFileDialog();
-                VODM396582.Multiselect = true;
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Multiselect = true;
 
-                string VODM573427 = string.Empty;
-                VODM573427 += "All recognized files|*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.txt;*.epub;*.chm;*.pdb;*.vsdx;*.vdx;*.vssx;*.vssm;*.vstx;*.vstm;*.one;*.htm;*.html;*.mht;*.mhtml;*.rtfd|";
-                VODM573427 += "DOCX Files (Microsoft Office Open XML)|*.docx;*.docm;*.rtf|";
-                VODM573427 += "DOC Files (Microsoft Office)|*.doc;*.dot;*.rtf|";
-                VODM573427 += "PDF Files|*.pdf|";
-                VODM573427 += "Text Files|*.txt|";
-                VODM573427 += "HTML Files (Hypertext Markup Language)|*.html;*.htm|";
-                VODM573427 += "ODT Files (Open Document Text)|*.odt|";
-                VODM573427 += "Microsoft Visio Files (Vector Graphics)|*.vdx;*.vsx;*.vtx;*.vsdx;*.vsdm|";
-                VODM573427 += "Web Archive Files|*.mht;*.mhtml|";
-                VODM573427 += "Epub Document Files|*.epub|";
-                VODM573427 += "All Files|*.*";
+                string filter = string.Empty;
+                filter += "All recognized files|*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.txt;*.epub;*.chm;*.pdb;*.vsdx;*.vdx;*.vssx;*.vssm;*.vstx;*.vstm;*.one;*.htm;*.html;*.mht;*.mhtml;*.rtfd|";
+                filter += "DOCX Files (Microsoft Office Open XML)|*.docx;*.docm;*.rtf|";
+                filter += "DOC Files (Microsoft Office)|*.doc;*.dot;*.rtf|";
+                filter += "PDF Files|*.pdf|";
+                filter += "Text Files|*.txt|";
+                filter += "HTML Files (Hypertext Markup Language)|*.html;*.htm|";
+                filter += "ODT Files (Open Document Text)|*.odt|";
+                filter += "Microsoft Visio Files (Vector Graphics)|*.vdx;*.vsx;*.vtx;*.vsdx;*.vsdm|";
+                filter += "Web Archive Files|*.mht;*.mhtml|";
+                filter += "Epub Document Files|*.epub|";
+                filter += "All Files|*.*";
 
-                VODM396582.Filter = VODM573427;
-                VODM396582.DefaultExt = "docx";
+                openFileDialog.Filter = filter;
+                openFileDialog.DefaultExt = "docx";
 
-                if (VODM396582.ShowDialog() == DialogResult.OK)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // Every selected file opens in its own tab, and each one goes through the
                     // confirmation in VODM951429.
-                    foreach (string VODM672632 in VODM396582.FileNames)
+                    foreach (string fileName in openFileDialog.FileNames)
                     {
-                        VODM951429(VODM672632);
+                        VODM951429(fileName);
                     }
                 }
             }
@@ -604,20 +604,20 @@ namespace TORVINIX
             SaveCurrentDocument();
         }
 
-        private void VODM804034(byte[] VODM435095)
+        private void InsertDocumentBytes(byte[] content)
         {
             if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
                 return;
 
             // Null or empty content is ignored. Otherwise the bytes are read as OpenXml and
             // inserted at the caret with their own formatting.
-            if (VODM435095 == null || VODM435095.Length == 0)
+            if (content == null || content.Length == 0)
                 return;
 
-            Stream VODM310276 = new MemoryStream(VODM435095);
+            Stream contentStream = new MemoryStream(content);
 
-            DocumentPosition VODM251664 = SelectedDocumentPanel.Editor.Document.CaretPosition;
-            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+            DocumentPosition caretPosition = SelectedDocumentPanel.Editor.Document.CaretPosition;
+            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(caretPosition, contentStream, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
         }
 
         private void InsertHomeButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
