@@ -313,9 +313,9 @@ namespace TORVINIX
                 xtraTabControl.TabPages.RemoveAt(0);
             }
 
-            if (k1yDDupLdh < MISANO.VODM133380.Language.SettingsTime)
+            if (dictionariesLoadTime < MISANO.VODM133380.Language.SettingsTime)
             {
-                k1yDDupLdh = DateTime.Now;
+                dictionariesLoadTime = DateTime.Now;
                 LoadDictionaries(MISANO.VODM133380.Language.Index);
             }
 

@@ -393,17 +393,17 @@ namespace TORVINIX
         private bool pUym0a1qyf;
         private bool? pendingOutlineState;
         private string activeDocument;
-        private int AUrD7GMKYL;
+        private int documentNumber;
         private int n2GDad65lT;
         private int adKDlBuon4;
         private int modifiedDocumentCount;
         private DateTime xBADJCv3Jt;
         private DateTime sHkDSc0oId;
-        private DateTime k1yDDupLdh;
+        private DateTime dictionariesLoadTime;
         private DateTime W6lDKb58ov;
         private List<RichEditControl> u53D8fnDn4;
         private List<RichEditControl> VSoDvGwEBU;
-        private DevExpress.XtraRichEdit.API.Native.DocumentRange WokDfgJijf;
+        private DevExpress.XtraRichEdit.API.Native.DocumentRange copiedFormatRange;
         private FileSavedEventHandler fileSaved;
         private HostRequestEventHandler hostRequest;
 

@@ -102,14 +102,14 @@ namespace TORVINIX
 
 		public WordProcessorPanel()
 		{
-			AUrD7GMKYL = 1;
+			documentNumber = 1;
 			sHkDSc0oId = DateTime.MinValue;
 			xBADJCv3Jt = DateTime.MinValue;
 			W6lDKb58ov = DateTime.MinValue;
 			activeDocument = string.Empty;
 			u53D8fnDn4 = new List<RichEditControl>();
 			VSoDvGwEBU = new List<RichEditControl>();
-			k1yDDupLdh = DateTime.MinValue;
+			dictionariesLoadTime = DateTime.MinValue;
 			// This must be set before the designer-created editors are initialised.
 			RichEditControlCompatibility.UseThemeFonts = false;
 			DpiProvider.Default.DpiScaleFactor.ToString();
@@ -273,8 +273,8 @@ namespace TORVINIX
 		{
 			// The counter starts at 1 and is incremented before use, so the first name produced is
 			// "doc 2".
-			AUrD7GMKYL++;
-			return string.Format("doc {0}", AUrD7GMKYL);
+			documentNumber++;
+			return string.Format("doc {0}", documentNumber);
 		}
 
 		private void emMmSZkMpt(bool e = true, bool o = true, bool s = false)
@@ -385,7 +385,7 @@ namespace TORVINIX
 			SubDocument subDocument = selection.BeginUpdateDocument();
 			// The stored range belongs to the document that is open at copy time. Pasting into
 			// another editor's selection later reads its properties from that stored range.
-			WokDfgJijf = subDocument.CreateRange(selection.Start, e.Document.Selection.Length);
+			copiedFormatRange = subDocument.CreateRange(selection.Start, e.Document.Selection.Length);
 			selection.EndUpdateDocument(subDocument);
 		}
 
@@ -397,18 +397,18 @@ namespace TORVINIX
 			// Both ranges are opened for update before properties are read. The nested updates are
 			// closed in reverse order: source characters before target characters, then
 			// paragraphs, then the source document before the selection's document.
-			SubDocument sourceDocument = WokDfgJijf.BeginUpdateDocument();
+			SubDocument sourceDocument = copiedFormatRange.BeginUpdateDocument();
 			CharacterProperties characterProperties = subDocument.BeginUpdateCharacters(selection);
-			CharacterProperties cp = sourceDocument.BeginUpdateCharacters(WokDfgJijf);
+			CharacterProperties cp = sourceDocument.BeginUpdateCharacters(copiedFormatRange);
 			characterProperties.Assign(cp);
 			sourceDocument.EndUpdateCharacters(cp);
 			subDocument.EndUpdateCharacters(characterProperties);
 			ParagraphProperties paragraphProperties = subDocument.BeginUpdateParagraphs(selection);
-			ParagraphProperties pp = sourceDocument.BeginUpdateParagraphs(WokDfgJijf);
+			ParagraphProperties pp = sourceDocument.BeginUpdateParagraphs(copiedFormatRange);
 			paragraphProperties.Assign(pp);
 			sourceDocument.EndUpdateParagraphs(pp);
 			subDocument.EndUpdateParagraphs(paragraphProperties);
-			WokDfgJijf.EndUpdateDocument(sourceDocument);
+			copiedFormatRange.EndUpdateDocument(sourceDocument);
 			selection.EndUpdateDocument(subDocument);
 			e.EndUpdate();
 		}
@@ -447,7 +447,7 @@ namespace TORVINIX
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
 			e.Editor.MenuManager = ribbonControl;
-			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
+			e.Name = string.Format("CompactUICtrl{0}", documentNumber);
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
