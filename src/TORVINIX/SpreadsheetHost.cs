@@ -155,7 +155,7 @@ namespace TORVINIX
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void VODM626865()
+        public void AskToSaveAllDocuments()
         {
             if(Panel!=null)	
                 Panel.AskToSaveAllDocuments();

@@ -47,7 +47,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public static void VODM248485()
+        public static void DisableThemeFonts()
         {
             // Turns off theme fonts for every rich edit control, since it sets a static option.
             RichEditControlCompatibility.UseThemeFonts = false;

@@ -165,7 +165,7 @@ namespace TORVINIX
         }
 
         [MethodImpl( MethodImplOptions.NoInlining )]
-        public void VODM626865()
+        public void AskToSaveAllDocuments()
         {
             MISANO.VODM049981.Debug( string.Format( "{0}", Panel.ModifiedDocumentCount ) );
             Panel.AskToSaveAllDocuments();
