@@ -101,9 +101,9 @@ namespace TORVINIX
 				string message = string.Format(VODM445799.VODM543940.VODM781241(831), page.Text);
 				if (allowCancel)
 				{
-					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNoCancel);
+					result = MessageBoxHelper.TopMostMessageBox.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNoCancel);
 				} else {
-					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNo);
+					result = MessageBoxHelper.TopMostMessageBox.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNo);
 				}
 				if (result == DialogResult.Yes)
 				{

@@ -690,7 +690,7 @@ namespace TORVINIX
               continue;
             }
 
-            VODM496975.ReplaceStyles(templatePath, fileName);
+            DocumentStyles.ReplaceStyles(templatePath, fileName);
           }
 
           File.Delete(templatePath);

@@ -174,7 +174,7 @@ namespace TORVINIX
 				// The Cancel button is offered only when the caller asks for it. An unmodified
 				// editor returns Cancel without showing any prompt, so callers must check Modified
 				// first.
-				dialogResult = ((!allowCancel) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
+				dialogResult = ((!allowCancel) ? MessageBoxHelper.TopMostMessageBox.Show(text, "After", MessageBoxButtons.YesNo) : MessageBoxHelper.TopMostMessageBox.Show(text, "After", MessageBoxButtons.YesNoCancel));
 				if (dialogResult == DialogResult.Yes)
 				{
 					try

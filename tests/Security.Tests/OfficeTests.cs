@@ -277,7 +277,7 @@ namespace Security.Tests
 				main.Document = new W.Document(new W.Body());
 				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(new W.Style(new W.StyleName { Val = "Fancy" }) { StyleId = "Fancy", Type = W.StyleValues.Paragraph });
 			}
-			VODM496975.ReplaceStyles(from, to);
+			DocumentStyles.ReplaceStyles(from, to);
 			using (var doc = WordprocessingDocument.Open(to, false))
 				Assert.Equal("Fancy", doc.MainDocumentPart.StyleDefinitionsPart.Styles.Elements<W.Style>().Single().StyleId.Value);
 		}

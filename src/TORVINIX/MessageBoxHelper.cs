@@ -7,7 +7,7 @@ namespace TORVINIX
     /// <summary>
     /// Shows message boxes that stay above other applications' windows.
     /// </summary>
-    public class VODM687169
+    public class MessageBoxHelper
     {
         [DllImport("user32.dll", EntryPoint = "MessageBox")]
         public static extern int MessageBoxUser32(int hWnd, string text, string caption, uint type);
@@ -49,7 +49,7 @@ namespace TORVINIX
             return MessageBox.Show(message, (title == null) ? string.Empty : title, buttons);
         }
 
-        public static class VODM235109
+        public static class TopMostMessageBox
         {
             /// <summary>
             /// Show the specified message.

@@ -9,7 +9,7 @@ namespace TORVINIX
     /// <summary>
     /// Copies style parts from one .docx package to another with the Open XML SDK.
     /// </summary>
-    public class VODM496975
+    public class DocumentStyles
     {
         /// <summary>
         /// Copies the plain style definitions first, then the styles-with-effects part; a part
