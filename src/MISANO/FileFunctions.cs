@@ -81,11 +81,11 @@ namespace MISANO
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool IsFileLocked(string path)
+        public static bool IsFileLocked(string filePath)
         {
             // A missing file counts as not locked.
-            if(File.Exists(path))
-                return IsFileLocked(new FileInfo(path));
+            if(File.Exists(filePath))
+                return IsFileLocked(new FileInfo(filePath));
             return false;
         }
 

@@ -53,12 +53,12 @@ namespace MISANO {
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ShowInExplorer(string path) {
-			if (!File.Exists(path)) {
+		public static void ShowInExplorer(string filePath) {
+			if (!File.Exists(filePath)) {
 				return;
 			}
 			// Quotes the path so Explorer receives it as one argument even when it holds spaces.
-			string arguments = $"\"{path}\"";
+			string arguments = $"\"{filePath}\"";
 			Process.Start("explorer.exe", arguments);
 		}
 

@@ -49,13 +49,13 @@ namespace TORVINIX
 			frameHelper = VODM844921;
 		}
 
-		public int VODM939771 { get => currentIndex; }
+		public int ModifiedDocumentCount { get => currentIndex; }
 
 		public SpreadsheetPanel()
 		{
 			InitializeComponent();
 			barLargeButtonItem1.Glyph = TORVINIX.Properties.Resources.Close;
-			VODM552526.VODM961823(spreadsheetControl1);
+			SpreadsheetCommandSetup.InstallCommandFactory(spreadsheetControl1);
 		
 		}
 		private void SpreadsheetHost_Load(object sender, EventArgs e)
@@ -101,9 +101,9 @@ namespace TORVINIX
 				string message = string.Format(VODM445799.VODM543940.VODM781241(831), page.Text);
 				if (allowCancel)
 				{
-					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNoCancel);
+					result = MessageBoxHelper.TopMostMessageBox.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNoCancel);
 				} else {
-					result = VODM687169.VODM235109.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNo);
+					result = MessageBoxHelper.TopMostMessageBox.Show(message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.YesNo);
 				}
 				if (result == DialogResult.Yes)
 				{
@@ -145,9 +145,9 @@ namespace TORVINIX
 			}
 		}
 
-		public void SwitchDocument(string VODM117371)
+		public void SwitchDocument(string filePath)
 		{
-			currentText = VODM117371;
+			currentText = filePath;
 		}
 
 		public void VODM720274()
@@ -236,7 +236,7 @@ namespace TORVINIX
 				}
 				page.Controls.Add(spreadsheet); 
 				xtraTabControl1.SelectedTabPage = page;
-				VODM552526.VODM961823(spreadsheet); 
+				SpreadsheetCommandSetup.InstallCommandFactory(spreadsheet); 
 				// Capabilities are set for every tab, so the new control gets the current licence
 				// level straight away.
 				VODM651798(); 
@@ -344,7 +344,7 @@ namespace TORVINIX
 			}
 
 			// Counting modified documents walks every tab, so it runs on even ticks only;
-			// VODM939771 can therefore be one tick stale.
+			// ModifiedDocumentCount can therefore be one tick stale.
 			if (tickCount % 2 == 0)
 			{
 				currentIndex = CountModifiedDocuments();

@@ -8,11 +8,11 @@ namespace TORVINIX
         /// <summary>
         /// Plain notification signature used by the editor panel's events.
         /// </summary>
-        public delegate void VODM291307( object sender, EventArgs e );
+        public delegate void FileSavedEventHandler( object sender, EventArgs e );
         /// <summary>
         /// Passes the request argument by reference so a handler can change it in place for the
         /// raiser to read back.
         /// </summary>
-        public delegate void VODM383616( object sender, ref MISANO.HostRequestEventArgs e );
+        public delegate void HostRequestEventHandler( object sender, ref MISANO.HostRequestEventArgs e );
     }
 }

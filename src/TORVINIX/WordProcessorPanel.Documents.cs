@@ -25,16 +25,16 @@ namespace TORVINIX
         /// Loads a document from the first path and saves it as HTML at the second path, then
         /// post-processes the HTML text in place. Errors are logged and not rethrown.
         /// </summary>
-        public void ConvertToHtml(string VODM117371, string targetPath)
+        public void ConvertToHtml(string filePath, string targetPath)
         {
-            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", VODM117371, targetPath));
+            MISANO.VODM049981.VODM075914(string.Format("Converting from {0} to {1}", filePath, targetPath));
 
             try
             {
                 using (RichEditControl rec = new RichEditControl())
                 {
                     rec.BeforeExport += OnBeforeExport;
-                    rec.LoadDocument(VODM117371);
+                    rec.LoadDocument(filePath);
                     rec.Options.DocumentSaveOptions.CurrentFormat = DevExpress.XtraRichEdit.DocumentFormat.Html;
 
                     // The target folder is created if needed, because SaveDocument does not create
@@ -51,7 +51,7 @@ namespace TORVINIX
             }
             catch (Exception VODM557590)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", VODM117371, targetPath), VODM557590, 0);
+                MISANO.VODM049981.VODM075914(string.Format("Error during conversion : {0} -> {1}", filePath, targetPath), VODM557590, 0);
             }
 
             // This step runs whenever the output file exists, even if the conversion above failed,
@@ -64,10 +64,10 @@ namespace TORVINIX
                 {
                     // The file is read and written back as UTF-8, so the HTML keeps the same
                     // encoding after VODM063360 rewrites it.
-                    string VODM435095 = File.ReadAllText(targetPath, Encoding.UTF8);
-                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), VODM435095.Length));
-                    VODM435095 = MELLEVO.VODM048826.VODM315243.VODM063360(VODM435095);
-                    File.WriteAllText(targetPath, VODM435095, Encoding.UTF8);
+                    string content = File.ReadAllText(targetPath, Encoding.UTF8);
+                    MISANO.VODM049981.VODM075914(string.Format("{0} contents of {1} : output size : {2}", MISANO.CSFS.MAKSTR(new object[] { (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)3, (MISANO.CSFS.VODM811415)24, (MISANO.CSFS.VODM811415)8, (MISANO.CSFS.VODM811415)13, (MISANO.CSFS.VODM811415)6, (MISANO.CSFS.VODM811415)94, (MISANO.CSFS.VODM811415)33, (MISANO.CSFS.VODM811415)45, (MISANO.CSFS.VODM811415)38, (MISANO.CSFS.VODM811415)37 }), Path.GetFileName(targetPath), content.Length));
+                    content = MELLEVO.VODM048826.VODM315243.VODM063360(content);
+                    File.WriteAllText(targetPath, content, Encoding.UTF8);
                 }
                 catch (Exception VODM318957)
                 {
@@ -80,13 +80,13 @@ namespace TORVINIX
         /// Only records the document to show and the options. The opening itself happens later, on
         /// the timer tick.
         /// </summary>
-        public void SwitchDocument(string VODM117371, bool VODM018849 = false, bool VODM120038 = true)
+        public void SwitchDocument(string filePath, bool VODM018849 = false, bool showOutline = true)
         {
             pUym0a1qyf = VODM018849;
-            VGGmzJtafa = false;
-            xyZDeyEsWG = VODM117371;
-            Ri0DYErVVs = VODM120038;
-            MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", xyZDeyEsWG));
+            activeDocumentOpened = false;
+            activeDocument = filePath;
+            pendingOutlineState = showOutline;
+            MISANO.VODM049981.VODM075914(string.Format("SwitchDocument : activeDocument=[{0}]", activeDocument));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace TORVINIX
             VODM324930.Controls.Add(VODM468979);
 
             xtraTabControl.SelectedTabPage = VODM324930;
-            VODM421500.VODM961823(VODM468979.Editor);
+            RichEditCommandSetup.InstallCommandFactory(VODM468979.Editor);
             // Security is reapplied after the tab is added, so the new editor gets the
             // capabilities of the current role.
             VODM651798();
@@ -220,10 +220,10 @@ namespace TORVINIX
         public void SaveCurrentDocument()
         {
             // Does nothing when no document is active.
-            if (cwADhxkEDZ != null)
+            if (currentEditor != null)
             {
-                cwADhxkEDZ.SaveDocument();
-                cwADhxkEDZ.Modified = false;
+                currentEditor.SaveDocument();
+                currentEditor.Modified = false;
             }
         }
 
@@ -305,37 +305,37 @@ namespace TORVINIX
             // The pending document is opened only once, because the flag is set before the open
             // call. The new tab is appended at the end, so removing index 0 drops the tab that was
             // first before the switch.
-            if (!VGGmzJtafa && xyZDeyEsWG.Length > 0)
+            if (!activeDocumentOpened && activeDocument.Length > 0)
             {
-                MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", xyZDeyEsWG));
-                VGGmzJtafa = true;
-                VODM951429(xyZDeyEsWG, pUym0a1qyf);
+                MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", activeDocument));
+                activeDocumentOpened = true;
+                VODM951429(activeDocument, pUym0a1qyf);
                 xtraTabControl.TabPages.RemoveAt(0);
             }
 
-            if (k1yDDupLdh < MISANO.VODM133380.Language.SettingsTime)
+            if (dictionariesLoadTime < MISANO.VODM133380.Language.SettingsTime)
             {
-                k1yDDupLdh = DateTime.Now;
+                dictionariesLoadTime = DateTime.Now;
                 LoadDictionaries(MISANO.VODM133380.Language.Index);
             }
 
-            // Ri0DYErVVs is a one-shot request. It is read and set back to null before pgami1jN7Q
+            // pendingOutlineState is a one-shot request. It is read and set back to null before SetOutlineSwitch
             // runs, so each request is handled on exactly one tick.
-            if (Ri0DYErVVs.HasValue)
+            if (pendingOutlineState.HasValue)
             {
-                bool VODM363536 = Ri0DYErVVs.Value == true;
-                Ri0DYErVVs = null;
-                pgami1jN7Q(VODM363536);
+                bool showOutline = pendingOutlineState.Value == true;
+                pendingOutlineState = null;
+                SetOutlineSwitch(showOutline);
             }
 
             // This runs on every second tick, so at half the timer rate.
             if (n2GDad65lT % 2 == 0)
-                iRrDmJuaBc = CountModifiedDocuments();
+                modifiedDocumentCount = CountModifiedDocuments();
         }
 
-        private void VODM336851_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void PdfButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (cwADhxkEDZ != null)
+            if (currentEditor != null)
             {
                 int VODM818144 = VODM844921.VODM088885.VODM687061();
                 // Unless VODM008911 is 5, the user must pass the confirmation before exporting.
@@ -346,20 +346,20 @@ namespace TORVINIX
                         return;
                 }
 
-                SaveFileDialog VODM905226 = new SaveFileDialog();
-                VODM905226.DefaultExt = "pdf";
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.DefaultExt = "pdf";
                 // The default name is "document-" followed by a yyyyMMdd-HHmmss timestamp, so each
                 // export suggests a different file name.
-                VODM905226.FileName = string.Format("{0}-{1}", "document", DateTime.Now.ToString("yyyyMMdd-HHmmss"));
-                VODM905226.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                if (VODM905226.ShowDialog() == DialogResult.OK)
+                saveFileDialog.FileName = string.Format("{0}-{1}", "document", DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+                saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    cwADhxkEDZ.ExportToPdf(VODM905226.FileName);
+                    currentEditor.ExportToPdf(saveFileDialog.FileName);
                 }
             }
         }
 
-        private void VODM294476_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void PrintButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int VODM818144 = VODM844921.VODM088885.VODM687061();
             if (VODM844921.VODM008911 != 5)
@@ -369,7 +369,7 @@ namespace TORVINIX
                     return;
             }
 
-            if (cwADhxkEDZ == null)
+            if (currentEditor == null)
             {
                 System.Windows.Forms.MessageBox.Show("There's no document opened!", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -377,39 +377,39 @@ namespace TORVINIX
 
             // The export reloads the document from its file path, so unsaved edits would not
             // appear in the output. That is why the document must be saved first.
-            if (cwADhxkEDZ.Modified)
+            if (currentEditor.Modified)
             {
                 System.Windows.Forms.MessageBox.Show("Please SAVE the document first.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            bool VODM595991 = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
+            bool singleFile = System.Windows.Forms.MessageBox.Show("Choose option no as to enable multipage output.", "Print", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes;
 
-            RichEditDocumentServer VODM943543 = new RichEditDocumentServer();
-            if (cwADhxkEDZ.FileName.Length > 0)
+            RichEditDocumentServer documentServer = new RichEditDocumentServer();
+            if (currentEditor.FileName.Length > 0)
             {
-                VODM943543.LoadDocument(cwADhxkEDZ.FileName);
-                PrintableComponentLink VODM475921 = new PrintableComponentLink(new PrintingSystem());
-                VODM475921.Component = VODM943543;
+                documentServer.LoadDocument(currentEditor.FileName);
+                PrintableComponentLink printableLink = new PrintableComponentLink(new PrintingSystem());
+                printableLink.Component = documentServer;
 
-                VODM475921.CreateDocument(true);
-                ImageExportOptions VODM241755 = new ImageExportOptions();
-                VODM241755.Format = ImageFormat.Jpeg;
+                printableLink.CreateDocument(true);
+                ImageExportOptions imageOptions = new ImageExportOptions();
+                imageOptions.Format = ImageFormat.Jpeg;
                 // The pages are rendered at 200 dpi.
-                VODM241755.Resolution = 200;
+                imageOptions.Resolution = 200;
                 // Yes writes all pages into one file, page by page. No writes each page to its own
                 // file.
-                VODM241755.ExportMode = (VODM595991 ? ImageExportMode.SingleFilePageByPage : ImageExportMode.DifferentFiles);
+                imageOptions.ExportMode = (singleFile ? ImageExportMode.SingleFilePageByPage : ImageExportMode.DifferentFiles);
 
-                FolderBrowserDialog VODM322668 = new FolderBrowserDialog();
-                VODM322668.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
+                folderBrowserDialog.SelectedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
-                if (VODM322668.ShowDialog() == DialogResult.OK)
+                if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The output takes the document's file name with a .jpg extension, so
                     // report.docx becomes report.jpg in the chosen folder.
-                    string VODM533062 = System.IO.Path.Combine(VODM322668.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(cwADhxkEDZ.FileName), "jpg"));
-                    VODM475921.ExportToImage(VODM533062, VODM241755);
+                    string imagePath = System.IO.Path.Combine(folderBrowserDialog.SelectedPath, System.IO.Path.ChangeExtension(System.IO.Path.GetFileName(currentEditor.FileName), "jpg"));
+                    printableLink.ExportToImage(imagePath, imageOptions);
                 }
 
                 System.Windows.Forms.MessageBox.Show("Document passed to printer. Thank you.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -420,57 +420,57 @@ namespace TORVINIX
             }
         }
 
-        private void VODM808093_Tick(object sender, EventArgs e)
+        private void DocumentPanel_Enter(object sender, EventArgs e)
         {
             // The sender must be a DocumentPanel. The spell checker is rebound to its editor before
             // its state is read.
-            DocumentPanel VODM024775 = (DocumentPanel)sender;
-            richEditBarController.RichEditControl = VODM024775.Editor;
-            bool VODM658603 = VODM024775.VODM851838();
-            pgami1jN7Q(VODM658603);
+            DocumentPanel documentPanel = (DocumentPanel)sender;
+            richEditBarController.RichEditControl = documentPanel.Editor;
+            bool outlineShown = documentPanel.IsOutlineShown();
+            SetOutlineSwitch(outlineShown);
         }
 
-        private void VODM276558_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void NewButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             VODM951429("");
         }
 
-        private void VODM015813_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OpenButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (SelectedDocumentPanel != null)
             {
-                OpenFileDialog VODM396582 = new OpenFileDialog();
-                VODM396582.Multiselect = true;
+                OpenFileDialog openFileDialog = new OpenFileDialog();
+                openFileDialog.Multiselect = true;
 
-                string VODM573427 = string.Empty;
-                VODM573427 += "All recognized files|*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.txt;*.epub;*.chm;*.pdb;*.vsdx;*.vdx;*.vssx;*.vssm;*.vstx;*.vstm;*.one;*.htm;*.html;*.mht;*.mhtml;*.rtfd|";
-                VODM573427 += "DOCX Files (Microsoft Office Open XML)|*.docx;*.docm;*.rtf|";
-                VODM573427 += "DOC Files (Microsoft Office)|*.doc;*.dot;*.rtf|";
-                VODM573427 += "PDF Files|*.pdf|";
-                VODM573427 += "Text Files|*.txt|";
-                VODM573427 += "HTML Files (Hypertext Markup Language)|*.html;*.htm|";
-                VODM573427 += "ODT Files (Open Document Text)|*.odt|";
-                VODM573427 += "Microsoft Visio Files (Vector Graphics)|*.vdx;*.vsx;*.vtx;*.vsdx;*.vsdm|";
-                VODM573427 += "Web Archive Files|*.mht;*.mhtml|";
-                VODM573427 += "Epub Document Files|*.epub|";
-                VODM573427 += "All Files|*.*";
+                string filter = string.Empty;
+                filter += "All recognized files|*.doc;*.docx;*.docm;*.dot;*.dotx;*.dotm;*.rtf;*.txt;*.epub;*.chm;*.pdb;*.vsdx;*.vdx;*.vssx;*.vssm;*.vstx;*.vstm;*.one;*.htm;*.html;*.mht;*.mhtml;*.rtfd|";
+                filter += "DOCX Files (Microsoft Office Open XML)|*.docx;*.docm;*.rtf|";
+                filter += "DOC Files (Microsoft Office)|*.doc;*.dot;*.rtf|";
+                filter += "PDF Files|*.pdf|";
+                filter += "Text Files|*.txt|";
+                filter += "HTML Files (Hypertext Markup Language)|*.html;*.htm|";
+                filter += "ODT Files (Open Document Text)|*.odt|";
+                filter += "Microsoft Visio Files (Vector Graphics)|*.vdx;*.vsx;*.vtx;*.vsdx;*.vsdm|";
+                filter += "Web Archive Files|*.mht;*.mhtml|";
+                filter += "Epub Document Files|*.epub|";
+                filter += "All Files|*.*";
 
-                VODM396582.Filter = VODM573427;
-                VODM396582.DefaultExt = "docx";
+                openFileDialog.Filter = filter;
+                openFileDialog.DefaultExt = "docx";
 
-                if (VODM396582.ShowDialog() == DialogResult.OK)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // Every selected file opens in its own tab, and each one goes through the
                     // confirmation in VODM951429.
-                    foreach (string VODM672632 in VODM396582.FileNames)
+                    foreach (string fileName in openFileDialog.FileNames)
                     {
-                        VODM951429(VODM672632);
+                        VODM951429(fileName);
                     }
                 }
             }
         }
 
-        private void VODM810040_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void CloseButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             CloseCurrentDocument();
         }
@@ -482,7 +482,7 @@ namespace TORVINIX
             if (e.Page == null || e.Page.Controls.Count == 0)
                 return;
 
-            VODM808093_Tick(SelectedDocumentPanel, null);
+            DocumentPanel_Enter(SelectedDocumentPanel, null);
         }
 
         private void VODM181141_Click(object sender, EventArgs e)
@@ -500,7 +500,7 @@ namespace TORVINIX
             AddUserDictionary();
         }
 
-        private VODM880404 GetSelectedEditor()
+        private DocumentEditor GetSelectedEditor()
         {
             // Returns null when no tab is selected or the tab holds no DocumentPanel.
             if (xtraTabControl.SelectedTabPage == null || xtraTabControl.SelectedTabPage.Controls.Count == 0)
@@ -515,9 +515,9 @@ namespace TORVINIX
             return null;
         }
 
-        private void VODM908720_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void CopyFormattingButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            VODM880404 doc = GetSelectedEditor();
+            DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
@@ -534,9 +534,9 @@ namespace TORVINIX
             }
         }
 
-        private void VODM143217_Click(object sender, MouseEventArgs e)
+        private void Editor_MouseUp(object sender, MouseEventArgs e)
         {
-            VODM880404 doc = GetSelectedEditor();
+            DocumentEditor doc = GetSelectedEditor();
             if (doc == null)
                 return;
 
@@ -548,11 +548,11 @@ namespace TORVINIX
             }
         }
 
-        private void VODM316490_PopupMenuShowing(object sender, DevExpress.XtraRichEdit.PopupMenuShowingEventArgs e)
+        private void Editor_PopupMenuShowing(object sender, DevExpress.XtraRichEdit.PopupMenuShowingEventArgs e)
         {
         }
 
-        private void VODM682657_Click(object sender, EventArgs e)
+        private void Link_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.MessageBox.Show("You clicked at link!");
         }
@@ -585,98 +585,98 @@ namespace TORVINIX
             e.Handled = true;
         }
 
-        private void VODM891713_CustomizationMenuShowing(object sender, RibbonCustomizationMenuEventArgs e)
+        private void ribbonControl_ShowCustomizationMenu(object sender, RibbonCustomizationMenuEventArgs e)
         {
             // The ribbon's customization menu is never shown.
             e.ShowCustomizationMenu = false;
         }
 
-        private void VODM126243_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OutlineSwitch_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (SelectedDocumentPanel != null)
             {
-                SelectedDocumentPanel.VODM477118(SP.Checked);
+                SelectedDocumentPanel.ShowOutline(SP.Checked);
             }
         }
 
-        private void VODM312867_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void SaveButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             SaveCurrentDocument();
         }
 
-        private void VODM804034(byte[] VODM435095)
+        private void InsertDocumentBytes(byte[] content)
         {
             if (SelectedDocumentPanel == null || SelectedDocumentPanel.Editor == null)
                 return;
 
             // Null or empty content is ignored. Otherwise the bytes are read as OpenXml and
             // inserted at the caret with their own formatting.
-            if (VODM435095 == null || VODM435095.Length == 0)
+            if (content == null || content.Length == 0)
                 return;
 
-            Stream VODM310276 = new MemoryStream(VODM435095);
+            Stream contentStream = new MemoryStream(content);
 
-            DocumentPosition VODM251664 = SelectedDocumentPanel.Editor.Document.CaretPosition;
-            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(VODM251664, VODM310276, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
+            DocumentPosition caretPosition = SelectedDocumentPanel.Editor.Document.CaretPosition;
+            SelectedDocumentPanel.Editor.Document.InsertDocumentContent(caretPosition, contentStream, DevExpress.XtraRichEdit.DocumentFormat.OpenXml, InsertOptions.KeepSourceFormatting);
         }
 
-        private void VODM885995_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertHomeButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Each of these handlers passes one fixed module value to InsertStoredDocument.
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Home);
         }
 
-        private void VODM198856_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertOrdersButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Orders);
         }
 
-        private void VODM268792_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertWorkflowButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Workflow);
         }
 
-        private void VODM356286_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertFinanceButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Finance);
         }
 
-        private void VODM372089_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertInventoryButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Inventory);
         }
 
-        private void VODM826366_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertPersonnelButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Personnel);
         }
 
-        private void VODM553083_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertAccountingButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Accounting);
         }
 
-        private void VODM408024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertUtilitiesButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Utilities);
         }
 
-        private void VODM595936_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertWindowButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Window);
         }
 
-        private void VODM857455_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertGlobalsButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Globals);
         }
 
-        private void VODM105024_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertHotKeysButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.HotKeys);
         }
 
-        private void VODM487646_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void InsertToolsButton_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             InsertStoredDocument(MELLEVO.VODM403899.VODM286282.VODM583688.Tools);
         }

@@ -380,7 +380,7 @@ namespace TORVINIX
         private ZoomOutItem ZoomOut;
 
         // Logic-part state.
-        private VODM880404 cwADhxkEDZ;
+        private DocumentEditor currentEditor;
         private VODM841384.VODM721560 RdEDWVrm1F;
         private bool UDjDiYJMMh;
         private bool xFNmIsRblB;
@@ -389,27 +389,27 @@ namespace TORVINIX
         private bool EiWmswyAkd;
         private bool cFxmrXmV9Z;
         private bool Lk1m6geTZ4;
-        private bool VGGmzJtafa;
+        private bool activeDocumentOpened;
         private bool pUym0a1qyf;
-        private bool? Ri0DYErVVs;
-        private string xyZDeyEsWG;
-        private int AUrD7GMKYL;
+        private bool? pendingOutlineState;
+        private string activeDocument;
+        private int documentNumber;
         private int n2GDad65lT;
         private int adKDlBuon4;
-        private int iRrDmJuaBc;
+        private int modifiedDocumentCount;
         private DateTime xBADJCv3Jt;
         private DateTime sHkDSc0oId;
-        private DateTime k1yDDupLdh;
+        private DateTime dictionariesLoadTime;
         private DateTime W6lDKb58ov;
         private List<RichEditControl> u53D8fnDn4;
         private List<RichEditControl> VSoDvGwEBU;
-        private DevExpress.XtraRichEdit.API.Native.DocumentRange WokDfgJijf;
-        private VODM291307 Gu8D5y8NVB;
-        private VODM383616 wqJDTp0kaP;
+        private DevExpress.XtraRichEdit.API.Native.DocumentRange copiedFormatRange;
+        private FileSavedEventHandler fileSaved;
+        private HostRequestEventHandler hostRequest;
 
         // Bar items the logic sets up that the designer part does not create: the PDF export and
         // print buttons, the close button (captions from their handlers' own texts and glyph name)
-        // and the check item of VODM908720_ItemClick, named as a designer names its items.
+        // and the check item of CopyFormattingButton_ItemClick, named as a designer names its items.
         private BarItem jfDXXs4alB = new BarButtonItem { Caption = "PDF" };
         private BarItem duiXVsf5bV = new BarButtonItem { Caption = "Print" };
         private BarItem OAkX1PoQ7A = new BarButtonItem { Caption = "Close" };

@@ -54,11 +54,11 @@ namespace TORVINIX
 			}
 		}
 
-		public int VODM939771
+		public int ModifiedDocumentCount
 		{
 			get
 			{
-				return iRrDmJuaBc;
+				return modifiedDocumentCount;
 			}
 		}
 
@@ -102,33 +102,33 @@ namespace TORVINIX
 
 		public WordProcessorPanel()
 		{
-			AUrD7GMKYL = 1;
+			documentNumber = 1;
 			sHkDSc0oId = DateTime.MinValue;
 			xBADJCv3Jt = DateTime.MinValue;
 			W6lDKb58ov = DateTime.MinValue;
-			xyZDeyEsWG = string.Empty;
+			activeDocument = string.Empty;
 			u53D8fnDn4 = new List<RichEditControl>();
 			VSoDvGwEBU = new List<RichEditControl>();
-			k1yDDupLdh = DateTime.MinValue;
+			dictionariesLoadTime = DateTime.MinValue;
 			// This must be set before the designer-created editors are initialised.
 			RichEditControlCompatibility.UseThemeFonts = false;
 			DpiProvider.Default.DpiScaleFactor.ToString();
-			vq9mEljVMm();
+			InitializeComponent();
 			if (!xFNmIsRblB)
 			{
-				cwADhxkEDZ = RichEditControl1.Editor;
+				currentEditor = RichEditControl1.Editor;
 				jfDXXs4alB.Glyph = TORVINIX.Properties.Resources.l6U1CkBc6a();
 				duiXVsf5bV.Glyph = TORVINIX.Properties.Resources.Uuk1I2mv1P;
 				OAkX1PoQ7A.Glyph = TORVINIX.Properties.Resources.Close;
 				S8mXkQjKaI.Glyph = TORVINIX.Properties.Resources.FJj1uMIRNn();
-				OAkX1PoQ7A.ItemClick += VODM810040_ItemClick;
-				S8mXkQjKaI.ItemClick += VODM908720_ItemClick;
-				jfDXXs4alB.ItemClick += VODM336851_ItemClick;
-				duiXVsf5bV.ItemClick += VODM294476_ItemClick;
+				OAkX1PoQ7A.ItemClick += CloseButton_ItemClick;
+				S8mXkQjKaI.ItemClick += CopyFormattingButton_ItemClick;
+				jfDXXs4alB.ItemClick += PdfButton_ItemClick;
+				duiXVsf5bV.ItemClick += PrintButton_ItemClick;
 				ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] { OAkX1PoQ7A, S8mXkQjKaI, jfDXXs4alB, duiXVsf5bV });
-				VODM421500.VODM961823(RichEditControl1.Editor);
+				RichEditCommandSetup.InstallCommandFactory(RichEditControl1.Editor);
 				SetUpDocumentPanel(RichEditControl1, "", false);
-				cwADhxkEDZ = RichEditControl1.Editor;
+				currentEditor = RichEditControl1.Editor;
 				VODM651798();
 			}
 		}
@@ -174,7 +174,7 @@ namespace TORVINIX
 				// The Cancel button is offered only when the caller asks for it. An unmodified
 				// editor returns Cancel without showing any prompt, so callers must check Modified
 				// first.
-				dialogResult = ((!allowCancel) ? VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNo) : VODM687169.VODM235109.Show(text, "After", MessageBoxButtons.YesNoCancel));
+				dialogResult = ((!allowCancel) ? MessageBoxHelper.TopMostMessageBox.Show(text, "After", MessageBoxButtons.YesNo) : MessageBoxHelper.TopMostMessageBox.Show(text, "After", MessageBoxButtons.YesNoCancel));
 				if (dialogResult == DialogResult.Yes)
 				{
 					try
@@ -273,8 +273,8 @@ namespace TORVINIX
 		{
 			// The counter starts at 1 and is incremented before use, so the first name produced is
 			// "doc 2".
-			AUrD7GMKYL++;
-			return string.Format("doc {0}", AUrD7GMKYL);
+			documentNumber++;
+			return string.Format("doc {0}", documentNumber);
 		}
 
 		private void emMmSZkMpt(bool e = true, bool o = true, bool s = false)
@@ -379,17 +379,17 @@ namespace TORVINIX
 			AddUserDictionary();
 		}
 
-		private void CopyFormatting(VODM880404 e)
+		private void CopyFormatting(DocumentEditor e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			SubDocument subDocument = selection.BeginUpdateDocument();
 			// The stored range belongs to the document that is open at copy time. Pasting into
 			// another editor's selection later reads its properties from that stored range.
-			WokDfgJijf = subDocument.CreateRange(selection.Start, e.Document.Selection.Length);
+			copiedFormatRange = subDocument.CreateRange(selection.Start, e.Document.Selection.Length);
 			selection.EndUpdateDocument(subDocument);
 		}
 
-		private void PasteFormatting(VODM880404 e)
+		private void PasteFormatting(DocumentEditor e)
 		{
 			DocumentRange selection = e.Document.Selection;
 			e.BeginUpdate();
@@ -397,18 +397,18 @@ namespace TORVINIX
 			// Both ranges are opened for update before properties are read. The nested updates are
 			// closed in reverse order: source characters before target characters, then
 			// paragraphs, then the source document before the selection's document.
-			SubDocument sourceDocument = WokDfgJijf.BeginUpdateDocument();
+			SubDocument sourceDocument = copiedFormatRange.BeginUpdateDocument();
 			CharacterProperties characterProperties = subDocument.BeginUpdateCharacters(selection);
-			CharacterProperties cp = sourceDocument.BeginUpdateCharacters(WokDfgJijf);
+			CharacterProperties cp = sourceDocument.BeginUpdateCharacters(copiedFormatRange);
 			characterProperties.Assign(cp);
 			sourceDocument.EndUpdateCharacters(cp);
 			subDocument.EndUpdateCharacters(characterProperties);
 			ParagraphProperties paragraphProperties = subDocument.BeginUpdateParagraphs(selection);
-			ParagraphProperties pp = sourceDocument.BeginUpdateParagraphs(WokDfgJijf);
+			ParagraphProperties pp = sourceDocument.BeginUpdateParagraphs(copiedFormatRange);
 			paragraphProperties.Assign(pp);
 			sourceDocument.EndUpdateParagraphs(pp);
 			subDocument.EndUpdateParagraphs(paragraphProperties);
-			WokDfgJijf.EndUpdateDocument(sourceDocument);
+			copiedFormatRange.EndUpdateDocument(sourceDocument);
 			selection.EndUpdateDocument(subDocument);
 			e.EndUpdate();
 		}
@@ -416,7 +416,7 @@ namespace TORVINIX
 		private DocumentFormat GetDocumentFormat(string e, bool o)
 		{
 			DocumentFormat documentFormat = DocumentFormat.Undefined;
-			if (MELLEVO.VODM210001.VODM150013(e))
+			if (MELLEVO.FileKinds.IsPlainText(e))
 			{
 				return DocumentFormat.PlainText;
 			}
@@ -425,7 +425,7 @@ namespace TORVINIX
 			{
 				return DocumentFormat.OpenXml;
 			}
-			if (MELLEVO.VODM210001.VODM937441(e))
+			if (MELLEVO.FileKinds.IsOpenXmlPackage(e))
 			{
 				return DocumentFormat.OpenXml;
 			}
@@ -438,7 +438,7 @@ namespace TORVINIX
 		{
 			DocumentPanel editorPanel = new DocumentPanel();
 			SetUpDocumentPanel(editorPanel, e, o);
-			cwADhxkEDZ = editorPanel.Editor;
+			currentEditor = editorPanel.Editor;
 			return editorPanel;
 		}
 
@@ -447,16 +447,16 @@ namespace TORVINIX
 			e.Dock = DockStyle.Fill;
 			e.Location = new Point(0, 0);
 			e.Editor.MenuManager = ribbonControl;
-			e.Name = string.Format("CompactUICtrl{0}", AUrD7GMKYL);
+			e.Name = string.Format("CompactUICtrl{0}", documentNumber);
 			e.Size = new Size(1011, 379);
 			// The save format is set both before and after loading. LoadDocument can change the
 			// current format, so the last assignment decides the format used for a plain save.
 			e.Editor.Options.DocumentSaveOptions.CurrentFormat = GetDocumentFormat(o, false);
-			e.Enter += VODM808093_Tick;
-			e.Editor.MouseUp += VODM143217_Click;
+			e.Enter += DocumentPanel_Enter;
+			e.Editor.MouseUp += Editor_MouseUp;
 			e.Editor.HyperlinkFormShowing += VODM091312_HyperlinkFormShowing;
-			e.Editor.PopupMenuShowing += VODM316490_PopupMenuShowing;
-			e.Editor.VODM921194 += VODM506975;
+			e.Editor.PopupMenuShowing += Editor_PopupMenuShowing;
+			e.Editor.FileSaved += Editor_FileSaved;
 			e.Editor.HyperlinkClick += newHyperlinkClick;
 			e.Editor.TableStyleFormShowing += newTableStyleFormShowing;
 			// An existing file is always loaded; it is read as OpenXml when that flag is set,
@@ -494,7 +494,7 @@ namespace TORVINIX
 		{
 		}
 
-		private void pgami1jN7Q(bool e)
+		private void SetOutlineSwitch(bool e)
 		{
 			if (SP.Checked != e)
 			{
@@ -544,15 +544,15 @@ namespace TORVINIX
 			}
 		}
 
-		public void SaveAsPlainText(string VODM117371, string targetPath)
+		public void SaveAsPlainText(string filePath, string targetPath)
 		{
-			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", VODM117371, targetPath));
+			MISANO.VODM049981.VODM075914(string.Format("SaveAsPlanText from=[{0}] to=[{1}]", filePath, targetPath));
 			try
 			{
 				using (RichEditControl richEditControl = new RichEditControl())
 				{
 					richEditControl.BeforeExport += OnBeforeExport;
-					richEditControl.LoadDocument(VODM117371);
+					richEditControl.LoadDocument(filePath);
 					// The source format is detected from the file itself, and the output is always
 					// plain text. Missing folders on the target path are created first. Any
 					// failure is logged and not rethrown.
@@ -568,7 +568,7 @@ namespace TORVINIX
 			}
 			catch (Exception e)
 			{
-				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", VODM117371, targetPath), e, 0);
+				MISANO.VODM049981.VODM075914(string.Format("Failed copy file from=[{0}] to=[{1}]", filePath, targetPath), e, 0);
 			}
 		}
 	}

@@ -277,7 +277,7 @@ namespace Security.Tests
 				main.Document = new W.Document(new W.Body());
 				main.AddNewPart<StyleDefinitionsPart>().Styles = new W.Styles(new W.Style(new W.StyleName { Val = "Fancy" }) { StyleId = "Fancy", Type = W.StyleValues.Paragraph });
 			}
-			VODM496975.ReplaceStyles(from, to);
+			DocumentStyles.ReplaceStyles(from, to);
 			using (var doc = WordprocessingDocument.Open(to, false))
 				Assert.Equal("Fancy", doc.MainDocumentPart.StyleDefinitionsPart.Styles.Elements<W.Style>().Single().StyleId.Value);
 		}
@@ -332,7 +332,7 @@ namespace Security.Tests
 			using (var form = OpenWordProcessor())
 			{
 				var workspace = form.Host.Panel;
-				var editor = (VODM880404)workspace.SelectedDocumentPanel.Editor;
+				var editor = (DocumentEditor)workspace.SelectedDocumentPanel.Editor;
 				editor.Text = "bold plain";
 				editor.Select(0, 4);
 				editor.SelectionFont = new System.Drawing.Font(editor.Font, System.Drawing.FontStyle.Bold);
