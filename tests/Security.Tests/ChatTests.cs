@@ -149,5 +149,19 @@ namespace Security.Tests
 			Assert.EndsWith("] <bob>a`r`nb<file: a.txt>", line);
 			Assert.Equal("x --> [PRIVATE: lobby]", new ChatMessage(2, null, "x", 3, 0, "bob", "lobby").ToString());
 		}
+
+		[Fact]
+		public void MessageQueueHandsOutEachMessageOnce()
+		{
+			var queue = new ServerChatService.MessageQueue();
+			var first = new ChatMessage(1, null, "a", 0, 0, "bob", "lobby") { Sender = new CSRL_UserInfo { NickName = "bob" } };
+			var second = new ChatMessage(2, null, "b", 0, 0, "bob", "lobby") { Sender = first.Sender };
+			queue.Enqueue(first);
+			queue.Enqueue(second);
+			Assert.Equal(2, queue.Count());
+			Assert.Same(first, queue.Dequeue());
+			Assert.Same(second, queue.Dequeue());
+			Assert.Null(queue.Dequeue());
+		}
 	}
 }

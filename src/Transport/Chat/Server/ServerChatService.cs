@@ -218,15 +218,17 @@ namespace Transport.Chat.Server
             {
                 lock (this)
                 {
-                    return listChatMessages.Find(a => a.Sender.NickName != null);
+                    ChatMessage message = listChatMessages.Find(a => a.Sender.NickName != null);
+                    listChatMessages.Remove(message);
+                    return message;
                 }
             }
 
-            public void Remove(ChatMessage message)
+            public void Enqueue(ChatMessage message)
             {
                 lock (this)
                 {
-                    listChatMessages.Remove(message);
+                    listChatMessages.Add(message);
                 }
             }
 
