@@ -25,6 +25,8 @@ namespace VODM494228
 
         public void Dispose()
         {
+            if (stream != null)
+                stream.Dispose();
         }
 
         public bool Open(IRequest request, out bool handleRequest, ICallback callback)
@@ -81,47 +83,18 @@ namespace VODM494228
 
         public bool ReadResponse(Stream dataOut, out int bytesRead, ICallback callback)
         {
-            // Copying runs on a timer thread after 50 ms; returning true with zero bytes tells CEF
-            // to wait for callback.Continue.
-            System.Threading.Timer t = new System.Threading.Timer(o =>
+            // dataOut is only valid during this call, so up to its length is copied now and the
+            // count reported; CEF calls again for the rest, and zero bytes ends the response.
+            using (callback)
             {
-                using (callback)
-                {
-                    const int bufferSize = 32768;
-                    long totalBytesRead = 0;
+                byte[] buffer = new byte[dataOut.Length];
 
-                    while (totalBytesRead < stream.Length)
-                    {
-                        byte[] buffer;
+                bytesRead = stream.Read(buffer, 0, buffer.Length);
 
-                        // Sizes the last chunk to the bytes remaining, e.g. 40000 bytes gives
-                        // 32768 then 7232.
-                        if (stream.Length - bufferSize < totalBytesRead)
-                        {
-                            var left = (int)(stream.Length - totalBytesRead);
-                            buffer = new byte[left];
-                        }
-                        else
-                        {
-                            buffer = new byte[bufferSize];
-                        }
+                dataOut.Write(buffer, 0, bytesRead);
+            }
 
-                        var read = stream.Read(buffer, 0, buffer.Length);
-
-                        dataOut.Write(buffer, 0, read);
-
-                        totalBytesRead += read;
-                    }
-
-                    callback.Continue();
-                }
-            });
-            t.Change(50, System.Threading.Timeout.Infinite);
-            bytesRead = 0;
-
-
-
-            return true;
+            return bytesRead > 0;
         }
 
         public bool Read(Stream dataOut, out int bytesRead, IResourceReadCallback callback)

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Threading;
 using CefSharp;
 using VODM494228;
 using Xunit;
@@ -22,8 +21,7 @@ namespace Security.Tests
 
 		private class Callback : ICallback
 		{
-			public readonly ManualResetEventSlim Continued = new ManualResetEventSlim();
-			public void Continue() { Continued.Set(); }
+			public void Continue() { }
 			public void Dispose() { }
 		}
 
@@ -54,10 +52,13 @@ namespace Security.Tests
 			handler.GetResponseHeaders(response, out long length, out string redirect);
 			Assert.Equal("text/html", response.MimeType);
 			Assert.Equal(200, response.StatusCode);
+			// As CEF does: a fixed buffer of 32768 bytes a call, until the handler reports the end
+			// (a call that gives nothing now ends the read here too).
 			var body = new MemoryStream();
-			var callback = new Callback();
-			Assert.True(handler.ReadResponse(body, out int read, callback));
-			Assert.True(callback.Continued.Wait(5000));
+			var buffer = new byte[32768];
+			while (handler.ReadResponse(new MemoryStream(buffer), out int read, new Callback()) && read > 0)
+				body.Write(buffer, 0, read);
+			handler.Dispose();
 			Assert.Equal(length, body.Length);
 			return System.Text.Encoding.UTF8.GetString(body.ToArray());
 		}
