@@ -113,7 +113,9 @@ namespace TORVINIX
 					}
 					catch (Exception ex)
 					{
+						// A failed save returns Cancel, so the caller does not go on as if it was saved.
 						MISANO.VODM049981.VODM075914(string.Format(VODM861989.VODM011402.VODM374765, ex.Message));
+						result = DialogResult.Cancel;
 					}
 				}
 			}
@@ -210,6 +212,7 @@ namespace TORVINIX
 			}
 
 			SpreadsheetControl spreadsheet = new SpreadsheetControl();
+			XtraTabPage page = null;
 			try 
 			{
 				string pageName = Path.GetFileName(VODM486005);
@@ -219,7 +222,7 @@ namespace TORVINIX
 				{
 					pageName = NextDocumentName();
 				}
-				XtraTabPage page = xtraTabControl1.TabPages.Add(pageName);
+				page = xtraTabControl1.TabPages.Add(pageName);
 				spreadsheet.Dock = DockStyle.Fill; 
 				spreadsheet.Dock = DockStyle.Fill; 
 				spreadsheet.Location = new Point(0, 0); 
@@ -228,8 +231,8 @@ namespace TORVINIX
 				spreadsheet.Size = new Size(1011, 379); 
 	
 				spreadsheet.Enter += new EventHandler(Spreadsheet_Enter);
-				// The workbook is loaded before the control joins the page, so a failed load
-				// leaves the tab empty while the control is still returned.
+				// The workbook is loaded before the control joins the page; a failed load removes
+				// the page, is shown and returns null.
 				if (VODM486005.Length > 0) 
 				{
 					spreadsheet.LoadDocument(VODM486005);
@@ -241,8 +244,14 @@ namespace TORVINIX
 				// level straight away.
 				VODM651798(); 
 			} 
-			catch (Exception) 
+			catch (Exception ex) 
 			{ 
+				if (page != null)
+				{
+					xtraTabControl1.TabPages.Remove(page);
+				}
+				MessageBoxHelper.TopMostMessageBox.Show(ex.Message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.OK);
+				return null;
 			} 
 
 			return spreadsheet;
@@ -355,8 +364,15 @@ namespace TORVINIX
 			if ((isLoaded == false) && (currentText.Length > 0))
 			{
 				isLoaded = true;
-				spreadsheetControl1.LoadDocument(currentText);
-				xtraTabPage1.Text = Path.GetFileName(currentText);
+				try
+				{
+					spreadsheetControl1.LoadDocument(currentText);
+					xtraTabPage1.Text = Path.GetFileName(currentText);
+				}
+				catch (Exception ex)
+				{
+					MessageBoxHelper.TopMostMessageBox.Show(ex.Message, VODM861989.VODM011402.VODM071456, MessageBoxButtons.OK);
+				}
 			}
 		}
 		private void Spreadsheet_Enter(object sender, EventArgs e)

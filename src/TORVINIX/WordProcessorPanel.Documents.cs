@@ -304,13 +304,15 @@ namespace TORVINIX
 
             // The pending document is opened only once, because the flag is set before the open
             // call. The new tab is appended at the end, so removing index 0 drops the tab that was
-            // first before the switch.
+            // first before the switch; that happens only when a tab was there and the open
+            // succeeded.
             if (!activeDocumentOpened && activeDocument.Length > 0)
             {
                 MISANO.VODM049981.VODM075914(string.Format("Open document : [{0}]", activeDocument));
                 activeDocumentOpened = true;
-                VODM951429(activeDocument, pUym0a1qyf);
-                xtraTabControl.TabPages.RemoveAt(0);
+                int tabCount = xtraTabControl.TabPages.Count;
+                if (VODM951429(activeDocument, pUym0a1qyf) != null && tabCount > 0)
+                    xtraTabControl.TabPages.RemoveAt(0);
             }
 
             if (dictionariesLoadTime < MISANO.VODM133380.Language.SettingsTime)

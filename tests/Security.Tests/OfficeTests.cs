@@ -121,6 +121,22 @@ namespace Security.Tests
 			}
 		}
 
+		[Fact]
+		public void ARefusedSwitchKeepsTheFirstTab()
+		{
+			using (var form = OpenWordProcessor())
+			{
+				var workspace = form.Host.Panel;
+				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(workspace, "xtraTabControl");
+				var page = tabs.TabPages[0];
+				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
+				workspace.SwitchDocument(Path.Combine(_dir, "x.docx"));
+				while (!Field<bool>(workspace, "activeDocumentOpened"))
+					Application.DoEvents();
+				Assert.Same(page, tabs.TabPages.Cast<DevExpress.XtraTab.XtraTabPage>().Single());
+			}
+		}
+
 		[Theory]
 		[InlineData("Yes", true, "changed")]
 		[InlineData("No", true, "first")]
@@ -374,6 +390,42 @@ namespace Security.Tests
 				AnswerNextDialog(f => f is MISANO.VODM374453 ? Field<Button>(f, "cancelButton") : null);
 				Field<DevExpress.XtraBars.BarItem>(panel, "spreadsheetCommandBarButtonItem1").PerformClick();
 				Assert.Equal(1, Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1").TabPages.Count);
+			}
+		}
+
+		/// <summary>A file that fails to load is reported and adds no tab; a failed save on close keeps the edit.</summary>
+		[Fact]
+		public void SpreadsheetKeepsItsWorkWhenAFileFails()
+		{
+			using (var form = new SpreadsheetForm())
+			{
+				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
+				form.Show();
+				Application.DoEvents();
+				var panel = form.Host.Panel;
+				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1");
+				var sheet = form.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
+
+				AnswerNextDialog(f => f is MISANO.VODM374453 ? null : MessageBoxButton(f, "OK"));
+				panel.SwitchDocument(Path.Combine(_dir, "missing.xlsx"));
+				while (!Field<bool>(panel, "isLoaded"))
+					Application.DoEvents();
+
+				File.WriteAllText(Path.Combine(_dir, "bad.xlsx"), "not a workbook");
+				AnswerNextDialog(f => f is MISANO.VODM374453 ? null : MessageBoxButton(f, "OK"));
+				Assert.Null(panel.VODM951429(Path.Combine(_dir, "bad.xlsx")));
+				Assert.Equal(1, tabs.TabPages.Count);
+
+				sheet.ActiveWorksheet.Cells[0, 0].Value = "42";
+				AnswerSaveAs("s.xlsx");
+				sheet.GetService<ISpreadsheetCommandFactoryService>().CreateCommand(SpreadsheetCommandId.FileSave).Execute();
+				// A folder now stands where the file was, so saving there fails.
+				File.Delete(Path.Combine(_dir, "s.xlsx"));
+				Directory.CreateDirectory(Path.Combine(_dir, "s.xlsx"));
+				sheet.ActiveWorksheet.Cells[0, 0].Value = "43";
+				AnswerNextDialog(f => MessageBoxButton(f, "Yes"));
+				Field<DevExpress.XtraBars.BarItem>(panel, "barLargeButtonItem1").PerformClick();
+				Assert.Equal("43", sheet.ActiveWorksheet.Cells[0, 0].Value);
 			}
 		}
 	}
