@@ -83,12 +83,14 @@ namespace MISANO
         public void Parse(string value)
         {
             Entries.Clear();
-            string[] records = value.Split(new string[] { "\r\n\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // Each record is three lines and a blank line comes between records, so a record's
+            // empty field is taken as one of its lines and not as a separator.
+            string[] lines = value.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             HistoryEntry one;
             string str;
-            for (int index = 0; index < records.Length; index++)
+            for (int index = 0; index + 2 < lines.Length; index += 4)
             {
-                str = records[index];
+                str = string.Join("\r\n", lines, index, 3);
                 one = new HistoryEntry();
                 one.Parse(str);
                 Entries.Add(one);

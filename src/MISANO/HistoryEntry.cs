@@ -93,9 +93,9 @@ namespace MISANO
             Name = "";
             Address = "";
 
-            // With RemoveEmptyEntries, an empty name drops its line, so the address moves to index
-            // 0. Fewer than three lines leave the cleared defaults in place.
-            string[] values = value.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            // An empty name or address keeps its line. Fewer than three lines leave the cleared
+            // defaults in place.
+            string[] values = value.Split(new string[] { "\r\n" }, StringSplitOptions.None);
             if(values.Length > 2)
             {
                 // ParseExact throws if the third line is not exactly 14 digits in yyyyMMddHHmmss

@@ -207,12 +207,13 @@ namespace MISANO
         public void Parse(string value)
         {
             string[] values;
-            int index = 0;
+            int index = 1;
 
             values = value.Split(new char[] { '\t' });
 
             // A line with fewer than 10 tab-separated fields leaves the record unchanged. A line
-            // with 10 or more is read by position from the first field on.
+            // with 10 or more is read by position from the second field on, after the leading 0
+            // that ToDataString writes.
             if (values.Length < 10)
             {
                 return;
@@ -226,7 +227,7 @@ namespace MISANO
             }
 
             // The pre-increment moves index forward one place before each check. Fields beyond the
-            // twelfth are ignored.
+            // thirteenth are ignored.
             if (values.Length > ++index)
             {
                 VODM039675 = int.Parse(values[index]) == 1;

@@ -161,8 +161,8 @@ namespace MISANO
                 result = Regex.Replace(result, @"<li[^>]*>", "<br style='mso-data-placement:same-cell;' />", RegexOptions.IgnoreCase);
 
                 result = Regex.Replace(result, @"</br>", "<br />", RegexOptions.IgnoreCase); //br
-                result = Regex.Replace(result, @"<br>", " ", RegexOptions.IgnoreCase); //br
-                result = Regex.Replace(result, @"<br [^>]*>", " ", RegexOptions.IgnoreCase); //br
+                result = Regex.Replace(result, @"<br>", "<br />", RegexOptions.IgnoreCase); //br
+                result = Regex.Replace(result, @"<br [^>]*>", "<br />", RegexOptions.IgnoreCase); //br
                 result = Regex.Replace(result, @"<div[^>]*>", "<br style='mso-data-placement:same-cell;' />", RegexOptions.IgnoreCase); //div
                 result = Regex.Replace(result, @"</div>", "<br />", RegexOptions.IgnoreCase); //div
                 result = Regex.Replace(result, @"<li[^>]*>", "<br />".PadLeft(8, ' '), RegexOptions.IgnoreCase);
@@ -171,10 +171,10 @@ namespace MISANO
                 result = result.Replace("&rdquo;", "&nbsp;");
 
                 result = Regex.Replace(result, @"<td[^>]*>|</td>", " ", RegexOptions.IgnoreCase);//td
-                result = Regex.Replace(result, @"<[^>]*>", " ", RegexOptions.IgnoreCase);//其它所有标记
+                result = Regex.Replace(result, @"<(?!br)[^>]*>", " ", RegexOptions.IgnoreCase);//其它所有标记
 
                 result = Regex.Replace(result, "<br", "\n<br", RegexOptions.IgnoreCase);
-                result = Regex.Replace(result, "style='mso-data-placement:same-cell;' />", "<br>", RegexOptions.IgnoreCase);
+                result = Regex.Replace(result, "<br style='mso-data-placement:same-cell;' />", "<br>", RegexOptions.IgnoreCase);
                 result = Regex.Replace(result, "<br/>", " ", RegexOptions.IgnoreCase);
                 result = Regex.Replace(result, "<br />", "<br>", RegexOptions.IgnoreCase);
             }

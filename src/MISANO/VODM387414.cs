@@ -135,13 +135,13 @@ foreach (var entry in _entries)
 for (int index = 0; index < lstUID.Count; index++)
 {UsageData oUid = lstUID[index];
 // Entries with the same uid are merged by adding seconds into the first one found. That first
-// entry is the object from _entries itself, not a copy, so its stored seconds grow too.
+// entry is a copy, so the stored seconds in _entries stay as they are.
 if (oUid.IntDateTime == entry.IntDateTime)
 {oUid.UsingSeconds += entry.UsingSeconds;
 found = true;}
 }
 if (!found)
-{lstUID.Add(entry);}
+{lstUID.Add(new UsageData(entry.ProcessId, entry.MenuId, entry.IntDateTime, entry.UsingSeconds, entry.ProfileHash, entry.UsageEmail));}
 }
 
 SortByUid(lstUID);return lstUID;}

@@ -55,15 +55,14 @@ namespace TimeCode
                 nWork = nWork / 36;
             }
 
+            //文字回転
+            char[] tmp = strResult.ToCharArray(); Array.Reverse(tmp); strResult = new string(tmp);
+
             //サイズ指定が無ければそのままリターン
             if (nLen <= 0)
             {
-                // This returns the digits still in reversed order.
                 return strResult;
             }
-
-            //文字回転
-            char[] tmp = strResult.ToCharArray(); Array.Reverse(tmp); strResult = new string(tmp);
 
             //引数のサイズが充足するまで、左側に'0'を足す
             strResult = strResult.PadLeft(nLen, '0');

@@ -54,6 +54,10 @@ namespace Security.Tests
 			Assert.Equal(15d, usage.VODM720050(3, 0));
 			Assert.Equal(3d, usage.VODM720050(3, 7));
 			Assert.Equal(15d, usage.VODM720050());
+			// Merging by uid adds into copies and leaves the stored totals as they were.
+			usage.VODM491536(new System.Collections.Generic.List<UsageData> { new UsageData("4 5 20240101 2 h m") });
+			Assert.Equal(14d, usage.VODM025768().Single(u => u.IntDateTime == 20240101).UsingSeconds);
+			Assert.Equal(17d, usage.VODM720050());
 		}
 
 		[Fact]
@@ -94,6 +98,31 @@ namespace Security.Tests
 			Assert.Equal(DateTime.MinValue, DateTextConverter.ParseDateTime("2024-03-05"));
 			Assert.Equal(new DateTime(2024, 3, 5, 6, 7, 0), TimeText.Parse("2024-03-05 06:07", TimeText.Layout.Minutes));
 			Assert.Equal(DateTime.MinValue, TimeText.Parse("2024-13-05 06:07", TimeText.Layout.Minutes));
+			// With no width the digits still come most significant first.
+			Assert.Equal("2S", Base36Time.ToBase36(100, 0));
+		}
+
+		[Fact]
+		public void RecordsWrittenAsLinesReadBackTheSame()
+		{
+			var record = new VODM746506 { VODM450184 = false, VODM039675 = true, Name = "n", Id = "id" };
+			var back = new VODM746506();
+			back.Parse(record.ToDataString());
+			Assert.Equal(record.ToDataString(), back.ToDataString());
+
+			var history = new AddressHistory();
+			history.Add("home", "");
+			history.Add("work", "http://w");
+			var loaded = new AddressHistory();
+			loaded.Parse(history.ToDataString());
+			Assert.Equal(new[] { "work", "home" }, loaded.Entries.Select(e => e.Name));
+			Assert.Equal(new[] { "http://w", "" }, loaded.Entries.Select(e => e.Address));
+		}
+
+		[Fact]
+		public void HtmlToTitleKeepsParagraphsAndLineBreaksOnTheirOwnLines()
+		{
+			Assert.Equal("a\nb\nc", VODM204497.HtmlToTitle("<p>a</p>b<br>c"));
 		}
 
 		[Fact]
