@@ -75,6 +75,12 @@ namespace Security.Tests
 			public void Add(DockRegion page) { AddTabPage(page); }
 			public void ClearPages() { OnClearedPages(); }
 			public void Move(DockRegion page, int index) { OnPageMoved(page, index); }
+			public void ClickTab(DockRegion page)
+			{
+				var press = new MouseEventArgs(MouseButtons.Left, 1, GetTabRect(page).X + 2, GetTabRect(page).Y + 2, 0);
+				OnMouseDown(press);
+				OnMouseUp(press);
+			}
 			public DockRegion Selected { get { return (DockRegion)typeof(PageTabControl).GetField("selectedPage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(this); } }
 		}
 
@@ -100,6 +106,9 @@ namespace Security.Tests
 				tabs.MakePageVisible(first);
 				Assert.DoesNotContain(second.Control, tabs.Controls.Cast<Control>());
 				tabs.MakePageVisible(second);
+				// A click on a tab shows its page.
+				tabs.ClickTab(first);
+				Assert.Same(first, tabs.Selected);
 
 				string events = "";
 				tabs.SelectionChanging += sender => events += "changing ";

@@ -1684,9 +1684,9 @@ namespace App.Controls.Resizing
                 this.OnPageDragEnd(e);
                 this.ResetDragState();
             }
-            else
-                // Test the new mouse position
-                this.MouseClickTest(new Point(e.X, e.Y), e.Button);
+
+            // A press enters drag mode at once, so the release is tested as a click after any drag.
+            this.MouseClickTest(new Point(e.X, e.Y), e.Button);
 
             // The close event needs a press already marked as selecting, a release inside
             // closeRect and the left button.
