@@ -46,6 +46,14 @@ namespace Security.Tests
 			var frame = new TextInformationFrame(Bytes("TIT2"));
 			frame.SetData(bytes.Mid(10), 3);
 			Assert.Equal(bytes, frame.Render(3));
+			// A new encoding renders the text in it, not only its marker byte.
+			frame.TextEncoding = StringType.UTF16;
+			Assert.Equal(ByteVector.FromString("Hello World", StringType.UTF16), frame.Render(3).Mid(11));
+
+			// A Latin1 genre keeps its encoding byte out of the text.
+			var genre = new TextInformationFrame(Bytes("TCON"));
+			genre.SetData(ByteVector.FromByte(0) + Bytes("Rock"), 3);
+			Assert.Equal(new[] { "Rock" }, genre.Text);
 		}
 
 		[Fact]

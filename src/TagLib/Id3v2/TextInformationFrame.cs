@@ -63,7 +63,16 @@ namespace TagLib.Id3v2 {
         /// <summary>
         /// Contains the encoding to be used when rendeing the frame.
         /// </summary>
-        public StringType TextEncoding { get { return encoding; } set { encoding = value; } }
+        public StringType TextEncoding {
+            get { return encoding; }
+            set {
+                // The stored raw body holds the text in the parsed encoding, so a new encoding
+                // renders from the text instead.
+                if(encoding != value)
+                    rawData = null;
+                encoding = value;
+            }
+        }
         /// <summary>
         /// Sets the field list to a set of new values.
         /// </summary>
@@ -260,7 +269,7 @@ namespace TagLib.Id3v2 {
                     if(rawCount > text_start + 2 && rawData.Mid(text_start, 3).Equals("(("))
                         text_start++;
 
-                    if(rawData.ContainsAt(new ByteVector(new byte[] { 0x00 }), text_start - 1))
+                    if(text_start > 1 && rawData.ContainsAt(new ByteVector(new byte[] { 0x00 }), text_start - 1))
                         text_start--;
 
                     if(rawData.StartsWith("(CR")) {
@@ -287,8 +296,8 @@ namespace TagLib.Id3v2 {
         /// <param name="version">A <see cref="byte"/> indicating the ID3v2
         /// version number of the resulting data.</param>
         protected override ByteVector RenderFields(byte version) {
-            // Only the marker byte is updated, so a changed TextEncoding reaches the output while
-            // the text bytes stay as parsed.
+            // The raw body goes back with its marker set to the encoding in use; a changed
+            // TextEncoding has already cleared it.
             if(rawData != null && rawData.Count > 0) {
                 rawData[0] = (byte)encoding;
                 return rawData;
