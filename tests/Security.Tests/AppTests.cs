@@ -143,6 +143,14 @@ namespace Security.Tests
 			var record = parser.ToAccessList().Records.Single();
 			Assert.Equal("10.0.0.9", record.c_ip);
 			Assert.Equal(new DateTime(2026, 12, 13, 10, 0, 0), record.DT);
+
+			// One hit a second keeps the window moving with the hits, so the run is counted too.
+			var start = new DateTime(2026, 12, 13, 14, 15, 7);
+			var steady = new App.Configuration.MainView.IisLogParser();
+			steady.ParseLines(new[] { "#Software", "#Version", "#Date", "#Fields" }
+				.Concat(Enumerable.Range(0, 1001).Select(i => start.AddSeconds(i).ToString("yyyy-MM-ddTHH:mm:ss") + " 10.0.0.1 GET /example1/wesites/m/a.html - 80 - 10.0.0.9 home Mozilla - 200 0 0 15"))
+				.ToArray());
+			Assert.Equal(start.AddSeconds(998), steady.ToAccessList().Records.Single().DT);
 		}
 
 		[Fact]

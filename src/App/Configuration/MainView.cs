@@ -525,21 +525,20 @@ namespace App.Configuration {
                                 c_location = Entries[currIndex].c_location;
                                 cs_User_Agent = Entries[currIndex].cs_User_Agent;
                                 try {
-                                    // Formatting as a date and parsing it back yields midnight of
-                                    // that day. For example, 2:15:07 PM becomes 12:00:00 AM on the
-                                    // same date, so later gaps are measured from midnight.
-                                    datetime = DateTime.Parse(Entries[currIndex].datetime.ToString("yyyy-MM-dd"));
+                                    // Formatting to the second and parsing it back keeps the hit's
+                                    // time, which log entries hold to the second.
+                                    datetime = DateTime.Parse(Entries[currIndex].datetime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 } catch (Exception err) { }
                                 LittleNumber = 0;
                             } else
                                 LittleNumber += 1;
 
                             // If the current hit is 3000 ms or more past the window start, the
-                            // start moves to midnight of the previous hit's day.
+                            // start moves to the previous hit.
                             if ((record1.datetime - datetime).TotalMilliseconds >= 3000)
                             {
                                 try {
-                                    datetime = DateTime.Parse(Entries[prevIndex].datetime.ToString("yyyy-MM-dd"));
+                                    datetime = DateTime.Parse(Entries[prevIndex].datetime.ToString("yyyy-MM-dd HH:mm:ss"));
                                 } catch (Exception err) { }
                             }
                             // A run counts only after 1000 steps in a row that stayed within the
@@ -548,8 +547,7 @@ namespace App.Configuration {
                             if (LittleNumber >= 1000)//认为LittleNumber > 1000则确定为异常数据
                             {
                                 num += 1;
-                                // The record stores the window start as it stands at this point,
-                                // which may be a midnight value rather than an exact hit time.
+                                // The record stores the window start as it stands at this point.
                                 data.Add(datetime, c_ip, c_location, cs_User_Agent);
                                 LittleNumber = 0;
                                 // After a record is added, the window restarts at the current hit,
