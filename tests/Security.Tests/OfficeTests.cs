@@ -39,6 +39,16 @@ namespace Security.Tests
 			return form;
 		}
 
+		/// <summary>The spreadsheet window as the main window's menu makes it, shown.</summary>
+		static SpreadsheetForm OpenSpreadsheet()
+		{
+			var form = new SpreadsheetForm();
+			form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
 		static T Field<T>(object owner, string name) => (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
 
 		/// <summary>Clicks, once it shows, the button of the next modal window that <paramref name="pick"/> chooses.</summary>
@@ -367,11 +377,8 @@ namespace Security.Tests
 		[Fact]
 		public void SpreadsheetOpensWithASheetAndSavesIt()
 		{
-			using (var form = new SpreadsheetForm())
+			using (var form = OpenSpreadsheet())
 			{
-				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
-				form.Show();
-				Application.DoEvents();
 				var sheet = form.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
 				sheet.ActiveWorksheet.Cells[0, 0].Value = "42";
 				AnswerSaveAs("s.xlsx");
@@ -397,11 +404,8 @@ namespace Security.Tests
 		[Fact]
 		public void SpreadsheetKeepsItsWorkWhenAFileFails()
 		{
-			using (var form = new SpreadsheetForm())
+			using (var form = OpenSpreadsheet())
 			{
-				form.VODM546360(new VODM841384.VODM721560(MISANO.VODM371440.VODM372409, 1, ""));
-				form.Show();
-				Application.DoEvents();
 				var panel = form.Host.Panel;
 				var tabs = Field<DevExpress.XtraTab.XtraTabControl>(panel, "xtraTabControl1");
 				var sheet = form.Controls.Find("spreadsheetControl1", true).OfType<SpreadsheetControl>().Single();
